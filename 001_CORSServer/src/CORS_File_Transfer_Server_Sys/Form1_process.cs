@@ -1,0 +1,439 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.ServiceProcess;
+using System.Windows.Forms;
+using System.Threading;
+using System.Web;
+using System.Web.Services;
+using System.Security.Cryptography;
+using System.Security.Permissions;
+using System.Management;
+using System.Timers;
+using FirebirdSql.Data.FirebirdClient;
+using Configuration2;
+using Resources2;
+using BCGSoft.Controls;
+using BCGSoft.Controls.Shared;
+using BCGSoft.ControlBars;
+using BCGSoft.ControlBars.Docking;
+using BCGSoft.ControlBars.TabbedGroup;
+using GMap.NET;
+using GMap.NET.WindowsForms;
+using GMap.NET.WindowsForms.Markers;
+using GMap.NET.WindowsForms.ToolTips;
+using GMap.NET.MapProviders;
+
+namespace CORS_Server
+{
+    public partial class Form1
+    {
+        private void ShowActiveSatellites(object sender, ExecuteCommandEventArgs e)
+        {
+            if (StringLookup.eXetBYWEKK(620))
+            {
+                this.currentView = StringLookup.ehFtIEaaTt(91476);
+                ShowListPane();
+                this.dockPane.Text = StringLookup.ehFtIEaaTt(91506);
+                resultsList.Clear();
+                resultsList.View = View.Details;
+                ColumnHeader header = new ColumnHeader();
+                header.Text = StringLookup.ehFtIEaaTt(91538);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91554), 50, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91564), 120, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91576), 130, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91602), 90, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91630), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91650), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91662), 80, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91668), 80, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91674), 80, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91680), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91694), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91722), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91738), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91754), 60, HorizontalAlignment.Left);
+                if (this.SessionStore != null)
+                {
+                    for (int dzi = 0; dzi < SessionStore.ew9XziJ8lZ.Length; dzi++)
+                    {
+                        try
+                        {
+                            if (SessionStore.ew9XziJ8lZ[dzi] != null && SessionStore.ew9XziJ8lZ[dzi].eh7UCGPrYS && SessionStore.ew9XziJ8lZ[dzi].eSZUmMQ8U3)
+                            {
+                                try
+                                {
+                                    ListViewItem item = new ListViewItem(dzi.ToString());
+                                    item.SubItems.Add("");
+                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].e4IUy9ee15);
+                                    item.SubItems.Add("");
+                                    if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 0)
+                                    {
+                                        item.SubItems.Add(SessionStore.ew9XziJ8lZ[dzi].euAUKCBxma);
+                                    }
+                                    else if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 1)
+                                    {
+                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91760));
+                                    }
+                                    else if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 2)
+                                    {
+                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91770));
+                                    }
+                                    item.SubItems.Add("");
+                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.ecefx);
+                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.ecefy);
+                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.ecefz);
+
+                                    if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 2)
+                                    {
+                                        string gsVal = "";
+                                        if (this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats != null)
+                                        {
+                                            try
+                                            {
+                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats.Length; gsNum1++)
+                                                {
+                                                    gsVal += StringLookup.ehFtIEaaTt(91786) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats[gsNum1] + StringLookup.ehFtIEaaTt(91792);
+                                                }
+                                            }
+                                            catch
+                                            {
+                                            }
+                                        }
+                                        if (this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats != null)
+                                        {
+                                            try
+                                            {
+                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats.Length; gsNum1++)
+                                                {
+                                                    gsVal += StringLookup.ehFtIEaaTt(91798) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats[gsNum1] + StringLookup.ehFtIEaaTt(91804);
+                                                }
+                                            }
+                                            catch
+                                            {
+                                            }
+                                        }
+                                        item.SubItems.Add(gsVal);
+                                    }
+                                    else
+                                    {
+                                        string cmrVal = "";
+                                        if (this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats != null)
+                                        {
+                                            try
+                                            {
+                                                for (int cmrNum = 0; cmrNum < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats.Count; cmrNum++)
+                                                {
+                                                    cmrVal += StringLookup.ehFtIEaaTt(91810) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats[cmrNum] + StringLookup.ehFtIEaaTt(91816);
+                                                }
+                                            }
+                                            catch
+                                            {
+                                            }
+                                        }
+                                        item.SubItems.Add(
+                                           this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats.Count
+                                           + StringLookup.ehFtIEaaTt(91822)
+                                            + cmrVal
+                                            );
+                                    }
+                                    item.SubItems.Add((DateTime.Now - this.SessionStore.ew9XziJ8lZ[dzi].e34UsCIqjD).TotalHours.ToString());
+                                    if (this.SessionStore.ew9XziJ8lZ[dzi].eSRUZkjN1r == true)
+                                    {
+                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91828));
+                                    }
+                                    else
+                                    {
+                                        item.SubItems.Add(
+                                            StringLookup.ehFtIEaaTt(91850)
+                                            + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[0]
+                                            + StringLookup.ehFtIEaaTt(91880)
+                                            + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[1]
+                                            + StringLookup.ehFtIEaaTt(91886)
+                                            + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[2]
+                                            );
+                                    }
+                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].eoaUgIGWAQ.ThreadState.ToString());
+
+                                    this.resultsList.Items.Add(item);
+                                }
+                                catch (Exception ex)
+                                {
+                                    intotebug(StringLookup.ehFtIEaaTt(91892) + ex.Message.ToString() + StringLookup.ehFtIEaaTt(91942));
+                                }
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            intotebug(ex.Message.ToString() + StringLookup.ehFtIEaaTt(91950));
+                        }
+                    }
+
+                    for (int dzi = 0; dzi < SessionStore.eXgUSjcAnu.Length; dzi++)
+                    {
+                        try
+                        {
+                            if (SessionStore.eXgUSjcAnu[dzi] != null && SessionStore.eXgUSjcAnu[dzi].eh7UCGPrYS && SessionStore.eXgUSjcAnu[dzi].eSZUmMQ8U3)
+                            {
+                                try
+                                {
+                                    ListViewItem item = new ListViewItem(dzi.ToString());
+                                    item.SubItems.Add("");
+                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].e4IUy9ee15);
+                                    item.SubItems.Add("");
+                                    if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 0)
+                                    {
+                                        item.SubItems.Add(SessionStore.eXgUSjcAnu[dzi].euAUKCBxma);
+                                    }
+                                    else if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 1)
+                                    {
+                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91958));
+                                    }
+                                    else if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 2)
+                                    {
+                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91968));
+                                    }
+                                    item.SubItems.Add("");
+                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.ecefx);
+                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.ecefy);
+                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.ecefz);
+
+                                    if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 2)
+                                    {
+                                        string gsVal = "";
+                                        if (this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats != null)
+                                        {
+                                            try
+                                            {
+                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats.Length; gsNum1++)
+                                                {
+                                                    gsVal += StringLookup.ehFtIEaaTt(91984) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats[gsNum1] + StringLookup.ehFtIEaaTt(91990);
+                                                }
+                                            }
+                                            catch
+                                            {
+                                            }
+                                        }
+                                        if (this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats != null)
+                                        {
+                                            try
+                                            {
+                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats.Length; gsNum1++)
+                                                {
+                                                    gsVal += StringLookup.ehFtIEaaTt(91996) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats[gsNum1] + StringLookup.ehFtIEaaTt(92002);
+                                                }
+                                            }
+                                            catch
+                                            {
+                                            }
+                                        }
+                                        item.SubItems.Add(gsVal);
+                                    }
+                                    else
+                                    {
+                                        string cmrVal = "";
+                                        if (this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats != null)
+                                        {
+                                            try
+                                            {
+                                                for (int cmrNum = 0; cmrNum < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats.Count; cmrNum++)
+                                                {
+                                                    cmrVal += StringLookup.ehFtIEaaTt(92008) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats[cmrNum] + StringLookup.ehFtIEaaTt(92014);
+                                                }
+                                            }
+                                            catch
+                                            {
+                                            }
+                                        }
+                                        item.SubItems.Add(
+                                           this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats.Count
+                                           + StringLookup.ehFtIEaaTt(92020)
+                                            + cmrVal
+                                            );
+                                    }
+                                    item.SubItems.Add((DateTime.Now - this.SessionStore.eXgUSjcAnu[dzi].e34UsCIqjD).TotalHours.ToString());
+                                    if (this.SessionStore.eXgUSjcAnu[dzi].eSRUZkjN1r == true)
+                                    {
+                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(92026));
+                                    }
+                                    else
+                                    {
+                                        item.SubItems.Add(
+                                             StringLookup.ehFtIEaaTt(92048)
+                                            + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[0]
+                                            + StringLookup.ehFtIEaaTt(92078)
+                                            + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[1]
+                                            + StringLookup.ehFtIEaaTt(92084)
+                                            + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[2]
+                                            );
+                                    }
+                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].eoaUgIGWAQ.ThreadState.ToString());
+
+                                    this.resultsList.Items.Add(item);
+                                }
+                                catch (Exception ex)
+                                {
+                                    intotebug(StringLookup.ehFtIEaaTt(92090) + ex.Message.ToString() + StringLookup.ehFtIEaaTt(92140));
+                                }
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            intotebug(ex.Message.ToString() + StringLookup.ehFtIEaaTt(92148));
+                        }
+                    }
+
+                }
+            }
+        }
+        private void ShowDatabaseEntries(object sender, ExecuteCommandEventArgs e)
+        {
+            if (StringLookup.eXetBYWEKK(624))
+            {
+                this.currentView = StringLookup.ehFtIEaaTt(92156);
+                ShowListPane();
+                this.dockPane.Text = StringLookup.ehFtIEaaTt(92188);
+                this.resultsList.Clear();
+                this.resultsList.View = View.Details;
+                ColumnHeader header = new ColumnHeader();
+                header.Text = StringLookup.ehFtIEaaTt(92222);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92238), 50, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92248), 120, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92260), 130, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92286), 90, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92314), 60, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92334), 60, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92346), 80, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92352), 80, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92358), 80, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92364), 60, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92378), 60, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92406), 60, HorizontalAlignment.Left);
+                if (this.OpenDatabaseConnection())
+                {
+                    try
+                    {
+                        DataSet ds = new DataSet();
+                        ds.Clear();
+                        string sql = StringLookup.ehFtIEaaTt(92422);
+                        FbDataAdapter fb = new FbDataAdapter(sql, connection);
+                        fb.Fill(ds);
+                        DataRowCollection rcollection = ds.Tables[0].Rows;
+                        int num = 1;
+                        foreach (DataRow rowItem in rcollection)
+                        {
+                            if (ContainsSatelliteName(rowItem[StringLookup.ehFtIEaaTt(92472)].ToString()) == false)
+                            {
+                                ListViewItem item = new ListViewItem(num.ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92496)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92516)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92540)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92566)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92586)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92598)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92612)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92626)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92640)].ToString());
+                                this.resultsList.Items.Add(item);
+                                num += 1;
+                            }
+                        }
+
+                        fb.Dispose();
+                        ds.Clear();
+                    }
+                    catch (FbException ex)
+                    {
+                        System.Windows.Forms.MessageBox.Show(ex.ToString());
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Windows.Forms.MessageBox.Show(ex.ToString());
+                    }
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show(StringLookup.ehFtIEaaTt(92664));
+                }
+            }
+        }
+        private bool ContainsSatelliteName(string e)
+        {
+            if (SessionStore != null)
+            {
+                for (int dzi = 0; dzi < SessionStore.ew9XziJ8lZ.Length; dzi++)
+                {
+                    try
+                    {
+                        if (SessionStore.ew9XziJ8lZ[dzi] != null && SessionStore.ew9XziJ8lZ[dzi].eh7UCGPrYS && SessionStore.ew9XziJ8lZ[dzi].eSZUmMQ8U3 && e == SessionStore.ew9XziJ8lZ[dzi].e4IUy9ee15)
+                        {
+                            return true;
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        intotebug(ex.ToString() + StringLookup.ehFtIEaaTt(92716));
+                        return false;
+                    }
+                }
+                try
+                {
+                    for (int dzi = 0; dzi < SessionStore.eXgUSjcAnu.Length; dzi++)
+                    {
+                        if (SessionStore.eXgUSjcAnu[dzi] != null && SessionStore.eXgUSjcAnu[dzi].eh7UCGPrYS && SessionStore.eXgUSjcAnu[dzi].eSZUmMQ8U3 && e == SessionStore.eXgUSjcAnu[dzi].e4IUy9ee15)
+                        {
+                            return true;
+                        }
+                    }
+                }
+                catch
+                {
+                    return false;
+                }
+            }
+            return false;
+        }
+
+        private void StartRefreshTimer()
+        {
+            try
+            {
+                HeartbeatTimer = new System.Timers.Timer(600000);
+                HeartbeatTimer.Elapsed += new System.Timers.ElapsedEventHandler(OnRefreshTimerElapsed3);
+                HeartbeatTimer.Enabled = true;
+                HeartbeatTimer.Start();
+            }
+            catch
+            {
+            }
+        }
+
+        private void StopRefreshTimer()
+        {
+            try
+            {
+                if (HeartbeatTimer != null)
+                {
+                    HeartbeatTimer.Stop();
+                    HeartbeatTimer.Dispose();
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void OnRefreshTimerElapsed3(object sender, ElapsedEventArgs e)
+        {
+            try
+            {
+                ImportRecords(IsPluginReady);
+                IsPluginReady = true;
+            }
+            catch
+            {
+            }
+        }
+
+    }
+}

@@ -1,0 +1,646 @@
+#pragma warning disable 1591
+
+namespace CORS_Server {
+   
+   
+   public partial class Form1 : System.Windows.Forms.Form {
+
+      private bool OpenDatabaseConnection() {
+         if ((this.GetDatabasePath() != "")) {
+            if ((this.connection == null)) {
+               this.connection = new FirebirdSql.Data.FirebirdClient.FbConnection();
+            }
+            try {
+               System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(Resources2.StringLookup.ehFtIEaaTt(86748));
+               if ((this.connection.State == System.Data.ConnectionState.Closed)) {
+                  this.connection.ConnectionString = (((Resources2.StringLookup.ehFtIEaaTt(86762) 
+                              + (this.GetDatabasePath() + Resources2.StringLookup.ehFtIEaaTt(86872)))));
+                  this.connection.Open();
+               }
+               return true;
+            }
+            catch (System.Exception) {
+               return false;
+            }
+         }
+         else {
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(86946));
+            return false;
+         }
+      }
+      
+      private string GetDatabasePath() {
+         string basePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(Resources2.StringLookup.ehFtIEaaTt(87028), "");
+         try {
+            System.IO.StreamReader reader = System.IO.File.OpenText(basePath + Resources2.StringLookup.ehFtIEaaTt(87044));
+            string line = null;
+            line = reader.ReadLine();
+            reader.Close();
+            if ((line == Resources2.StringLookup.ehFtIEaaTt(87072))) {
+               return (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.ehFtIEaaTt(87084));
+            }
+            else {
+               return line;
+            }
+         }
+         catch {
+            return "";
+         }
+      }
+      
+      private void LoadServerSettings() {
+         if (Resources2.StringLookup.eXetBYWEKK(568)) {
+            try {
+               if (this.OpenDatabaseConnection()) {
+                  string querystring = Resources2.StringLookup.ehFtIEaaTt(87118);
+                  FirebirdSql.Data.FirebirdClient.FbDataAdapter adapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(querystring, this.connection);
+                  System.Data.DataSet ds = new System.Data.DataSet();
+                  adapter.Fill(ds);
+                  System.Data.DataRowCollection thisdao = ds.Tables[0].Rows;
+                  foreach (System.Data.DataRow word in thisdao) {
+                     this.SessionStore.egIUwA9cSg = word[Resources2.StringLookup.ehFtIEaaTt(87184)].ToString();
+                     this.LastStatusMessage = word[Resources2.StringLookup.ehFtIEaaTt(87204)].ToString();
+                     this.SessionStore.eiYUPZ3Imw = System.Convert.ToInt16(word[Resources2.StringLookup.ehFtIEaaTt(87224)].ToString());
+                     word[Resources2.StringLookup.ehFtIEaaTt(87236)].ToString();
+                  }
+                  adapter.Dispose();
+                  ds.Clear();
+               }
+            }
+            catch (FirebirdSql.Data.FirebirdClient.FbException exc1) {
+               System.Windows.Forms.MessageBox.Show(exc1.ToString());
+            }
+            catch (System.Exception exc) {
+               System.Windows.Forms.MessageBox.Show(exc.ToString());
+            }
+         }
+      }
+      
+      private void RestoreDockingPanes() {
+         if (Resources2.StringLookup.eXetBYWEKK(572)) {
+            return;
+         }
+         for (int i = 0; (i < this.dockManager.AllDockingPanes.Count); i = (i + 1)) {
+            bool allowdelete = false;
+            BCGSoft.ControlBars.DockingPane dockingPane = ((BCGSoft.ControlBars.DockingPane)(this.dockManager.AllDockingPanes[i]));
+            bool floting = false;
+            if (dockingPane.ContainsTabControl) {
+               BCGSoft.ControlBars.TabbedGroup tabStrtip1 = ((BCGSoft.ControlBars.TabbedGroup)(dockingPane.EmbeddedControl));
+               if (((dockingPane.Parent != null) 
+                           && (dockingPane.Parent.GetType() 
+                              == typeof(BCGSoft.ControlBars.MiniFrame)))) {
+                  floting = true;
+               }
+               if (((tabStrtip1.Parent != null) 
+                           && (tabStrtip1.Parent.GetType() 
+                              == typeof(BCGSoft.ControlBars.MiniFrame)))) {
+                  floting = true;
+               }
+               if (((tabStrtip1 != null) 
+                           && (floting != true))) {
+                  if ((tabStrtip1.LastVisibleTabIndex == -1)) {
+                     allowdelete = true;
+                  }
+               }
+            }
+            BCGSoft.ControlBars.DockingPane refwindow = null;
+            if ((dockingPane.Parent == null)) {
+               BCGSoft.ControlBars.MiniFrame parentform = null;
+               for (int y = 0; (y < this.dockManager.AllDockingPanes.Count); y = (y + 1)) {
+                  BCGSoft.ControlBars.DockingPane parentcontainer = ((BCGSoft.ControlBars.DockingPane)(this.dockManager.AllDockingPanes[y]));
+                  if (((parentcontainer.Parent != null) 
+                              && (parentcontainer.Parent.GetType() 
+                                 == typeof(BCGSoft.ControlBars.MiniFrame)))) {
+                     parentform = ((BCGSoft.ControlBars.MiniFrame)(parentcontainer.Parent));
+                     if (((dockingPane.Tag != null) 
+                                 && (dockingPane.Tag.GetType() 
+                                    == typeof(BCGSoft.ControlBars.MiniFrame)))) {
+                        if ((parentform == ((BCGSoft.ControlBars.MiniFrame)(dockingPane.Tag)))) {
+                           refwindow = parentcontainer;
+                        }
+                     }
+                  }
+               }
+            }
+            if ((refwindow != null)) {
+               if ((refwindow.Parent != null)) {
+                  BCGSoft.ControlBars.TabbedGroup reftabcontainer = null;
+                  for (int i2 = 0; (i2 < refwindow.Controls.Count); i2 = (i2 + 1)) {
+                     if ((refwindow.Controls[i2].GetType() 
+                                 == typeof(BCGSoft.ControlBars.TabbedGroup))) {
+                        reftabcontainer = ((BCGSoft.ControlBars.TabbedGroup)(refwindow.Controls[i2]));
+                     }
+                  }
+                  if (((reftabcontainer != null) 
+                              || (refwindow.Parent.GetType() 
+                                 == typeof(BCGSoft.ControlBars.MiniFrame)))) {
+                     dockingPane.SetFloatMode(true);
+                     dockingPane.Visible = true;
+                     this.dockManager.AttachToTabWnd(dockingPane, refwindow);
+                  }
+               }
+            }
+            else {
+               if (((allowdelete == false) 
+                           && (dockingPane.Visible == false))) {
+                  ((System.Windows.Forms.Control)dockingPane).Show();
+                  if (((dockingPane.Parent != null) 
+                              && (dockingPane.Parent.GetType() 
+                                 == typeof(BCGSoft.ControlBars.MiniFrame)))) {
+                     BCGSoft.ControlBars.MiniFrame mparent = ((BCGSoft.ControlBars.MiniFrame)(dockingPane.Parent));
+                     if (((mparent.EmbeddedControl != null) 
+                                 && (mparent.EmbeddedControl.ContainsTabControl == true))) {
+                        BCGSoft.ControlBars.DockingPane dPane = mparent.EmbeddedControl;
+                        BCGSoft.ControlBars.TabbedGroup tabStrtip1 = ((BCGSoft.ControlBars.TabbedGroup)(dPane.EmbeddedControl));
+                        if ((tabStrtip1.ActiveControl == null)) {
+                           mparent.Dispose();
+                        }
+                     }
+                  }
+               }
+            }
+         }
+      }
+      
+      private void OpenServerInfo(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         try {
+            serverinfos redirectsettings = new serverinfos();
+            redirectsettings.ShowDialog();
+         }
+         catch {
+         }
+      }
+      
+      private void StartRefreshTimer() {
+         try {
+            ehakOAbb8J = new System.Timers.Timer(300000);
+            ehakOAbb8J.Elapsed += new System.Timers.ElapsedEventHandler(this.OnRefreshTimerElapsed);
+            ehakOAbb8J.Enabled = true;
+            ehakOAbb8J.Start();
+         }
+         catch {
+         }
+      }
+
+      private void OnRefreshTimerElapsed(object source, System.Timers.ElapsedEventArgs e) {
+         if (Resources2.StringLookup.eXetBYWEKK(576)) {
+            Config.DispatchWorker.ProcessQueue();
+            try {
+               if ((this.SessionStore != null)) {
+                  for (int i = 0; (i 
+                              < this.SessionStore.ew9XziJ8lZ.Length); i = (i + 1)) {
+                     if ((this.SessionStore.ew9XziJ8lZ[i] != null)) {
+                        this.SessionStore.ew9XziJ8lZ[i].eU7U4BThVq = ((this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl 
+                                    - this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT) / 300);
+                        this.SessionStore.ew9XziJ8lZ[i].eHhUoRCdu2 = ((this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF 
+                                    - this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY) / 300);
+                        if ((((this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY == this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF) 
+                                    && (this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT == this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl)))) {
+                           try {
+                              if (((this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == false) 
+                                          && (this.SessionStore.ew9XziJ8lZ[i].eQXUtCnAYI.Connected == false))) {
+                                 this.SessionStore.ecJXVB9qhM(i);
+                                 this.SessionStore.ew9XziJ8lZ[i].eh7UCGPrYS = false;
+                                 this.SessionStore.ew9XziJ8lZ[i].efPUeZcoQm = false;
+                                 this.SessionStore.ew9XziJ8lZ[i].enlUcGymvd();
+                                 this.SessionStore.ew9XziJ8lZ[i] = null;
+                              }
+                              else {
+                                 if ((this.SessionStore.ew9XziJ8lZ[i] != null)) {
+                                    this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY = this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF;
+                                    this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT = this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl;
+                                 }
+                              }
+                           }
+                           catch {
+                           }
+                        }
+                     }
+                  }
+               }
+            }
+            catch {
+            }
+            try {
+               if ((this.SessionStore != null)) {
+                  for (int i = 0; (i 
+                              < this.SessionStore.eXgUSjcAnu.Length); i = (i + 1)) {
+                     if ((this.SessionStore.eXgUSjcAnu[i] != null)) {
+                        this.SessionStore.eXgUSjcAnu[i].eU7U4BThVq = ((this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl 
+                                    - this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT) / 300);
+                        this.SessionStore.eXgUSjcAnu[i].eHhUoRCdu2 = ((this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF 
+                                    - this.SessionStore.eXgUSjcAnu[i].emOUFvatlY) / 300);
+                        if ((((this.SessionStore.eXgUSjcAnu[i].emOUFvatlY == this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF) 
+                                    && (this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT == this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl)))) {
+                           this.SessionStore.eXgUSjcAnu[i].eh7UCGPrYS = false;
+                           try {
+                              this.SessionStore.eXgUSjcAnu[i].enlUcGymvd();
+                              this.SessionStore.eXgUSjcAnu[i] = null;
+                           }
+                           catch {
+                           }
+                        }
+                        if ((this.SessionStore.eXgUSjcAnu[i] != null)) {
+                           this.SessionStore.eXgUSjcAnu[i].emOUFvatlY = this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF;
+                           this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT = this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl;
+                        }
+                     }
+                  }
+               }
+            }
+            catch {
+            }
+            this.intotebug(Resources2.StringLookup.ehFtIEaaTt(87256));
+            try {
+               this.SessionStore.e4bXQaDNjw();
+            }
+            catch {
+            }
+            try {
+               System.Threading.Thread.Sleep(120000);
+               this.runifacceptingdata();
+            }
+            catch {
+            }
+         }
+      }
+
+      public System.Collections.Generic.List<string> runifacceptingdata() {
+         Config.DispatchWorker.logEntries = new System.Collections.Generic.List<string>();
+         try {
+            if ((this.SessionStore != null)) {
+               for (int i = 0; (i 
+                           < this.SessionStore.ew9XziJ8lZ.Length); i = (i + 1)) {
+                  if ((this.SessionStore.ew9XziJ8lZ[i] != null)) {
+                     if (((this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY 
+                                 == this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF) 
+                                 && (this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT 
+                                    == this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl))) {
+                        try {
+                           if ((this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == true)) {
+                              Config.DispatchWorker.logEntries.Add(this.SessionStore.ew9XziJ8lZ[i].e4IUy9ee15);
+                           }
+                        }
+                        catch {
+                        }
+                     }
+                     if ((this.SessionStore.ew9XziJ8lZ[i] != null)) {
+                        this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY = this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF;
+                        this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT = this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl;
+                     }
+                  }
+               }
+            }
+         }
+         catch {
+         }
+         try {
+            if ((this.SessionStore != null)) {
+               for (int i = 0; (i 
+                           < this.SessionStore.eXgUSjcAnu.Length); i = (i + 1)) {
+                  if ((this.SessionStore.eXgUSjcAnu[i] != null)) {
+                     if (((this.SessionStore.eXgUSjcAnu[i].emOUFvatlY 
+                                 == this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF) 
+                                 && (this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT 
+                                    == this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl))) {
+                        Config.DispatchWorker.logEntries.Add(this.SessionStore.eXgUSjcAnu[i].e4IUy9ee15);
+                     }
+                     if ((this.SessionStore.eXgUSjcAnu[i] != null)) {
+                        this.SessionStore.eXgUSjcAnu[i].emOUFvatlY = this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF;
+                        this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT = this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl;
+                     }
+                  }
+               }
+            }
+         }
+         catch {
+         }
+         return Config.DispatchWorker.logEntries;
+      }
+
+      private void StopRefreshTimer2() {
+         try {
+            if ((ehakOAbb8J != null)) {
+               ehakOAbb8J.Stop();
+               ehakOAbb8J.Close();
+            }
+         }
+         catch (System.Exception exc) {
+            this.intotebug((Resources2.StringLookup.ehFtIEaaTt(87332) 
+                        + (exc.ToString() + Resources2.StringLookup.ehFtIEaaTt(87416))));
+         }
+      }
+      
+      private void ToggleActiveState(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         try {
+            if ((this.DebugLoggingEnabled == true)) {
+               this.DebugLoggingEnabled = false;
+            }
+            else {
+               this.DebugLoggingEnabled = true;
+            }
+            this.PopulateConnectionList();
+         }
+         catch {
+         }
+      }
+      
+      private void StartServer(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         try {
+            this.StartListenerThread();
+            this.ToolbarButton17.Enabled = false;
+            this.ToolbarButton16.Enabled = true;
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87424));
+         }
+         catch {
+         }
+      }
+      
+      private void StopServer(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         try {
+            this.GpsTracker.Stop();
+            this.GpsThread.Abort();
+            this.ToolbarButton17.Enabled = true;
+            this.ToolbarButton16.Enabled = false;
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87464));
+         }
+         catch {
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87502));
+         }
+      }
+      
+      private void OpenWebServerSettings(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         try {
+            WebServerSettigns server1 = new WebServerSettigns();
+            server1.ShowDialog();
+         }
+         catch {
+         }
+      }
+      
+      private void OnPlaceholderCommand(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+      }
+      
+      private void OnSecondPlaceholderCommand(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+      }
+      
+      private void StartListenerThread() {
+         try {
+            if ((this.GpsThread == null)) {
+               this.intotebug(Resources2.StringLookup.ehFtIEaaTt(87554));
+               this.GpsThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.RunListener));
+               this.GpsThread.Name = Resources2.StringLookup.ehFtIEaaTt(87608);
+               this.GpsThread.Start();
+            }
+         }
+         catch {
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87630));
+         }
+      }
+
+      private void RunListener() {
+         try {
+            this.intotebug(Resources2.StringLookup.ehFtIEaaTt(87686));
+            this.GpsTracker = new Networking.TcpServer();
+            this.GpsTracker.HostForm = this;
+            this.GpsTracker.Port = 80;
+            this.GpsTracker.Start();
+         }
+         catch {
+         }
+      }
+
+      private void StopListenerThread() {
+         try {
+            if ((this.GpsThread != null)) {
+               this.GpsTracker.Stop();
+               this.GpsThread.Join(100);
+               this.GpsThread.Abort();
+            }
+         }
+         catch {
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87732));
+         }
+      }
+
+      private void OnEmptyFormEvent(object sender, System.EventArgs e) {
+      }
+      
+      private void OnFormResize(object sender, System.EventArgs e) {
+         if (Resources2.StringLookup.eXetBYWEKK(580)) {
+            try {
+               if ((System.Windows.Forms.FormWindowState.Minimized == this.WindowState)) {
+                  string path = System.AppDomain.CurrentDomain.BaseDirectory;
+                  System.Drawing.Bitmap icons = new System.Drawing.Bitmap((path + Resources2.StringLookup.ehFtIEaaTt(87784)));
+                  System.IntPtr curropacity = icons.GetHicon();
+                  string currpanelname = (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.ehFtIEaaTt(87842));
+                  if (System.IO.File.Exists(currpanelname)) {
+                     try {
+                        System.IO.TextReader tr = new System.IO.StreamReader(currpanelname);
+                        this.TrayIcon.BalloonTipText = tr.ReadLine();
+                        tr.Close();
+                     }
+                     catch {
+                     }
+                  }
+                  else {
+                     this.TrayIcon.BalloonTipText = Resources2.StringLookup.ehFtIEaaTt(87872);
+                  }
+                  this.TrayIcon.Icon = System.Drawing.Icon.FromHandle(curropacity);
+                  this.TrayIcon.Visible = true;
+                  this.TrayIcon.ShowBalloonTip(300);
+                  this.TrayIcon.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.OnTrayIconDoubleClick);
+                  this.Hide();
+               }
+               else {
+                  if ((System.Windows.Forms.FormWindowState.Normal == this.WindowState)) {
+                     this.TrayIcon.Visible = false;
+                  }
+               }
+            }
+            catch {
+            }
+         }
+      }
+
+      private void OnTrayIconDoubleClick(object sender, System.EventArgs e) {
+         try {
+            this.Show();
+            this.BringToFront();
+            this.WindowState = System.Windows.Forms.FormWindowState.Normal;
+         }
+         catch {
+         }
+      }
+
+      private void OpenInsertCors(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         if (((this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(87922)) 
+                     || (this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(87936)))) {
+            try {
+               InsertCors server1 = new InsertCors();
+               server1.ShowDialog();
+            }
+            catch {
+            }
+         }
+         else {
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87944));
+         }
+      }
+      
+      private void OnRefreshCommand(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         try {
+            this.DrawSkyPlot();
+         }
+         catch {
+         }
+      }
+      
+      private void OnPaintSplash(object sender, System.Windows.Forms.PaintEventArgs e) {
+         if (Resources2.StringLookup.eXetBYWEKK(584)) {
+            try {
+               System.Drawing.Graphics g = this.CreateGraphics();
+               System.Drawing.Font drawFont = new System.Drawing.Font(Resources2.StringLookup.ehFtIEaaTt(88062), 16);
+               System.Drawing.SolidBrush drawBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+               float x;
+               float y;
+               System.Drawing.StringFormat drawFormat = new System.Drawing.StringFormat();
+               string selectednode = "";
+               string path = (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.ehFtIEaaTt(87990));
+               if (System.IO.File.Exists(path)) {
+                  try {
+                     System.IO.TextReader tr = new System.IO.StreamReader(path);
+                     selectednode = tr.ReadLine();
+                     tr.Close();
+                  }
+                  catch {
+                  }
+               }
+               else {
+                  selectednode = Resources2.StringLookup.ehFtIEaaTt(88020);
+               }
+               x = (this.Size.Width / 2);
+               y = (this.Size.Height / 2);
+               g.Clear(System.Drawing.Color.AliceBlue);
+               g.DrawString(selectednode, drawFont, drawBrush, x, y, drawFormat);
+               drawFont.Dispose();
+               drawBrush.Dispose();
+               g.Dispose();
+            }
+            catch {
+            }
+         }
+      }
+      
+      private void OpenUsers(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         if (Resources2.StringLookup.eXetBYWEKK(588)) {
+         }
+         else {
+            if (((this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(88076)) 
+                        || (this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(88090)))) {
+               try {
+                  System.GC.GetTotalMemory(true);
+                  users dgroups = new users();
+                  dgroups.ShowDialog();
+                  dgroups.addDetailsTransaction.Commit();
+                  dgroups.viewdataConnection.Dispose();
+                  dgroups.viewdataConnection.Close();
+                  dgroups = null;
+                  System.GC.Collect();
+                  System.GC.GetTotalMemory(false);
+                  System.GC.Collect();
+                  long b2 = System.GC.GetTotalMemory(true);
+                  System.Windows.Forms.MessageBox.Show((b2 - b2).ToString());
+               }
+               catch {
+               }
+            }
+            else {
+               System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(88098));
+            }
+         }
+      }
+      
+      private void OpenUserConfig(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         userconfig usrconfig = new userconfig();
+         usrconfig.Show();
+      }
+      
+      private void EditLiveUsers(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
+         if (Resources2.StringLookup.eXetBYWEKK(592)) {
+            try {
+               userlivechange usrlivechange = new userlivechange();
+               string serverlist = "";
+               string userlist = "";
+               if ((this.SessionStore != null)) {
+                  for (int i = 0; (i < this.SessionStore.ew9XziJ8lZ.Length); i = (i + 1)) {
+                     try {
+                        if ((this.SessionStore.ew9XziJ8lZ != null)) {
+                           if (((this.SessionStore.ew9XziJ8lZ[i].eh7UCGPrYS 
+                                       == true) 
+                                       && (this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == true))) {
+                              serverlist = (serverlist 
+                                          + (this.SessionStore.ew9XziJ8lZ[i].e4IUy9ee15 + Resources2.StringLookup.ehFtIEaaTt(88154)));
+                           }
+                           if (((this.SessionStore.ew9XziJ8lZ[i].eh7UCGPrYS 
+                                       == true) 
+                                       && (this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == false))) {
+                              userlist = (userlist 
+                                          + (this.SessionStore.ew9XziJ8lZ[i].e95UDcDrVN + Resources2.StringLookup.ehFtIEaaTt(88160)));
+                           }
+                        }
+                     }
+                     catch {
+                     }
+                  }
+                  for (int i = 0; (i 
+                              < this.SessionStore.eXgUSjcAnu.Length); i = (i + 1)) {
+                     try {
+                        if (((this.SessionStore.eXgUSjcAnu != null) 
+                                    && ((this.SessionStore.eXgUSjcAnu[i].eh7UCGPrYS 
+                                       == true) 
+                                    && (this.SessionStore.eXgUSjcAnu[i].eSZUmMQ8U3 == true)))) {
+                           serverlist = (serverlist 
+                                       + (this.SessionStore.eXgUSjcAnu[i].e4IUy9ee15 + Resources2.StringLookup.ehFtIEaaTt(88166)));
+                        }
+                     }
+                     catch {
+                     }
+                  }
+               }
+               usrlivechange.serverlist = serverlist;
+               usrlivechange.userlist = userlist;
+               if (((this.SessionStore != null) 
+                           && (usrlivechange.ShowDialog() == System.Windows.Forms.DialogResult.OK))) {
+                  if (((usrlivechange.clienttochange != "") 
+                              && (usrlivechange.newcosrs != ""))) {
+                     for (int i = 0; (i 
+                                 < this.SessionStore.ew9XziJ8lZ.Length); i = (i + 1)) {
+                        try {
+                           if (((this.SessionStore.ew9XziJ8lZ[i] != null) 
+                                       && ((this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == false) 
+                                       && (this.SessionStore.ew9XziJ8lZ[i].e95UDcDrVN 
+                                          == usrlivechange.clienttochange)))) {
+                              this.SessionStore.ew9XziJ8lZ[i].e4IUy9ee15 = usrlivechange.newcosrs;
+                           }
+                        }
+                        catch {
+                        }
+                     }
+                  }
+               }
+            }
+            catch {
+            }
+         }
+      }
+      
+      private void PlaceholderMethodA() {
+      }
+      
+      private void PlaceholderMethodB() {
+      }
+   }
+}
+
+#pragma warning restore 1591

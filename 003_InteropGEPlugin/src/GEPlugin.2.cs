@@ -1,0 +1,365 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace GEPlugin
+{
+	[Guid("F99A79E0-13E1-478A-8836-56ADD3610C90")]
+	[TypeLibType(2)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComImport]
+	public class KmlIconStyleCoClassClass : IKmlIconStyle, KmlIconStyleCoClass, IKmlColorStyle, IKmlObject, IGEEventEmitter, IGESchemaObject, IKmlObjectBase
+	{
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		[DispId(0x60020000)]
+		public virtual extern object CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(0x60020001)]
+		public virtual extern string getType();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60020002)]
+		public virtual extern int getRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60020003)]
+		public virtual extern int getEventHandlersId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		[DispId(0x60020004)]
+		public virtual extern object getRootObject();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030000)]
+		public virtual extern void release();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030001)]
+		public virtual extern int getRemoteRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60040000)]
+		public virtual extern void onClickEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60040001)]
+		public virtual extern void onDblclickEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60040002)]
+		public virtual extern void onMouseoverEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60040003)]
+		public virtual extern void onMousedownEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60040004)]
+		public virtual extern void onMouseupEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60040005)]
+		public virtual extern void onMouseoutEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60040006)]
+		public virtual extern void onMousemoveEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60050000)]
+		public virtual extern int equals([In, MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(0x60050001)]
+		public virtual extern string getId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(0x60050002)]
+		public virtual extern string getUrl();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(0x60050003)]
+		public virtual extern IKmlObject getParentNode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(0x60050004)]
+		public virtual extern KmlDocumentCoClass getOwnerDocument();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(0x60060000)]
+		public virtual extern KmlColorCoClass getColor();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60060001)]
+		public virtual extern int getColorMode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60060002)]
+		public virtual extern void setColorMode([In] int colorMode);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60070000)]
+		public virtual extern void setHeading([In] float heading);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60070001)]
+		public virtual extern float getScale();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60070002)]
+		public virtual extern void setScale([In] float scale);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60070003)]
+		public virtual extern float getHeading();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(0x60070004)]
+		public virtual extern KmlIconCoClass getIcon();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60070005)]
+		public virtual extern void setIcon([In, MarshalAs(UnmanagedType.Struct)] object iconVARIANT);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(0x60070006)]
+		public virtual extern KmlVec2CoClass getHotSpot();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IKmlColorStyle.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IKmlColorStyle.getType();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlColorStyle.getRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlColorStyle.getEventHandlersId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IKmlColorStyle.getRootObject();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.release();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlColorStyle.getRemoteRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.onClickEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.onDblclickEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.onMouseoverEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.onMousedownEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.onMouseupEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.onMouseoutEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.onMousemoveEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlColorStyle.equals([In, MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IKmlColorStyle.getId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IKmlColorStyle.getUrl();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern IKmlObject IKmlColorStyle.getParentNode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern KmlDocumentCoClass IKmlColorStyle.getOwnerDocument();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern KmlColorCoClass IKmlColorStyle.getColor();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlColorStyle.getColorMode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlColorStyle.setColorMode([In] int colorMode);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IKmlObject.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IKmlObject.getType();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlObject.getRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlObject.getEventHandlersId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IKmlObject.getRootObject();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlObject.release();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlObject.getRemoteRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlObject.onClickEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlObject.onDblclickEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlObject.onMouseoverEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlObject.onMousedownEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlObject.onMouseupEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlObject.onMouseoutEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IKmlObject.onMousemoveEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlObject.equals([In, MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IKmlObject.getId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IKmlObject.getUrl();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern IKmlObject IKmlObject.getParentNode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern KmlDocumentCoClass IKmlObject.getOwnerDocument();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IGEEventEmitter.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IGEEventEmitter.getType();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IGEEventEmitter.getRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IGEEventEmitter.getEventHandlersId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IGEEventEmitter.getRootObject();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGEEventEmitter.release();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IGEEventEmitter.getRemoteRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGEEventEmitter.onClickEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGEEventEmitter.onDblclickEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGEEventEmitter.onMouseoverEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGEEventEmitter.onMousedownEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGEEventEmitter.onMouseupEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGEEventEmitter.onMouseoutEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGEEventEmitter.onMousemoveEventEnabled([In] int state);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IGESchemaObject.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IGESchemaObject.getType();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IGESchemaObject.getRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IGESchemaObject.getEventHandlersId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IGESchemaObject.getRootObject();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IGESchemaObject.release();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IGESchemaObject.getRemoteRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IKmlObjectBase.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern string IKmlObjectBase.getType();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlObjectBase.getRefCount_();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IKmlObjectBase.getEventHandlersId();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		extern object IKmlObjectBase.getRootObject();
+	}
+}

@@ -1,0 +1,273 @@
+namespace GEPlugin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("F9152AEC-3462-4632-8087-F1232355FD63"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    public class KmlLookAtCoClassClass : IKmlLookAt, KmlLookAtCoClass, IKmlAbstractView, IKmlObject, IGEEventEmitter, IGESchemaObject, IKmlObjectBase
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string getType();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]
+        public virtual extern int getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)]
+        public virtual extern int getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
+        public virtual extern void release();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030001)]
+        public virtual extern int getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040000)]
+        public virtual extern void onClickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040001)]
+        public virtual extern void onDblclickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040002)]
+        public virtual extern void onMouseoverEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040003)]
+        public virtual extern void onMousedownEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040004)]
+        public virtual extern void onMouseupEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040005)]
+        public virtual extern void onMouseoutEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040006)]
+        public virtual extern void onMousemoveEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050000)]
+        public virtual extern int equals([In, MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050001)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string getId();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050002)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string getUrl();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050003)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IKmlObject getParentNode();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050004)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern KmlDocumentCoClass getOwnerDocument();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060000)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern KmlLookAtCoClass copyAsLookAt();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060001)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern KmlCameraCoClass copyAsCamera();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060002)]
+        public virtual extern int getAbstractview_stub__();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060003)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IKmlTimePrimitive getTimePrimitive();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060004)]
+        public virtual extern void setTimePrimitive([In, MarshalAs(UnmanagedType.Struct)] object timePrimitiveVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060005)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern KmlViewerOptionsCoClass getViewerOptions();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060006)]
+        public virtual extern void setViewerOptions([In, MarshalAs(UnmanagedType.Struct)] object viewerOptionsVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070000)]
+        public virtual extern void set([In] double latitude, [In] double longitude, [In] double altitude, [In] int altitudeMode, [In] double heading, [In] double tilt, [In] double range);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070001)]
+        public virtual extern double getLatitude();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070002)]
+        public virtual extern void setLatitude([In] double latitude);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070003)]
+        public virtual extern double getLongitude();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070004)]
+        public virtual extern void setLongitude([In] double longitude);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070005)]
+        public virtual extern double getRange();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070006)]
+        public virtual extern void setRange([In] double range);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070007)]
+        public virtual extern double getTilt();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070008)]
+        public virtual extern void setTilt([In] double tilt);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60070009)]
+        public virtual extern double getHeading();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6007000a)]
+        public virtual extern void setHeading([In] double heading);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6007000b)]
+        public virtual extern double getAltitude();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6007000c)]
+        public virtual extern void setAltitude([In] double altitude);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6007000d)]
+        public virtual extern int getAltitudeMode();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6007000e)]
+        public virtual extern void setAltitudeMode([In] int altitudeMode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlAbstractView.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAbstractView.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractView.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractView.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlAbstractView.getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractView.getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.onClickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.onDblclickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.onMouseoverEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.onMousedownEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.onMouseupEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.onMouseoutEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.onMousemoveEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractView.equals([In, MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAbstractView.getId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAbstractView.getUrl();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlObject IKmlAbstractView.getParentNode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlDocumentCoClass IKmlAbstractView.getOwnerDocument();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlLookAtCoClass IKmlAbstractView.copyAsLookAt();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlCameraCoClass IKmlAbstractView.copyAsCamera();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractView.getAbstractview_stub__();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlTimePrimitive IKmlAbstractView.getTimePrimitive();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.setTimePrimitive([In, MarshalAs(UnmanagedType.Struct)] object timePrimitiveVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlViewerOptionsCoClass IKmlAbstractView.getViewerOptions();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractView.setViewerOptions([In, MarshalAs(UnmanagedType.Struct)] object viewerOptionsVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObject.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObject.getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onClickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onDblclickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseoverEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMousedownEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseupEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseoutEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMousemoveEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.equals([In, MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getUrl();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlObject IKmlObject.getParentNode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlDocumentCoClass IKmlObject.getOwnerDocument();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGEEventEmitter.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IGEEventEmitter.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGEEventEmitter.getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onClickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onDblclickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseoverEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMousedownEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseupEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseoutEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMousemoveEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGESchemaObject.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IGESchemaObject.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGESchemaObject.getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGESchemaObject.release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObjectBase.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObjectBase.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObjectBase.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObjectBase.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObjectBase.getRootObject();
+    }
+}

@@ -1,0 +1,242 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace GEPlugin
+{
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("5CBEACF0-C174-11DD-AD8B-0800200C9A66")]
+    [ComImport]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class KmlWaitCoClassClass : IKmlWait, KmlWaitCoClass, IKmlAbstractTourPrimitive, IKmlObject, IGEEventEmitter, IGESchemaObject, IKmlObjectBase
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(1610743808)]
+        public virtual extern object CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1610743809)]
+        public virtual extern string getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743810)]
+        public virtual extern int getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743811)]
+        public virtual extern int getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(1610743812)]
+        public virtual extern object getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        public virtual extern void release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809345)]
+        public virtual extern int getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610874880)]
+        public virtual extern void onClickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610874881)]
+        public virtual extern void onDblclickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610874882)]
+        public virtual extern void onMouseoverEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610874883)]
+        public virtual extern void onMousedownEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610874884)]
+        public virtual extern void onMouseupEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610874885)]
+        public virtual extern void onMouseoutEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610874886)]
+        public virtual extern void onMousemoveEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940416)]
+        public virtual extern int equals([In][MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1610940417)]
+        public virtual extern string getId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1610940418)]
+        public virtual extern string getUrl();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1610940419)]
+        public virtual extern IKmlObject getParentNode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1610940420)]
+        public virtual extern KmlDocumentCoClass getOwnerDocument();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005952)]
+        public virtual extern float getDuration();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005953)]
+        public virtual extern void setDuration([In] float duration);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611071488)]
+        public virtual extern int getKmlwait_stub__();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlAbstractTourPrimitive.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAbstractTourPrimitive.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractTourPrimitive.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractTourPrimitive.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlAbstractTourPrimitive.getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractTourPrimitive.getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.onClickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.onDblclickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.onMouseoverEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.onMousedownEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.onMouseupEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.onMouseoutEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.onMousemoveEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAbstractTourPrimitive.equals([In][MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAbstractTourPrimitive.getId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAbstractTourPrimitive.getUrl();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlObject IKmlAbstractTourPrimitive.getParentNode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlDocumentCoClass IKmlAbstractTourPrimitive.getOwnerDocument();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern float IKmlAbstractTourPrimitive.getDuration();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAbstractTourPrimitive.setDuration([In] float duration);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObject.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObject.getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onClickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onDblclickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseoverEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMousedownEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseupEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseoutEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMousemoveEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.equals([In][MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getUrl();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlObject IKmlObject.getParentNode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlDocumentCoClass IKmlObject.getOwnerDocument();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGEEventEmitter.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IGEEventEmitter.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGEEventEmitter.getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onClickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onDblclickEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseoverEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMousedownEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseupEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseoutEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMousemoveEventEnabled([In] int state);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGESchemaObject.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IGESchemaObject.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGESchemaObject.getRootObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGESchemaObject.release();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getRemoteRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObjectBase.CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObjectBase.getType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObjectBase.getRefCount_();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObjectBase.getEventHandlersId();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObjectBase.getRootObject();
+    }
+}

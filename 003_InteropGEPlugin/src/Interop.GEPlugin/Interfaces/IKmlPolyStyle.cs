@@ -1,0 +1,122 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace GEPlugin
+{
+    [Guid("553F44FE-A225-4783-A084-478D54EDC63C"), ComImport]
+    [TypeLibType((short)4160)]
+    public interface IKmlPolyStyle : IKmlColorStyle
+    {
+        [DispId(1610743808)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object CastObject__([In] ushort iid1a, [In] ushort iid1b, [In] ushort iid2, [In] ushort iid3, [In] byte iid4, [In] byte iid5, [In] byte iid6, [In] byte iid7, [In] byte iid8, [In] byte iid9, [In] byte iid10, [In] byte iid11);
+
+        [DispId(1610743809)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string getType();
+
+        [DispId(1610743810)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int getRefCount_();
+
+        [DispId(1610743811)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int getEventHandlersId();
+
+        [DispId(1610743812)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object getRootObject();
+
+        [DispId(1610809344)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void release();
+
+        [DispId(1610809345)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int getRemoteRefCount_();
+
+        [DispId(1610874880)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void onClickEventEnabled([In] int state);
+
+        [DispId(1610874881)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void onDblclickEventEnabled([In] int state);
+
+        [DispId(1610874882)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void onMouseoverEventEnabled([In] int state);
+
+        [DispId(1610874883)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void onMousedownEventEnabled([In] int state);
+
+        [DispId(1610874884)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void onMouseupEventEnabled([In] int state);
+
+        [DispId(1610874885)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void onMouseoutEventEnabled([In] int state);
+
+        [DispId(1610874886)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void onMousemoveEventEnabled([In] int state);
+
+        [DispId(1610940416)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int equals([In, MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+
+        [DispId(1610940417)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string getId();
+
+        [DispId(1610940418)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string getUrl();
+
+        [DispId(1610940419)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IKmlObject getParentNode();
+
+        [DispId(1610940420)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        KmlDocumentCoClass getOwnerDocument();
+
+        [DispId(1611005952)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        KmlColorCoClass getColor();
+
+        [DispId(1611005953)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int getColorMode();
+
+        [DispId(1611005954)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void setColorMode([In] int colorMode);
+
+        [DispId(1611071488)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int getFill();
+
+        [DispId(1611071489)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void setFill([In] int fill);
+
+        [DispId(1611071490)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int getOutline();
+
+        [DispId(1611071491)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void setOutline([In] int outline);
+    }
+}

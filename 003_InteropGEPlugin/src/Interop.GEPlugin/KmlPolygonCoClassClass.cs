@@ -1,0 +1,515 @@
+namespace GEPlugin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport()]
+    [ClassInterface(((short)(0)))]
+    [TypeLibType(((short)(2)))]
+    [Guid("2A9990A5-E235-4AE6-972C-EDC30B6192E5")]
+    public class KmlPolygonCoClassClass : IKmlPolygon, KmlPolygonCoClass, IKmlExtrudableGeometry, IKmlAltitudeGeometry, IKmlGeometry, IKmlObject, IGEEventEmitter, IGESchemaObject, IKmlObjectBase {
+        
+        [DispId(1610743808)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object CastObject__([In()] ushort iid1a, [In()] ushort iid1b, [In()] ushort iid2, [In()] ushort iid3, [In()] byte iid4, [In()] byte iid5, [In()] byte iid6, [In()] byte iid7, [In()] byte iid8, [In()] byte iid9, [In()] byte iid10, [In()] byte iid11);
+        
+        [DispId(1610743809)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string getType();
+        
+        [DispId(1610743810)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int getRefCount_();
+        
+        [DispId(1610743811)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int getEventHandlersId();
+        
+        [DispId(1610743812)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object getRootObject();
+        
+        [DispId(1610809344)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void release();
+        
+        [DispId(1610809345)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int getRemoteRefCount_();
+        
+        [DispId(1610874880)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void onClickEventEnabled([In()] int state);
+        
+        [DispId(1610874881)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void onDblclickEventEnabled([In()] int state);
+        
+        [DispId(1610874882)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void onMouseoverEventEnabled([In()] int state);
+        
+        [DispId(1610874883)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void onMousedownEventEnabled([In()] int state);
+        
+        [DispId(1610874884)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void onMouseupEventEnabled([In()] int state);
+        
+        [DispId(1610874885)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void onMouseoutEventEnabled([In()] int state);
+        
+        [DispId(1610874886)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void onMousemoveEventEnabled([In()] int state);
+        
+        [DispId(1610940416)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int equals([In()] [MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        
+        [DispId(1610940417)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string getId();
+        
+        [DispId(1610940418)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string getUrl();
+        
+        [DispId(1610940419)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IKmlObject getParentNode();
+        
+        [DispId(1610940420)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern KmlDocumentCoClass getOwnerDocument();
+        
+        [DispId(1611005952)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int getGeometry_stub__();
+        
+        [DispId(1611071488)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int getAltitudeMode();
+        
+        [DispId(1611071489)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setAltitudeMode([In()] int altitudeMode);
+        
+        [DispId(1611137024)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int getExtrude();
+        
+        [DispId(1611137025)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setExtrude([In()] int extrude);
+        
+        [DispId(1611137026)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int getTessellate();
+        
+        [DispId(1611137027)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setTessellate([In()] int tessellate);
+        
+        [DispId(1611202560)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern KmlLinearRingCoClass getOuterBoundary();
+        
+        [DispId(1611202561)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setOuterBoundary([In()] [MarshalAs(UnmanagedType.Struct)] object outerBoundaryVARIANT);
+        
+        [DispId(1611202562)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern GELinearRingContainerCoClass getInnerBoundaries();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlExtrudableGeometry.CastObject__([In()] ushort iid1a, [In()] ushort iid1b, [In()] ushort iid2, [In()] ushort iid3, [In()] byte iid4, [In()] byte iid5, [In()] byte iid6, [In()] byte iid7, [In()] byte iid8, [In()] byte iid9, [In()] byte iid10, [In()] byte iid11);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlExtrudableGeometry.getType();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlExtrudableGeometry.getRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlExtrudableGeometry.getEventHandlersId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlExtrudableGeometry.getRootObject();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.release();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlExtrudableGeometry.getRemoteRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.onClickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.onDblclickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.onMouseoverEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.onMousedownEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.onMouseupEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.onMouseoutEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.onMousemoveEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlExtrudableGeometry.equals([In()] [MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlExtrudableGeometry.getId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlExtrudableGeometry.getUrl();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlObject IKmlExtrudableGeometry.getParentNode();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlDocumentCoClass IKmlExtrudableGeometry.getOwnerDocument();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlExtrudableGeometry.getGeometry_stub__();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlExtrudableGeometry.getAltitudeMode();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.setAltitudeMode([In()] int altitudeMode);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlExtrudableGeometry.getExtrude();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.setExtrude([In()] int extrude);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlExtrudableGeometry.getTessellate();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlExtrudableGeometry.setTessellate([In()] int tessellate);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlAltitudeGeometry.CastObject__([In()] ushort iid1a, [In()] ushort iid1b, [In()] ushort iid2, [In()] ushort iid3, [In()] byte iid4, [In()] byte iid5, [In()] byte iid6, [In()] byte iid7, [In()] byte iid8, [In()] byte iid9, [In()] byte iid10, [In()] byte iid11);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAltitudeGeometry.getType();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAltitudeGeometry.getRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAltitudeGeometry.getEventHandlersId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlAltitudeGeometry.getRootObject();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.release();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAltitudeGeometry.getRemoteRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.onClickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.onDblclickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.onMouseoverEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.onMousedownEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.onMouseupEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.onMouseoutEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.onMousemoveEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAltitudeGeometry.equals([In()] [MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAltitudeGeometry.getId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlAltitudeGeometry.getUrl();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlObject IKmlAltitudeGeometry.getParentNode();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlDocumentCoClass IKmlAltitudeGeometry.getOwnerDocument();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAltitudeGeometry.getGeometry_stub__();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlAltitudeGeometry.getAltitudeMode();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlAltitudeGeometry.setAltitudeMode([In()] int altitudeMode);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlGeometry.CastObject__([In()] ushort iid1a, [In()] ushort iid1b, [In()] ushort iid2, [In()] ushort iid3, [In()] byte iid4, [In()] byte iid5, [In()] byte iid6, [In()] byte iid7, [In()] byte iid8, [In()] byte iid9, [In()] byte iid10, [In()] byte iid11);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlGeometry.getType();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlGeometry.getRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlGeometry.getEventHandlersId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlGeometry.getRootObject();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlGeometry.release();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlGeometry.getRemoteRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlGeometry.onClickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlGeometry.onDblclickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlGeometry.onMouseoverEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlGeometry.onMousedownEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlGeometry.onMouseupEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlGeometry.onMouseoutEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlGeometry.onMousemoveEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlGeometry.equals([In()] [MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlGeometry.getId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlGeometry.getUrl();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlObject IKmlGeometry.getParentNode();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlDocumentCoClass IKmlGeometry.getOwnerDocument();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlGeometry.getGeometry_stub__();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObject.CastObject__([In()] ushort iid1a, [In()] ushort iid1b, [In()] ushort iid2, [In()] ushort iid3, [In()] byte iid4, [In()] byte iid5, [In()] byte iid6, [In()] byte iid7, [In()] byte iid8, [In()] byte iid9, [In()] byte iid10, [In()] byte iid11);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getType();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getEventHandlersId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObject.getRootObject();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.release();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.getRemoteRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onClickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onDblclickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseoverEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMousedownEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseupEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMouseoutEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IKmlObject.onMousemoveEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObject.equals([In()] [MarshalAs(UnmanagedType.Struct)] object compareToVARIANT);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObject.getUrl();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IKmlObject IKmlObject.getParentNode();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern KmlDocumentCoClass IKmlObject.getOwnerDocument();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGEEventEmitter.CastObject__([In()] ushort iid1a, [In()] ushort iid1b, [In()] ushort iid2, [In()] ushort iid3, [In()] byte iid4, [In()] byte iid5, [In()] byte iid6, [In()] byte iid7, [In()] byte iid8, [In()] byte iid9, [In()] byte iid10, [In()] byte iid11);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IGEEventEmitter.getType();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getEventHandlersId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGEEventEmitter.getRootObject();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.release();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGEEventEmitter.getRemoteRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onClickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onDblclickEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseoverEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMousedownEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseupEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMouseoutEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGEEventEmitter.onMousemoveEventEnabled([In()] int state);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGESchemaObject.CastObject__([In()] ushort iid1a, [In()] ushort iid1b, [In()] ushort iid2, [In()] ushort iid3, [In()] byte iid4, [In()] byte iid5, [In()] byte iid6, [In()] byte iid7, [In()] byte iid8, [In()] byte iid9, [In()] byte iid10, [In()] byte iid11);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IGESchemaObject.getType();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getEventHandlersId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IGESchemaObject.getRootObject();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IGESchemaObject.release();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IGESchemaObject.getRemoteRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObjectBase.CastObject__([In()] ushort iid1a, [In()] ushort iid1b, [In()] ushort iid2, [In()] ushort iid3, [In()] byte iid4, [In()] byte iid5, [In()] byte iid6, [In()] byte iid7, [In()] byte iid8, [In()] byte iid9, [In()] byte iid10, [In()] byte iid11);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IKmlObjectBase.getType();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObjectBase.getRefCount_();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IKmlObjectBase.getEventHandlersId();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IKmlObjectBase.getRootObject();
+    }
+}
