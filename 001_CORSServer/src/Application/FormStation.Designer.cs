@@ -415,13 +415,14 @@ namespace CORS_Server
                 intotebug(Resources2.StringLookup.GetString(81270));
                 StartListenerThread();
                 StartRefreshTimer();
+                StartHousekeepingTimer();
             }
             catch (Exception exp)
             {
                 try
                 {
                     intotebug(Resources2.StringLookup.GetString(81330));
-                    Config.DispatchWorker.ServerConfig.WriteEntry(Resources2.StringLookup.GetString(81382), Resources2.StringLookup.GetString(81402), exp.ToString(), DateTime.Now.ToString(Resources2.StringLookup.GetString(81422)));
+                    Config.DispatchWorker.ServerConfig.InsertErrorRecord(Resources2.StringLookup.GetString(81382), Resources2.StringLookup.GetString(81402), exp.ToString(), DateTime.Now.ToString(Resources2.StringLookup.GetString(81422)));
                 }
                 catch { }
             }
@@ -500,6 +501,7 @@ namespace CORS_Server
             }
         }
         
+#if DUPLICATE_OPENDATABASECONNECTION // declared again, and kept, in sourcecode/CORS-Server-sourcecode/CORS-Server/Form1.cs
         public bool OpenDatabaseConnection()
         {
 
@@ -530,6 +532,7 @@ namespace CORS_Server
 
             return true;
         }
+#endif
        
     }
 }

@@ -17,7 +17,6 @@ using BCGSoft.Controls;
 using BCGSoft.Controls.Shared;
 using BCGSoft.ControlBars;
 using BCGSoft.ControlBars.Docking;
-using BCGSoft.ControlBars.TabbedGroup;
 using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;

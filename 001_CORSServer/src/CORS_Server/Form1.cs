@@ -339,19 +339,19 @@ namespace CORS_Server
                     RightDockPane.Visible = true;
                 }
 
-                if (enekRfaT7K != null)
+                if (DrawingSurface != null)
                 {
-                    enekRfaT7K.Dispose();
+                    DrawingSurface.Dispose();
                 }
-                enekRfaT7K = StatusLogo.CreateGraphics();
-                enekRfaT7K.Clear(Color.AliceBlue);
+                DrawingSurface = StatusLogo.CreateGraphics();
+                DrawingSurface.Clear(Color.AliceBlue);
 
                 MapLayer.canvasHeight = StatusLogo.Size.Height;
                 MapLayer.canvasWidth = StatusLogo.Size.Width;
                 MapLayer.panX = 0d;
                 MapLayer.panY = 0d;
                 MapLayer.zoom = 1d;
-                MapLayer.SetGraphics(ref enekRfaT7K);
+                MapLayer.SetGraphics(ref DrawingSurface);
                 if (SmartEditBoxButton.ControlText != "")
                 {
                     MapLayer.unitScale = Convert.ToDouble(SmartEditBoxButton.ControlText);
@@ -455,7 +455,7 @@ namespace CORS_Server
         {
             try
             {
-                enekRfaT7K.Clear(Color.AliceBlue);
+                DrawingSurface.Clear(Color.AliceBlue);
                 MapLayer.Pan(LastMousePosition.X - e.X, LastMousePosition.Y - e.Y);
                 IsTracking = false;
             }
@@ -484,7 +484,7 @@ namespace CORS_Server
         {
             try
             {
-                enekRfaT7K.Clear(Color.AliceBlue);
+                DrawingSurface.Clear(Color.AliceBlue);
                 if (e.Delta > 0)
                 {
                     MapLayer.ZoomIn(e.X, e.Y);

@@ -12,7 +12,10 @@ using GMap.NET.WindowsForms.Markers;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms;
 using GMap.NET;
-using ProjNet.Converters.WellKnownText;
+using ProjNet.IO.CoordinateSystems;
+using ICoordinateSystem = ProjNet.CoordinateSystems.CoordinateSystem;
+using IGeographicCoordinateSystem = ProjNet.CoordinateSystems.GeographicCoordinateSystem;
+using IGeocentricCoordinateSystem = ProjNet.CoordinateSystems.GeocentricCoordinateSystem;
 
 namespace CORS_Server
 {

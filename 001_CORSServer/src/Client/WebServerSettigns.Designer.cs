@@ -168,7 +168,7 @@ namespace CORS_Server
 
         private string settingsFileExist()
         {
-            string exeFolder = (Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace("Debug", ""));
+            string exeFolder = (Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("Debug", ""));
 
             try
             {

@@ -24,7 +24,7 @@ namespace DatabaseSync
             try
             {
  
-                var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");
+                var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");
                 var databasename = servername + @"\CORSDatabase.sdb";
 
                 var creationstring = "recreate DATABASE '" + databasename + "';";
@@ -169,7 +169,7 @@ namespace DatabaseSync
 
         private string GetDatabasePath()
         {
-            var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");
+            var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");
             var databasename = servername + @"\CORSDatabase.sdb";
 
             try
@@ -620,7 +620,7 @@ MESSAGEMDIFICATION
 
         public bool ExportToFile(string fnm, string ploc)
         {
-            var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");
+            var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");
             var filewhere = servername + @"\" + fnm + @".txt";
 
             try
@@ -833,7 +833,7 @@ MESSAGEMDIFICATION
             var errlog = true;
             if (errlog)
             {
-                var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");
+                var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");
                 var filewhere = servername + @"\logger.txt";
 
                 try

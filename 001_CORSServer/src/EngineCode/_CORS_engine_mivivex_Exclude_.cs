@@ -27,7 +27,7 @@ namespace CORS_Server
           resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88308), (int)80, HorizontalAlignment.Left);
           resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88326), (int)130, HorizontalAlignment.Left);
           resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88346), (int)80, HorizontalAlignment.Left);
-          string appDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(Resources2.StringLookup.GetString((int)88366), "");
+          string appDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString((int)88366), "");
 
           string dbPath = appDir + Resources2.StringLookup.GetString((int)88382);
           try
@@ -110,7 +110,7 @@ namespace CORS_Server
       resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89034), (int)130, HorizontalAlignment.Left);
       resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89054), (int)80, HorizontalAlignment.Left);
       resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89074), (int)80, HorizontalAlignment.Left);
-      string appDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(Resources2.StringLookup.GetString((int)89090), "");
+      string appDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString((int)89090), "");
 
       string dbPath = appDir + Resources2.StringLookup.GetString((int)89106);
       FirebirdSql.Data.FirebirdClient.FbConnection conn = new FirebirdSql.Data.FirebirdClient.FbConnection();

@@ -70,7 +70,7 @@ namespace CORS_Server
         public selectdatabase()
         {
             InitializeComponent();
-            string roo = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace(@"file:\", "");//location where app is running
+            string roo = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace(@"file:\", "");//location where app is running
 
             // Load default database
             try
@@ -100,7 +100,7 @@ namespace CORS_Server
 
         private void locationbutton_Click(object sender, System.EventArgs e)
         {
-            string roo = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace(@"file:\", "");//location where app is running
+            string roo = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace(@"file:\", "");//location where app is running
             try
             {
                 System.IO.StreamWriter file = new System.IO.StreamWriter(roo + @"/defaultdb");
@@ -359,7 +359,7 @@ namespace CORS_Server
                     backupSvc.Verbose = true;
                     backupSvc.Options = FirebirdSql.Data.Services.FbBackupFlags.IgnoreLimbo;
 
-                    backupSvc.ServiceOutput += new FirebirdSql.Data.Services.ServiceOutputEventHandler(OutputEvent);
+                    backupSvc.ServiceOutput += OutputEvent;
 
                     backupSvc.Execute();
                     MessageBox.Show("Database Backup Successfully Created");

@@ -192,7 +192,7 @@ namespace CORS_Server
             }
             if (usertype == CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_28, true))
             {
-                return Config.DispatchWorker.ServerConfig.fnIsRover(vasuid, password);
+                return Config.DispatchWorker.ServerConfig.MatchesColumnValue(vasuid, password);
             }
             return false;
         }

@@ -913,7 +913,7 @@ namespace CORS_Server
 
         private string GetDatabasePath()
         {
-            string txt1 = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace(@"file:\", @"");
+            string txt1 = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace(@"file:\", @"");
             try
             {
                 StreamReader strmrdr = File.OpenText(txt1 + "\\RUNPATH.txt");

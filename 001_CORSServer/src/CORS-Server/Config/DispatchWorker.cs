@@ -8,7 +8,7 @@ using Resources2;
 
 namespace Config
 {
-    internal class DispatchWorker
+    internal partial class DispatchWorker
     {
         public static string AppDirectory;
         public static FirebirdDataAccess ServerConfig;
@@ -20,7 +20,7 @@ namespace Config
 
         static DispatchWorker()
         {
-            AppDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace(StringLookup.Get(126242), "");
+            AppDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace(StringLookup.Get(126242), "");
             ServerConfig = new FirebirdDataAccess();
             RequestProcessor = new FirebirdDataSync();
             pendingRequests = new List<eSPW5QYheuNmv0X6FCK.PendingRequest>();

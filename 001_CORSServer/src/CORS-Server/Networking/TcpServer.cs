@@ -12,11 +12,11 @@ namespace Networking
         public int Port;
         public int ClientCount;
         public TcpListener Listener;
-        public List<CORS_Server.handlewebClient> Clients;
+        public List<CORS_Server.handlesupportclients> Clients;
 
         public TcpServer()
         {
-            Clients = new List<CORS_Server.handlewebClient>();
+            Clients = new List<CORS_Server.handlesupportclients>();
         }
 
         public void Start()
@@ -38,7 +38,7 @@ namespace Networking
                     RemoveDisconnectedClients();
                     ClientCount++;
                     clientSocket = Listener.AcceptTcpClient();
-                    CORS_Server.handlewebClient client = new CORS_Server.handlewebClient();
+                    CORS_Server.handlesupportclients client = new CORS_Server.handlesupportclients();
                     Clients.Add(client);
                     Clients[ClientCount - 1].startClient(clientSocket, Convert.ToString(ClientCount), HostForm);
                 }

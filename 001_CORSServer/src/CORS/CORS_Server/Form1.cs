@@ -28,7 +28,7 @@ namespace CORS_Server
                 try
                 {
                     dataAccess.TransactionMode = Resources2.StringLookup.GetString(92908);
-                    Mailing.MailSender mailSender = new Mailing.MailSender();
+                    CORS_User.emailclass mailSender = new CORS_User.emailclass();
                     if (dbConnection.State == ConnectionState.Open)
                     {
                         System.Data.DataSet dataSet = new System.Data.DataSet();
@@ -48,7 +48,7 @@ namespace CORS_Server
                                         string[] recipients = row[Resources2.StringLookup.GetString(93060)].ToString().Split(new char[] { ',' });
                                         for (int i = 0; i < recipients.Length; i++)
                                         {
-                                            mailSender.Send(Resources2.StringLookup.GetString(93076) + row[Resources2.StringLookup.GetString(93090)].ToString() + Resources2.StringLookup.GetString(93114), recipients[i], Resources2.StringLookup.GetString(93140) + row[Resources2.StringLookup.GetString(93152)].ToString() + Resources2.StringLookup.GetString(93176));
+                                            mailSender.sendemailtoaclient(Resources2.StringLookup.GetString(93076) + row[Resources2.StringLookup.GetString(93090)].ToString() + Resources2.StringLookup.GetString(93114), recipients[i], Resources2.StringLookup.GetString(93140) + row[Resources2.StringLookup.GetString(93152)].ToString() + Resources2.StringLookup.GetString(93176));
                                             if (recipients[i].Contains(Resources2.StringLookup.GetString(93222)))
                                             {
                                                 Config.DispatchWorker.ServerRunner.Execute(Resources2.StringLookup.GetString(93244) + row[Resources2.StringLookup.GetString(93326)].ToString(), recipients[i]);
@@ -57,37 +57,37 @@ namespace CORS_Server
                                     }
                                     else if (row[Resources2.StringLookup.GetString(93350)].ToString() == "" && e != false)
                                     {
-                                        FirebirdBackup.AppSettings settings;
-                                        settings = new FirebirdBackup.AppSettings();
-                                        settings.LoadSettings();
-                                        mailSender.Send(Resources2.StringLookup.GetString(93366) + row[Resources2.StringLookup.GetString(93380)].ToString() + Resources2.StringLookup.GetString(93404), settings.ServerHost, Resources2.StringLookup.GetString(93430) + row[Resources2.StringLookup.GetString(93442)].ToString() + Resources2.StringLookup.GetString(93466));
+                                        CORS_User.inifiles settings;
+                                        settings = new CORS_User.inifiles();
+                                        settings.readfiles();
+                                        mailSender.sendemailtoaclient(Resources2.StringLookup.GetString(93366) + row[Resources2.StringLookup.GetString(93380)].ToString() + Resources2.StringLookup.GetString(93404), settings.emailsendtofailstat, Resources2.StringLookup.GetString(93430) + row[Resources2.StringLookup.GetString(93442)].ToString() + Resources2.StringLookup.GetString(93466));
                                     }
                                     else if (e)
                                     {
-                                        mailSender.Send(Resources2.StringLookup.GetString(93512) + row[Resources2.StringLookup.GetString(93526)].ToString() + Resources2.StringLookup.GetString(93550), row[Resources2.StringLookup.GetString(93574)].ToString(), Resources2.StringLookup.GetString(93590) + row[Resources2.StringLookup.GetString(93602)].ToString() + Resources2.StringLookup.GetString(93626));
+                                        mailSender.sendemailtoaclient(Resources2.StringLookup.GetString(93512) + row[Resources2.StringLookup.GetString(93526)].ToString() + Resources2.StringLookup.GetString(93550), row[Resources2.StringLookup.GetString(93574)].ToString(), Resources2.StringLookup.GetString(93590) + row[Resources2.StringLookup.GetString(93602)].ToString() + Resources2.StringLookup.GetString(93626));
                                     }
                                 }
                             }
                             else if (!(row[Resources2.StringLookup.GetString(93672)].ToString() == Resources2.StringLookup.GetString(93688)))
                             {
-                                dataAccess.WriteSatelliteRecord(row[Resources2.StringLookup.GetString(93694)].ToString());
+                                dataAccess.WriteStatusRecord(row[Resources2.StringLookup.GetString(93694)].ToString());
                                 if (row[Resources2.StringLookup.GetString(93718)].ToString().Contains(Resources2.StringLookup.GetString(93734)) && e != false)
                                 {
                                     string[] satelliteRecipients = row[Resources2.StringLookup.GetString(93740)].ToString().Split(new char[] { ',' });
                                     for (int j = 0; j < satelliteRecipients.Length; j++)
                                     {
-                                        mailSender.Send(Resources2.StringLookup.GetString(93756) + row[Resources2.StringLookup.GetString(93770)].ToString() + Resources2.StringLookup.GetString(93794), satelliteRecipients[j], Resources2.StringLookup.GetString(93816) + row[Resources2.StringLookup.GetString(93838)].ToString() + Resources2.StringLookup.GetString(93862));
+                                        mailSender.sendemailtoaclient(Resources2.StringLookup.GetString(93756) + row[Resources2.StringLookup.GetString(93770)].ToString() + Resources2.StringLookup.GetString(93794), satelliteRecipients[j], Resources2.StringLookup.GetString(93816) + row[Resources2.StringLookup.GetString(93838)].ToString() + Resources2.StringLookup.GetString(93862));
                                     }
                                 }
                                 else if (row[Resources2.StringLookup.GetString(93890)].ToString() == "" && e != false)
                                 {
-                                    FirebirdBackup.AppSettings satelliteSettings = new FirebirdBackup.AppSettings();
-                                    satelliteSettings.LoadSettings();
-                                    mailSender.Send(Resources2.StringLookup.GetString(93906) + row[Resources2.StringLookup.GetString(93920)].ToString() + Resources2.StringLookup.GetString(93944), satelliteSettings.ServerHost, Resources2.StringLookup.GetString(93966));
+                                    CORS_User.inifiles satelliteSettings = new CORS_User.inifiles();
+                                    satelliteSettings.readfiles();
+                                    mailSender.sendemailtoaclient(Resources2.StringLookup.GetString(93906) + row[Resources2.StringLookup.GetString(93920)].ToString() + Resources2.StringLookup.GetString(93944), satelliteSettings.emailsendtofailstat, Resources2.StringLookup.GetString(93966));
                                 }
                                 else if (e)
                                 {
-                                    mailSender.Send(Resources2.StringLookup.GetString(94012) + row[Resources2.StringLookup.GetString(94026)].ToString() + Resources2.StringLookup.GetString(94050), row[Resources2.StringLookup.GetString(94072)].ToString(), Resources2.StringLookup.GetString(94088));
+                                    mailSender.sendemailtoaclient(Resources2.StringLookup.GetString(94012) + row[Resources2.StringLookup.GetString(94026)].ToString() + Resources2.StringLookup.GetString(94050), row[Resources2.StringLookup.GetString(94072)].ToString(), Resources2.StringLookup.GetString(94088));
                                 }
                             }
                         }
@@ -119,7 +119,7 @@ namespace CORS_Server
             }
             else
             {
-                string appDirectory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(Resources2.StringLookup.GetString(94186), "");
+                string appDirectory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString(94186), "");
                 string databasePath = appDirectory + Resources2.StringLookup.GetString(94202);
                 try
                 {
@@ -279,12 +279,12 @@ namespace CORS_Server
                 try
                 {
                     string message = "";
-                    message = message + Resources2.StringLookup.GetString(94998) + FirebirdSql.Data.FirebirdClient.FbConnection.ConnectionPoolsCount.ToString() + Resources2.StringLookup.GetString(95022);
-                    message = message + Resources2.StringLookup.GetString(95030) + FirebirdSql.Data.FirebirdClient.FbConnection.GetPooledConnectionCount(connection).ToString() + Resources2.StringLookup.GetString(95054);
+                    message = message + Resources2.StringLookup.GetString(94998) + new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder(connection.ConnectionString).Pooling.ToString() + Resources2.StringLookup.GetString(95022);
+                    message = message + Resources2.StringLookup.GetString(95030) + connection.State.ToString() + Resources2.StringLookup.GetString(95054);
                     if (SessionStore != null)
                     {
-                        message = message + Resources2.StringLookup.GetString(95062) + FirebirdSql.Data.FirebirdClient.FbConnection.GetPooledConnectionCount(Config.DispatchWorker.ServerConfig.MainConnection).ToString() + Resources2.StringLookup.GetString(95086);
-                        message = message + Resources2.StringLookup.GetString(95094) + FirebirdSql.Data.FirebirdClient.FbConnection.GetPooledConnectionCount(Config.DispatchWorker.RequestProcessor.Connection).ToString() + Resources2.StringLookup.GetString(95118);
+                        message = message + Resources2.StringLookup.GetString(95062) + Convert.ToString(Config.DispatchWorker.ServerConfig.MainConnection?.State) + Resources2.StringLookup.GetString(95086);
+                        message = message + Resources2.StringLookup.GetString(95094) + Convert.ToString(Config.DispatchWorker.RequestProcessor.MainConnection?.State) + Resources2.StringLookup.GetString(95118);
                         message = message + Resources2.StringLookup.GetString(95126) + SessionStore.PrimarySessions.Length.ToString() + Resources2.StringLookup.GetString(95166);
                     }
                     if (GpsTracker != null)
@@ -343,11 +343,11 @@ namespace CORS_Server
                     message = message + Resources2.StringLookup.GetString(95302) + closedCount.ToString() + Resources2.StringLookup.GetString(95340);
                     if (SessionStore != null)
                     {
-                        message += SessionStore.RequestHandler.GetStatus();
+                        message += SessionStore.RequestHandler.GetConnectionStatus();
                         message += SessionStore.DataAccess.GetConnectionStates();
                     }
                     message += Config.DispatchWorker.ServerConfig.GetConnectionStates();
-                    message += Config.DispatchWorker.RequestProcessor.GetStatus();
+                    message += Config.DispatchWorker.RequestProcessor.GetConnectionStatus();
                     message = message + Resources2.StringLookup.GetString(95348) + System.Diagnostics.Process.GetCurrentProcess().Threads.Count.ToString();
                     MessageBox.Show(message);
                 }

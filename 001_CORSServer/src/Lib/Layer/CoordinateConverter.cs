@@ -4,6 +4,11 @@ using System.Drawing;
 using System.Globalization;
 using ProjNet.CoordinateSystems;
 using ProjNet.CoordinateSystems.Transformations;
+using IGeographicCoordinateSystem = ProjNet.CoordinateSystems.GeographicCoordinateSystem;
+using IGeocentricCoordinateSystem = ProjNet.CoordinateSystems.GeocentricCoordinateSystem;
+using IProjectedCoordinateSystem = ProjNet.CoordinateSystems.ProjectedCoordinateSystem;
+using IEllipsoid = ProjNet.CoordinateSystems.Ellipsoid;
+using IHorizontalDatum = ProjNet.CoordinateSystems.HorizontalDatum;
 using Resources2;
 
 namespace Geo

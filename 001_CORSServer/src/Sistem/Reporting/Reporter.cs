@@ -4,8 +4,7 @@ using System.Reflection;
 using System.IO;
 using CORS_Server;
 using Configuration;
-using FirebirdBackup;
-using Mailing;
+using CORS_User;
 
 namespace Reporting
 {
@@ -24,7 +23,7 @@ namespace Reporting
             {
                 FirebirdDataAccess dataAccess = new FirebirdDataAccess();
                 dataAccess.SendDailyNotifications();
-                dataAccess.RunDailyTasks();
+                dataAccess.NotifyUpcomingDates();
                 dataAccess.CloseConnections();
                 dataAccess.ResetAndDisconnect();
                 ProcessCPUAndFreeRAM();
@@ -45,8 +44,8 @@ namespace Reporting
                 string logMessage = "";
 
                 logMessage = Resources2.StringLookup.GetString(75826);
-                AppSettings settings;
-                MailSender mailSender;
+                inifiles settings;
+                emailclass mailSender;
 
                 logMessage += " Free space: " + di.AvailableFreeSpace.ToString() +
                   " -- CPU utilization and available free RAM:";
@@ -57,12 +56,12 @@ namespace Reporting
                         mySystemInformation.GetAvailableMemory() + " MB" + " -- Time stamp: " +
                         DateTime.Now.ToString(Resources2.StringLookup.GetString(76094)) + ".";
 
-                settings = new AppSettings();
+                settings = new inifiles();
 
-                if (settings.LoadSettings())
+                if (settings.readfiles())
                 {
-                    mailSender = new MailSender();
-                    mailSender.Send(Resources2.StringLookup.GetString(76108), settings.ServerHost, logMessage);
+                    mailSender = new emailclass();
+                    mailSender.sendemailtoaclient(Resources2.StringLookup.GetString(76108), settings.emailsendtofailstat, logMessage);
                 }
             }
             catch
@@ -74,7 +73,7 @@ namespace Reporting
         
         public void WriteLog(string message)
         {
-            string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace(Resources2.StringLookup.GetString(76160), "");
+            string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString(76160), "");
             string filepath = path + Resources2.StringLookup.GetString(76176);
 
 

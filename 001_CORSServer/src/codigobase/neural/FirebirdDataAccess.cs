@@ -10,10 +10,8 @@ using FirebirdSql.Data.FirebirdClient;
 
 
 using Resources2;
-using Mailing;
-using FirebirdBackup;
+using CORS_User;
 using DatabaseSync;
-using Bootstrap2;
 
 
 
@@ -763,15 +761,15 @@ namespace Configuration
                             {
                                 try
                                 {
-                                    AppSettings settings = new AppSettings();
-                                    settings.LoadSettings();
+                                    inifiles settings = new inifiles();
+                                    settings.readfiles();
 
-                                    MailSender sender = new MailSender();
-                                    sender.eVViFc2KHt(StringLookup.ehFtIEaaTt(61190) + key + StringLookup.ehFtIEaaTt(61226), settings.DatabasePath, StringLookup.ehFtIEaaTt(61246) + key + StringLookup.ehFtIEaaTt(61292));
+                                    emailclass sender = new emailclass();
+                                    sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(61190) + key + StringLookup.ehFtIEaaTt(61226), settings.emailfrom, StringLookup.ehFtIEaaTt(61246) + key + StringLookup.ehFtIEaaTt(61292));
 
                                     if (rows[0][StringLookup.ehFtIEaaTt(61334)].ToString() != "?")
                                     {
-                                        sender.eVViFc2KHt(StringLookup.ehFtIEaaTt(61348) + key + StringLookup.ehFtIEaaTt(61384), rows[0][StringLookup.ehFtIEaaTt(61404)].ToString(), StringLookup.ehFtIEaaTt(61418) + key + StringLookup.ehFtIEaaTt(61464));
+                                        sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(61348) + key + StringLookup.ehFtIEaaTt(61384), rows[0][StringLookup.ehFtIEaaTt(61404)].ToString(), StringLookup.ehFtIEaaTt(61418) + key + StringLookup.ehFtIEaaTt(61464));
                                     }
 
 
@@ -787,16 +785,16 @@ namespace Configuration
 
                         try
                         {
-                            AppSettings settings = new AppSettings();
-                            settings.LoadSettings();
+                            inifiles settings = new inifiles();
+                            settings.readfiles();
 
-                            MailSender sender = new MailSender();
+                            emailclass sender = new emailclass();
 
-                            sender.eVViFc2KHt(StringLookup.ehFtIEaaTt(61572) + key + StringLookup.ehFtIEaaTt(61608), settings.DatabasePath, StringLookup.ehFtIEaaTt(61632) + key + StringLookup.ehFtIEaaTt(61682));
+                            sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(61572) + key + StringLookup.ehFtIEaaTt(61608), settings.emailfrom, StringLookup.ehFtIEaaTt(61632) + key + StringLookup.ehFtIEaaTt(61682));
 
                             if (rows.Count > 0 && rows[0][StringLookup.ehFtIEaaTt(61724)].ToString() != "?")
                             {
-                                sender.eVViFc2KHt(StringLookup.ehFtIEaaTt(61738) + key + StringLookup.ehFtIEaaTt(61774), rows[0][StringLookup.ehFtIEaaTt(61808)].ToString(), StringLookup.ehFtIEaaTt(61822) + key + StringLookup.ehFtIEaaTt(61868));
+                                sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(61738) + key + StringLookup.ehFtIEaaTt(61774), rows[0][StringLookup.ehFtIEaaTt(61808)].ToString(), StringLookup.ehFtIEaaTt(61822) + key + StringLookup.ehFtIEaaTt(61868));
 
                             }
 
@@ -1320,7 +1318,7 @@ namespace Configuration
 
         private string ReadServerPath()
         {
-            string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(StringLookup.ehFtIEaaTt(65264), "");
+            string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(65264), "");
 
             try
             {
@@ -1586,7 +1584,7 @@ namespace Configuration
 
             if (StringLookup.eXetBYWEKK(368))
             {
-                string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(StringLookup.ehFtIEaaTt(65846), "");
+                string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(65846), "");
 
                 string logPath = folder + StringLookup.ehFtIEaaTt(65862);
 
@@ -1706,12 +1704,12 @@ namespace Configuration
 
                         if (sync.ExportToFile(row[StringLookup.ehFtIEaaTt(66208)].ToString(), dateText))
                         {
-                            string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(StringLookup.ehFtIEaaTt(66228), "");
+                            string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(66228), "");
 
                             string filePath = folder + StringLookup.ehFtIEaaTt(66244) + row[StringLookup.ehFtIEaaTt(66272)].ToString() + StringLookup.ehFtIEaaTt(66292);
 
 
-                            MailSender sender = new MailSender();
+                            emailclass sender = new emailclass();
                             string applicationName = StringLookup.ehFtIEaaTt(66304);
 
                             string sesionVendedor = LookupContact(row[StringLookup.ehFtIEaaTt(66456)].ToString());
@@ -1719,7 +1717,7 @@ namespace Configuration
 
                             if (sesionVendedor != "")
                             {
-                                sender.ehxiBxauxd(StringLookup.ehFtIEaaTt(66476), sesionVendedor, applicationName, filePath);
+                                sender.sendmymailattach(StringLookup.ehFtIEaaTt(66476), sesionVendedor, applicationName, filePath);
                             }
 
 
@@ -1773,21 +1771,21 @@ namespace Configuration
 
                         if (remaining.Days == 5)
                         {
-                            MailSender sender = new MailSender();
+                            emailclass sender = new emailclass();
 
                             string message = StringLookup.ehFtIEaaTt(66660) + row[StringLookup.ehFtIEaaTt(66764)].ToString() + StringLookup.ehFtIEaaTt(66782) + row[StringLookup.ehFtIEaaTt(67068)].ToString();
                             string contact = LookupContact(row[StringLookup.ehFtIEaaTt(67088)].ToString());
 
                             if (contact != "")
                             {
-                                sender.eVViFc2KHt(StringLookup.ehFtIEaaTt(67108), contact, message);
+                                sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(67108), contact, message);
 
 
-                                AppSettings settings = new AppSettings();
-                                settings.LoadSettings();
+                                inifiles settings = new inifiles();
+                                settings.readfiles();
 
 
-                                sender.eVViFc2KHt(StringLookup.ehFtIEaaTt(67152), settings.DatabasePath, message);
+                                sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(67152), settings.emailfrom, message);
 
                             }
                         }
@@ -2362,7 +2360,7 @@ namespace Configuration
             if (StringLookup.eXetBYWEKK(384))
             {
 
-                string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(StringLookup.ehFtIEaaTt(70064), "");
+                string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(70064), "");
 
                 string logPath = folder + StringLookup.ehFtIEaaTt(70080);
 
@@ -2398,7 +2396,6 @@ namespace Configuration
 
         public FirebirdDataAccess()
         {
-            AppStartup.SLV0fFIsptsZtjvFft17();
 
             TransactionMode = "";
             MainConnection = new FbConnection();

@@ -13,7 +13,6 @@ using GMap.NET.WindowsForms.Markers;
 using BCGSoft.ControlBars;
 using FirebirdSql.Data.FirebirdClient;
 using System.Data.Common;
-using Renretra.CORS_Server.Properties;
 using Configuration2;
 using Configuration;
 using Config;
@@ -22,7 +21,6 @@ using Jabber.Client;
 using Jabber.Connection;
 using System.ServiceProcess;
 
-using GEPlugin.Com;
 
 namespace CORS_Server
 {
@@ -83,6 +81,7 @@ namespace CORS_Server
                 }
 
                 StartRefreshTimer();
+                StartHousekeepingTimer();
 
 
 
@@ -124,7 +123,7 @@ namespace CORS_Server
             try
             {
                 intotebug("Disjoin all sockets from all mountpoints ");
-                DispatchWorker.RequestProcessor.DisconnectAll();
+                DispatchWorker.RequestProcessor.RunSyncCycle();
 
                 if (SessionStore != null)
                 {

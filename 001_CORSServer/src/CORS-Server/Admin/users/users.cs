@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using Resources2;
-using Mailing;
+using CORS_User;
 using Configuration;
 using DatabaseSync;
 
@@ -235,13 +235,13 @@ namespace CORS_Server
 		#region ButtonUpdate_Click()
 		private void ButtonUpdate_Click(object sender, System.EventArgs e)
 		{
-			MailSender mail;
+			emailclass mail;
 			if(m_id == -1)
 			{
 				InsertRawData();
 				LoadUsers();
-				mail = new MailSender();
-				mail.SendNewUserMail(tbAddress2.Text, tbUserName.Text, tbCity.Text);
+				mail = new emailclass();
+				mail.welcomemessage(tbAddress2.Text, tbUserName.Text, tbCity.Text);
 				return;
 			}
 			else
@@ -556,7 +556,7 @@ namespace CORS_Server
 		#region GetInfo()
 		private string GetInfo() 
 		{
-			string path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");
+			string path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");
 
 			try
 			{
@@ -619,7 +619,7 @@ namespace CORS_Server
 			lvLast.Columns.Add("Average",50,HorizontalAlignment.Left);
 			lvLast.Columns.Add("Separation",50,HorizontalAlignment.Left);
 			
-			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");			
+			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");			
 			string BFile = dd+"\\Config\\CORS.cfg";
 			try
 			{
@@ -716,7 +716,7 @@ namespace CORS_Server
 		#region LoadSessions()
 		private void LoadSessions()
 		{
-			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");			
+			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");			
 			string BFile = dd+"\\Config\\CORS.cfg";
 			try
 			{
@@ -930,7 +930,7 @@ namespace CORS_Server
 		private void btCount_Click(object sender, System.EventArgs e)
 		{
 			CheckLastCalculation();
-			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");			
+			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");			
 			string BFile = dd+"\\Config\\CORS.cfg";
 			try
 			{
@@ -1014,7 +1014,7 @@ namespace CORS_Server
 		#region btUpdate_Click()
 		private void btUpdate_Click(object sender, System.EventArgs e)
 		{
-			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "");			
+			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");			
 			string BFile = dd+"\\Config\\CORS.cfg";
 			try
 			{
@@ -1111,7 +1111,7 @@ namespace CORS_Server
 		{
 			FirebirdDataAccess access = new FirebirdDataAccess();
 			access.SendDailyNotifications();
-			access.ProcessNotifications();
+			access.NotifyUpcomingDates();
 			access.CloseConnections();
 			access.ResetAndDisconnect();
 		}

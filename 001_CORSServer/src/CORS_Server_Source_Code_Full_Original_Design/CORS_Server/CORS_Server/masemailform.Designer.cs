@@ -28,17 +28,17 @@ namespace CORS_Server
         {
             for (int i = 0; i < lvwPreviewList.Items.Count; i++)
             {
-                Mailing.MailSender sender2 = new Mailing.MailSender();
+                CORS_User.emailclass sender2 = new CORS_User.emailclass();
                 if (cbxTestMode.Checked)
                 {
                     if (lvwPreviewList.Items[i].SubItems[3].Text != "")
                     {
-                        sender2.SendTestEmail(txtEmailAddress.Text, txtEmailMessage.Text, lvwPreviewList.Items[i].SubItems[3].Text);
+                        sender2.sendhtmlmail(txtEmailAddress.Text, txtEmailMessage.Text, lvwPreviewList.Items[i].SubItems[3].Text);
                     }
                 }
                 else if (lvwPreviewList.Items[i].SubItems[3].Text != "")
                 {
-                    sender2.SendEmail(txtEmailAddress.Text, lvwPreviewList.Items[i].SubItems[3].Text, txtEmailMessage.Text);
+                    sender2.sendemailtoaclient(txtEmailAddress.Text, lvwPreviewList.Items[i].SubItems[3].Text, txtEmailMessage.Text);
                 }
             }
             System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(19346));
@@ -74,7 +74,7 @@ namespace CORS_Server
                     System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem("");
                     item.SubItems.Add(accountNo);
                     item.SubItems.Add("");
-                    item.SubItems.Add(dataAccess.GetEmailAddress(accountNo));
+                    item.SubItems.Add(dataAccess.LookupContact(accountNo));
                     lvwPreviewList.Items.Add(item);
                     dataAccess.ResetAndDisconnect();
                 }
@@ -87,7 +87,7 @@ namespace CORS_Server
 
         private void PopulateFilteredList()
         {
-            string directory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(Resources2.StringLookup.GetString(19462), "");
+            string directory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString(19462), "");
             string databasePath = directory + Resources2.StringLookup.GetString(19478);
             try
             {
@@ -176,7 +176,7 @@ namespace CORS_Server
 
         private string ReadDatabasePath()
         {
-            string directory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(Resources2.StringLookup.GetString(20562), "");
+            string directory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString(20562), "");
             try
             {
                 System.IO.StreamReader reader = System.IO.File.OpenText(directory + Resources2.StringLookup.GetString(20578));

@@ -30,7 +30,7 @@ namespace CORS_Server {
       }
       
       private string GetDatabasePath() {
-         string basePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Replace(Resources2.StringLookup.ehFtIEaaTt(87028), "");
+         string basePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.ehFtIEaaTt(87028), "");
          try {
             System.IO.StreamReader reader = System.IO.File.OpenText(basePath + Resources2.StringLookup.ehFtIEaaTt(87044));
             string line = null;
@@ -171,12 +171,12 @@ namespace CORS_Server {
          }
       }
       
-      private void StartRefreshTimer() {
+      private void StartHousekeepingTimer() {
          try {
-            ehakOAbb8J = new System.Timers.Timer(300000);
-            ehakOAbb8J.Elapsed += new System.Timers.ElapsedEventHandler(this.OnRefreshTimerElapsed);
-            ehakOAbb8J.Enabled = true;
-            ehakOAbb8J.Start();
+            RefreshTimer = new System.Timers.Timer(300000);
+            RefreshTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.OnRefreshTimerElapsed);
+            RefreshTimer.Enabled = true;
+            RefreshTimer.Start();
          }
          catch {
          }
@@ -320,9 +320,9 @@ namespace CORS_Server {
 
       private void StopRefreshTimer2() {
          try {
-            if ((ehakOAbb8J != null)) {
-               ehakOAbb8J.Stop();
-               ehakOAbb8J.Close();
+            if ((RefreshTimer != null)) {
+               RefreshTimer.Stop();
+               RefreshTimer.Close();
             }
          }
          catch (System.Exception exc) {

@@ -1,0 +1,13 @@
+namespace eSPW5QYheuNmv0X6FCK
+{
+    // An event of the caster waiting in DispatchWorker.pendingRequests to be written by ProcessQueue.
+    internal class PendingRequest
+    {
+        public string Date { get; set; }
+        public string Time { get; set; }
+        public string Station { get; set; }
+        public string Category { get; set; }
+        public string Message { get; set; }
+        public string User { get; set; }
+    }
+}
