@@ -134,12 +134,8 @@ namespace BCGSoft.Controls.TabStrip
 
         int ItemWidth(TabItem item)
         {
-            int w;
             using (var bold = new Font(Font, FontStyle.Bold))
-                w = TextRenderer.MeasureText(item.Caption, bold).Width + TabItemPadding.Horizontal + 2 * TextMargin + 6;
-            if (item.ImageLeft != null) w += item.ImageLeft.Width + 2;
-            if (item.ImageRight != null) w += item.ImageRight.Width + RightImageMargin;
-            return w;
+                return TextRenderer.MeasureText(item.Caption, bold).Width + TabItemPadding.Horizontal + 2 * TextMargin + 6;
         }
 
         Rectangle Strip
@@ -227,11 +223,8 @@ namespace BCGSoft.Controls.TabStrip
                 Color back = !item.ColorBack.IsEmpty ? item.ColorBack : on ? SystemColors.Window : SystemColors.Control;
                 using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
                 g.DrawRectangle(on ? SystemPens.Highlight : SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
-                Rectangle text = Rectangle.Inflate(r, -TextMargin, 0);
-                if (item.ImageLeft != null) { g.DrawImage(item.ImageLeft, text.X + 2, r.Y + (r.Height - item.ImageLeft.Height) / 2); text.X += item.ImageLeft.Width + 2; text.Width -= item.ImageLeft.Width + 2; }
-                if (item.ImageRight != null) g.DrawImage(item.ImageRight, r.Right - item.ImageRight.Width - RightImageMargin, r.Y + (r.Height - item.ImageRight.Height) / 2);
                 using (var f = new Font(Font, on && ActiveTabBold ? FontStyle.Bold : FontStyle.Regular))
-                    TextRenderer.DrawText(g, item.Caption, f, text, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                    TextRenderer.DrawText(g, item.Caption, f, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             }
             if (DrawControlAreaBorder)
             {

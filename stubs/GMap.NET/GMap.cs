@@ -242,13 +242,7 @@ namespace GMap.NET.WindowsForms
             double z = Math.Max(MinZoom, Math.Min(MaxZoom, zoom + Math.Sign(e.Delta)));
             PointLatLng under = FromScreen(e.Location);
             zoom = z;
-            if (MouseWheelZoomType == MouseWheelZoomType.MousePositionAndCenter) position = under;
-            else if (MouseWheelZoomType == MouseWheelZoomType.MousePositionWithoutCenter)
-            {
-                double x, y;
-                ToWorld(under.Lat, under.Lng, out x, out y);
-                position = FromWorld(x - (e.X - Width / 2.0), y - (e.Y - Height / 2.0));
-            }
+            if (MouseWheelZoomType != MouseWheelZoomType.ViewCenter) position = under;
             Invalidate();
         }
     }

@@ -405,8 +405,8 @@ namespace CORS_Server
                     NtripThread.Name = Resources2.StringLookup.GetString(81202);
                     NtripThread.Start();
                     intotebug(Resources2.StringLookup.GetString(81218));
-                    StartNtripButton.Enabled = true;
-                    StopNtripButton.Enabled = false;
+                    StartNtripButton.Enabled = false;
+                    StopNtripButton.Enabled = true;
                 }
             }
             catch { }

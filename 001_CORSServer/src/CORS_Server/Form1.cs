@@ -73,7 +73,7 @@ namespace CORS_Server
                                     else
                                     {
                                         string[] s = stationcom.GetRecordFields(this.SessionStore.stationlistGPS[id].stationid);
-                                        if (s == null)
+                                        if (s != null && string.IsNullOrEmpty(s[0]))
                                         {
                                             stationcom.UpdateRecord(this.SessionStore.stationlistGPS[id].stationid, this.SessionStore.stationlistGPS[id].atcan.ecefx, this.SessionStore.stationlistGPS[id].atcan.ecefy, this.SessionStore.stationlistGPS[id].atcan.ecefz);
                                         }
@@ -101,7 +101,7 @@ namespace CORS_Server
                                 if (this.SessionStore.stationlist[i].online && this.SessionStore.stationlist[i].sendok)
                                 {
                                     string[] fields = stationcom1.GetRecordFields(this.SessionStore.stationlist[i].stationid);
-                                    if (stationcom1.RecordExists(this.SessionStore.stationlist[i].stationid) && fields == null)
+                                    if (stationcom1.RecordExists(this.SessionStore.stationlist[i].stationid) && fields != null && string.IsNullOrEmpty(fields[0]))
                                     {
                                         stationcom1.UpdateRecord(this.SessionStore.stationlist[i].stationid, this.SessionStore.stationlist[i].atcan.ecefx, this.SessionStore.stationlist[i].atcan.ecefy, this.SessionStore.stationlist[i].atcan.ecefz);
                                     }

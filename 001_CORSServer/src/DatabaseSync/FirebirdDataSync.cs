@@ -25,15 +25,16 @@ namespace DatabaseSync
             {
  
                 var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");
-                var databasename = servername + @"\CORSDatabase.sdb";
+                var databasename = Path.Combine(servername, "CORSDatabase.sdb");
 
                 var creationstring = "recreate DATABASE '" + databasename + "';";
 
-                FbConnection.CreateDatabase(creationstring, 0x2000, true, false);
                 var connstr = @"User=SYSDBA;Password=masterkey;Database=" + databasename +
                               ";DataSource=localhost; Port=3050;Dialect=3;Charset=WIN1250;";
+                FbConnection.CreateDatabase(connstr, 0x2000, true, false);
                 MainConnection = new FbConnection(connstr);
                 MainConnection.Open();
+                MainTransaction = MainConnection.BeginTransaction();
                 var sql = @"CREATE TABLE CORSTABLE(
             ID INTEGER NOT NULL PRIMARY KEY,
             VARTOSTR VARCHAR(50),
@@ -170,7 +171,7 @@ namespace DatabaseSync
         private string GetDatabasePath()
         {
             var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");
-            var databasename = servername + @"\CORSDatabase.sdb";
+            var databasename = Path.Combine(servername, "CORSDatabase.sdb");
 
             try
             {
@@ -599,7 +600,7 @@ MESSAGEMDIFICATION
                                 cmd.Parameters.AddWithValue("@MESSAGETITLE", messtitle);
                                 cmd.Parameters.AddWithValue("@MESSAGEMDIFICATION", mdcom);
                                 cmd.ExecuteNonQuery();
-                                MainTransaction.Commit();
+                                MainTransaction.CommitRetaining();
                                 
                             }
                         }
@@ -621,7 +622,8 @@ MESSAGEMDIFICATION
         public bool ExportToFile(string fnm, string ploc)
         {
             var servername = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");
-            var filewhere = servername + @"\" + fnm + @".txt";
+            var filewhere = Path.Combine(servername, "userslog", fnm + ".txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(filewhere));
 
             try
             {
@@ -667,8 +669,8 @@ MESSAGEMDIFICATION
                             // ReSharper restore NotResolvedInText
 
                             var cmdC = new FbCommand(sSqlC, ReadConnection);
-                            cmdC.Parameters.AddWithValue("@FROMTIME", fnm);
-                            cmdC.Parameters.AddWithValue("@TOTIME", ploc);
+                            cmdC.Parameters.AddWithValue("@FROMTIME", ploc);
+                            cmdC.Parameters.AddWithValue("@TOTIME", ploc + " 24");
                             var adpC = new FbDataAdapter(cmdC);
                             adpC.Fill(edsC);
                             var rwsC = edsC.Tables[0].Rows;
@@ -756,7 +758,7 @@ MESSAGEMDIFICATION
                                         " order by DB.TIMEPST";
 
                             var cmdL = new FbCommand(sSqlL, ReadConnection);
-                            cmdL.Parameters.AddWithValue("@FROMTIME", fnm);
+                            cmdL.Parameters.AddWithValue("@FROMTIME", ploc);
                             var adpL = new FbDataAdapter(cmdL);
                             adpL.Fill(edsC);
                             rwsC = edsC.Tables[0].Rows;

@@ -173,7 +173,7 @@ namespace CORS_Server
                     }
                     if (total != 0)
                     {
-                        string message = Resources2.StringLookup.GetString(94668) + total.ToString() + Resources2.StringLookup.GetString(94710) + (thirdStatusCount / total).ToString() + Resources2.StringLookup.GetString(94772) + (firstStatusCount / total).ToString() + Resources2.StringLookup.GetString(94838) + (secondStatusCount / total).ToString() + Resources2.StringLookup.GetString(94904) + (valueSum / total).ToString();
+                        string message = Resources2.StringLookup.GetString(94668) + total.ToString() + Resources2.StringLookup.GetString(94710) + (100 * thirdStatusCount / total).ToString() + Resources2.StringLookup.GetString(94772) + (100 * firstStatusCount / total).ToString() + Resources2.StringLookup.GetString(94838) + (100 * secondStatusCount / total).ToString() + Resources2.StringLookup.GetString(94904) + (valueSum / total).ToString();
                         MessageBox.Show(message);
                     }
                     statsConnection.Close();

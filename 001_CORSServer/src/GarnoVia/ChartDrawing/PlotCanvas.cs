@@ -411,7 +411,7 @@ namespace ChartDrawing
             return -panY + canvasHeight - (value * scale * unitScale * zoom + offsetY);
         }
 
-        public void ZoomIn(int x, int y)
+        public void ZoomOut(int x, int y)
         {
             try
             {
@@ -428,7 +428,7 @@ namespace ChartDrawing
             }
         }
 
-        public void ZoomOut(int x, int y)
+        public void ZoomIn(int x, int y)
         {
             try
             {

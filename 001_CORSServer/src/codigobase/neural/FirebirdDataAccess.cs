@@ -1281,10 +1281,6 @@ namespace Configuration
                                 }
                                 MainConnection.Open();
 
-
-                                Transaction = MainConnection.BeginTransaction();
-                                Transaction.Commit();
-
                             }
                             catch { }
                         }
@@ -1293,15 +1289,15 @@ namespace Configuration
                             try
                             {
                                 MainConnection.Open();
-                                Transaction = MainConnection.BeginTransaction();
-                                Transaction.Commit();
                             }
                             catch { }
                         }
                     }
 
-
-
+                    if (Transaction == null || Transaction.Connection == null)
+                    {
+                        Transaction = MainConnection.BeginTransaction();
+                    }
                     return true;
                 }
                 catch (Exception)
@@ -1765,7 +1761,8 @@ namespace Configuration
                     foreach (System.Data.DataRow row in rows)
                     {
                         DateTime now = DateTime.Now;
-                        DateTime dueDate = DateTime.Parse(row[StringLookup.ehFtIEaaTt(66642)].ToString());
+                        DateTime dueDate;
+                        if (!DateTime.TryParse(row[StringLookup.ehFtIEaaTt(66642)].ToString(), out dueDate)) continue;
 
                         TimeSpan remaining = dueDate - now;
 

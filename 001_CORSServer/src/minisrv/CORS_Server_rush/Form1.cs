@@ -49,6 +49,7 @@ namespace CORS_Server
             try
             {
                 SessionStore = new ClientConfig();
+                LoadServerSettings();
 
 
 
@@ -104,8 +105,8 @@ namespace CORS_Server
             {
                 if (StopNtripServer())
                 {
-                    StartNtripButton.Enabled = false;
-                    StopNtripButton.Enabled = true;
+                    StartNtripButton.Enabled = true;
+                    StopNtripButton.Enabled = false;
                     MessageBox.Show("CORS server STOPPED");
                 }
             }
@@ -176,7 +177,7 @@ namespace CORS_Server
 
         private void OnInsertCorsExecute(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e)
         {
-            if (AuthStatus == "CORSlogs" || AuthStatus == "CORS parameter setup")
+            if (AuthStatus == Resources2.StringLookup.ehFtIEaaTt(87922) || AuthStatus == Resources2.StringLookup.ehFtIEaaTt(87936))
             {
                 try
                 {
@@ -270,7 +271,7 @@ namespace CORS_Server
         {
             try
             {
-                if (currentView == "Connectedusers")
+                if (currentView == "Tracks")
                 {
                     RefreshClientList();
                 }

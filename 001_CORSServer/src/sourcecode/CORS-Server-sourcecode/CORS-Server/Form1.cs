@@ -539,7 +539,7 @@ namespace CORS_Server {
             if (((this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(88076)) 
                         || (this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(88090)))) {
                try {
-                  System.GC.GetTotalMemory(true);
+                  long b1 = System.GC.GetTotalMemory(true);
                   users dgroups = new users();
                   dgroups.ShowDialog();
                   dgroups.addDetailsTransaction.Commit();
@@ -550,7 +550,7 @@ namespace CORS_Server {
                   System.GC.GetTotalMemory(false);
                   System.GC.Collect();
                   long b2 = System.GC.GetTotalMemory(true);
-                  System.Windows.Forms.MessageBox.Show((b2 - b2).ToString());
+                  System.Windows.Forms.MessageBox.Show((b1 - b2).ToString());
                }
                catch {
                }
