@@ -15,6 +15,6 @@ mkdir -p "$out"
 [ "${1:-}" = "--db-only" ] && exit 0
 
 [ -f "$out/CORS_Server.exe" ] || dotnet build CORS_Server.slnx -c Release
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=el_GR.UTF-8
 cd "$out"
 if [ -n "${DISPLAY:-}" ]; then exec mono CORS_Server.exe; else exec xvfb-run -a mono CORS_Server.exe; fi

@@ -6,7 +6,7 @@
 set -eu
 schema=$(cd "$(dirname "$0")" && pwd)
 dir=$(cd "$1" && pwd)
-main=${2:-/var/lib/firebird/3.0/data/CORS.FDB}
+main=$(readlink -m "${2:-/var/lib/firebird/3.0/data/CORS.FDB}")
 isql() { isql-fb -q -user SYSDBA -password masterkey "$@"; }
 
 p=$dir

@@ -179,6 +179,8 @@ namespace CORS_Server
         // Start-up: splash screen, operator login, then what cors.ini asks to start.
         private void OnStartup(object sender, EventArgs e)
         {
+            StartupScreen.CheckExpirationDateLock();
+            StartupScreen.CheckHardwareLock();
             ShowStartupScreen();
             ShowLoginUntilAuthenticated();
             CORS_User.inifiles settings = new CORS_User.inifiles();

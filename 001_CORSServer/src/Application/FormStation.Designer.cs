@@ -30,7 +30,7 @@ namespace CORS_Server
         private StartScreen StartupScreen;
         private Thread NtripThread;
         private List<NetworkServer.TcpServer> ServerItems;
-        private Configuration2.ClientConfig SessionStore;
+        internal Configuration2.ClientConfig SessionStore;
         private static System.Timers.Timer ReconnectTimer;
         private bool AutoReconnectEnabled;
         public updateitemdeleget myDelegate;
@@ -54,6 +54,7 @@ namespace CORS_Server
         private NotifyIcon TrayIcon;
         private GMap.NET.WindowsForms.GMapControl MapControl;
         private BCGSoft.ControlBars.DockingPane MapDockPane;
+        private BCGSoft.ControlBars.DockingPane EarthDockPane;
         private GEPlugin.IGEPlugin EarthPlugin;
         private WebBrowser EarthBrowser;
         private static System.Timers.Timer HeartbeatTimer;

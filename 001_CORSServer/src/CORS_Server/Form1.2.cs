@@ -142,10 +142,7 @@ namespace CORS_Server
                                 {
                                     if (SessionStore.basestations[i].Longitude > 0 && SessionStore.basestations[i].Latitude > 0)
                                     {
-                                        CoordinateConverter xx = new CoordinateConverter();
-                                        double[] latlon = xx.ToGeocentric(SessionStore.basestations[i].Latitude.ToString(),
-                                                SessionStore.basestations[i].Longitude.ToString(),
-                                                SessionStore.basestations[i].Height.ToString());
+                                        double[] latlon = { SessionStore.basestations[i].Longitude, SessionStore.basestations[i].Latitude, SessionStore.basestations[i].Height };
 
                                         if (latlon.Length > 2 && SessionStore.basestations[i].siteLongName != null && SessionStore.basestations[i].siteLongName != "")
                                         {
@@ -196,7 +193,7 @@ namespace CORS_Server
             try
             {
                 EarthPlugin = (IGEPlugin)pluginInstance;
-                dockPane.Visible = true;
+                EarthDockPane.Visible = true;
             }
             catch (Exception ex)
             {
@@ -212,7 +209,7 @@ namespace CORS_Server
                             MessageBoxIcon.Exclamation); // kind of an alert sign
         }
 
-        private void ShowEarth()
+        internal void ShowEarth()
         {
             try
             {
@@ -221,21 +218,21 @@ namespace CORS_Server
                     EarthBrowser = new WebBrowser();
                     EarthBrowser.Navigate(Application.StartupPath + "\\gearth.html");
                     EarthBrowser.ObjectForScripting = this;
-                    dockPane = new DockingPane();
-                    dockPane.AddControl(EarthBrowser);
-                    dockPane.DockManager = dockManager;
-                    dockPane.Parent = this;
-                    dockPane.Height = 800;
-                    dockPane.Width = 300;
-                    dockPane.Name = "gearth_pane";
-                    dockPane.Text = "GEarth";
-                    dockManager.DockedBars.Add(dockPane);
-                    dockManager.DockControl(dockPane, DockStyle.Bottom, true, true);
-                    this.Controls.Add(dockPane);
+                    EarthDockPane = new DockingPane();
+                    EarthDockPane.AddControl(EarthBrowser);
+                    EarthDockPane.DockManager = dockManager;
+                    EarthDockPane.Parent = this;
+                    EarthDockPane.Height = 800;
+                    EarthDockPane.Width = 300;
+                    EarthDockPane.Name = "gearth_pane";
+                    EarthDockPane.Text = "GEarth";
+                    dockManager.DockedBars.Add(EarthDockPane);
+                    dockManager.DockControl(EarthDockPane, DockStyle.Bottom, true, true);
+                    this.Controls.Add(EarthDockPane);
                 }
                 else
                 {
-                    dockPane.Visible = true;
+                    EarthDockPane.Visible = true;
                 }
 
                 if (EarthPlugin != null)
@@ -276,10 +273,7 @@ namespace CORS_Server
                                         if (SessionStore.basestations[i].Longitude > 0 &&
                                             SessionStore.basestations[i].Latitude > 0)
                                         {
-                                            CoordinateConverter xx = new CoordinateConverter();
-                                            double[] latlon = xx.ToGeocentric(SessionStore.basestations[i].Latitude.ToString(),
-                                                    SessionStore.basestations[i].Longitude.ToString(),
-                                                    SessionStore.basestations[i].Height.ToString());
+                                            double[] latlon = { SessionStore.basestations[i].Longitude, SessionStore.basestations[i].Latitude, SessionStore.basestations[i].Height };
 
                                             if (latlon.Length > 2 && SessionStore.basestations[i].siteLongName != null && SessionStore.basestations[i].siteLongName != "")
                                             {

@@ -130,6 +130,14 @@ namespace CORS_Server
         private System.Windows.Forms.Label labelFixedValue;
         private System.Windows.Forms.Label labelDgpsTitle;
 
+        public InsertCors()
+        {
+            dataSet1 = new DataSet();
+            Database = new FbConnection();
+            factoryConnection = new FbConnection();
+            InitializeComponent();
+        }
+
         protected override void OnClosed(EventArgs e)
         {
             try
@@ -297,9 +305,9 @@ namespace CORS_Server
             {
                 try
                 {
-                    Database.ConnectionString = "DataSource=127.0.0.1; User=EAGLES;UserID=SYSDBA; Password=<db-password>; Initial Catalog="+ customPath() + ";Charset=UTF8;Dialect=3;pooling=false";
+                    Database.ConnectionString = "DataSource=127.0.0.1; User=EAGLES;UserID=SYSDBA; Password=masterkey; Initial Catalog="+ customPath() + ";Charset=UTF8;Dialect=3;pooling=false";
                     if (Database.State == System.Data.ConnectionState.Open) return true;
-                    factoryConnection.ConnectionString = "DataSource=127.0.0.1;User=EAGLES; Password=<db-password>;UserID=SYSDBA ; Dialect=3;Initial Catalog="+ customPath() + ";pooling=false;Charset=ASCII";
+                    factoryConnection.ConnectionString = "DataSource=127.0.0.1;User=EAGLES; Password=masterkey;UserID=SYSDBA ; Dialect=3;Initial Catalog="+ customPath() + ";pooling=false;Charset=ASCII";
                     factoryConnection.Open();
                     Database.Open();
                     addDetailsTransaction = Database.BeginTransaction();        
@@ -675,7 +683,7 @@ namespace CORS_Server
                 {
                     for (int i = 0; i < CorsList.Items.Count; i++)
                     {
-                        if (CorsList.Items[i].SubItems[3].Text == textBoxUserID.Text)
+                        if (CorsList.Items[i].SubItems[2].Text == textBoxUserID.Text)
                         {
                             labelUserIdStatus.Text = "User ID already in use";
                             return;
@@ -818,7 +826,7 @@ namespace CORS_Server
             {
                 dataSet1.Clear();
                 FbConnection statisticsConnection = new FbConnection();
-                statisticsConnection.ConnectionString = "DataSource=127.0.0.1; User=EAGLES;UserID=SYSDBA; Password=<db-password>; Initial Catalog=" + statisticsFile + ";Charset=UTF8;Dialect=3;pooling=false";
+                statisticsConnection.ConnectionString = "DataSource=127.0.0.1; User=EAGLES;UserID=SYSDBA; Password=masterkey; Initial Catalog=" + statisticsFile + ";Charset=UTF8;Dialect=3;pooling=false";
                 statisticsConnection.Open();
                 string stSelect = "select * from EPOCHS where STATION=@station";
                 FbDataAdapter myCommandEpochs = new FbDataAdapter(stSelect, statisticsConnection);
@@ -1655,10 +1663,13 @@ namespace CORS_Server
             // comboBoxZoom
             // 
             this.comboBoxZoom.FormattingEnabled = true;
+            this.comboBoxZoom.Items.AddRange(new object[] {
+            "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "16", "17", "18", "19", "20", "21", "22", "23", "24"});
             this.comboBoxZoom.Location = new System.Drawing.Point(494, 68);
             this.comboBoxZoom.Name = "comboBoxZoom";
             this.comboBoxZoom.Size = new System.Drawing.Size(121, 21);
             this.comboBoxZoom.TabIndex = 2;
+            this.comboBoxZoom.Text = "6";
             this.comboBoxZoom.SelectedIndexChanged += new System.EventHandler(this.comboBoxZoom_SelectedIndexChanged);
             // 
             // buttonShowOnMap

@@ -14,6 +14,11 @@ namespace CORS_Server
     {
         private System.ComponentModel.IContainer components = null;
 
+        public WebServerSettigns()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -172,7 +177,7 @@ namespace CORS_Server
 
             try
             {
-                StreamReader Reader = File.OpenText(exeFolder + "ServerPath.txt");
+                StreamReader Reader = File.OpenText(Path.Combine(exeFolder, "ServerPath.txt"));
                 string strSummary = null;
                 strSummary = Reader.ReadLine();
                 Reader.Close();
@@ -191,7 +196,7 @@ namespace CORS_Server
             {
                 try
                 {
-                    string strConn = "database=" + this.settingsFileExist() + ";user id=SYSDBA;password=masterkey";
+                    string strConn = "datasource=localhost;database=" + this.settingsFileExist() + ";user id=SYSDBA;password=masterkey";
                     this.dataConnection = new FbConnection(strConn);
                     this.dataConnection.Open();
 

@@ -1,36 +1,216 @@
-// TEMPORARY compile skeleton: replaced by the caster implementation (issue 5).
 using System;
+using System.Globalization;
+using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using Configuration2;
 
 namespace CORS_Server
 {
+    // One connection of the caster: a base station (NTRIP source or raw feed) or a rover. The views read it under several names.
     internal class NtripClient
     {
-        public bool IsConnected, IsBase, IsActive, custom_coords, iscors; public bool IsAlive { get { return false; } }
-        public string Name = "", User = "", Format = "", latitude = "", longitude = "", TMR_STATUS = "", ClientIpaddress = "", address = "";
-        public DateTime LoginTime; public Thread eoaUgIGWAQ; public TcpClient eQXUtCnAYI; public NetworkStream Stream;
-        public long eGZUYrEptF, emOUFvatlY, eYBUx3ocSl, eMmUNXAWYT, eU7U4BThVq, eHhUoRCdu2, totalbytesProcessRTCM;
-        public StreamInfo Info = new StreamInfo(); public string[] erUUJV801j = { "", "", "" };
-        public double Latitude, Longitude, Height, precision, rtkLength; public int rovermode, port;
-        public bool eh7UCGPrYS { get { return IsConnected; } set { IsConnected = value; } } public bool isConnectedSTD { get { return IsConnected; } }
-        public bool online { get { return IsConnected; } } public bool isActive { get { return IsConnected; } }
-        public bool eSZUmMQ8U3 { get { return IsBase; } } public bool isRTCMstream { get { return IsBase; } } public bool isBase { get { return IsBase; } }
-        public bool efPUeZcoQm { get { return IsActive; } set { IsActive = value; } } public bool sendok { get { return IsActive; } }
+        public bool IsConnected;                 // logged in
+        public bool IsBase;                      // a source
+        public bool IsActive;                    // its stream was decoded (position or satellites known)
+        public string Name = "";                 // mountpoint
+        public string User = "";
+        public string Format = "";               // stream format text
+        public DateTime LoginTime = DateTime.Now;
+        public Thread Worker;
+        public TcpClient Client;
+        public NetworkStream Stream;
+        public long BytesIn, BytesOut, totalbytesProcessRTCM;
+        public long emOUFvatlY, eMmUNXAWYT, eU7U4BThVq, eHhUoRCdu2;   // snapshots and rates of Form1's 5-minute housekeeping
+        public StreamInfo Info = new StreamInfo();
+        public bool custom_coords;               // fixed coordinates from CORSLIST in erUUJV801j
+        public string[] erUUJV801j = { "", "", "" };
+        public bool iscors = true;               // false: position is Latitude/Longitude/Height (raw feed, CORSLIST)
+        public double Latitude, Longitude, Height, precision, rtkLength;
+        public string latitude = "", longitude = "";
+        public int rovermode;                    // GGA fix quality
+        public string ClientIpaddress = "";
+        public int port;                         // local port
+        public PROTOCOLTYPE Connection;
+
+        internal readonly ClientConfig Owner;
+        internal readonly int LogId = NextLogId();
+        internal bool Opened, Ended;
+        internal int CloseLogged;
+        readonly StringBuilder line = new StringBuilder();
+
+        static int lastLogId = (int)(DateTime.UtcNow - new DateTime(2020, 1, 1)).TotalSeconds;
+
+        public NtripClient(ClientConfig owner, TcpClient client, PROTOCOLTYPE connection)
+        {
+            Owner = owner;
+            Client = client;
+            Connection = connection;
+            Worker = Thread.CurrentThread;
+            Stream = client.GetStream();
+            try
+            {
+                ClientIpaddress = ((IPEndPoint)client.Client.RemoteEndPoint).Address.ToString();
+                port = ((IPEndPoint)client.Client.LocalEndPoint).Port;
+            }
+            catch
+            {
+            }
+            try { client.SendTimeout = 5000; } catch { }
+        }
+
+        static int NextLogId() { return Interlocked.Increment(ref lastLogId); }
+
+        public bool IsAlive
+        {
+            get { try { return Client != null && Client.Client != null && Client.Connected; } catch { return false; } }
+        }
+
+        public bool eh7UCGPrYS { get { return IsConnected; } set { IsConnected = value; } }
+        public bool isConnectedSTD { get { return IsConnected && settings.protocoltype != Configuration2.PROTOCOLTYPE.TCPIP; } }
+        public bool online { get { return IsConnected; } }
+        public bool isActive { get { return IsConnected; } }
+        public bool eSZUmMQ8U3 { get { return IsBase; } }
+        public bool isRTCMstream { get { return IsBase; } }
+        public bool isBase { get { return IsBase; } }
+        public bool efPUeZcoQm { get { return IsActive; } set { IsActive = value; } }
+        public bool sendok { get { return IsActive; } }
+        public string e4IUy9ee15 { get { return Name; } set { Name = value ?? ""; } }
+        public string mymountpoint { get { return Name; } }
+        public string stationid { get { return Name; } }
+        public string name { get { return Name; } }
+        public string siteShortName { get { return Name; } }
+        public string siteLongName { get { return Name; } }
+        public string stationname { get { return Name; } }
+        public string e95UDcDrVN { get { return User; } }
+        public string id { get { return User; } }
+        public string euAUKCBxma { get { return Format; } }
+        public string streamformat { get { return Format; } }
+        public string protocolname { get { return Format; } }
+        public DateTime e34UsCIqjD { get { return LoginTime; } }
+        public DateTime logintime { get { return LoginTime; } }
+        public DateTime lastSeen { get { return LoginTime; } }
+        public Thread eoaUgIGWAQ { get { return Worker; } }
+        public TcpClient eQXUtCnAYI { get { return Client; } }
+        public TcpClient SERVER_CLIENT { get { return Client; } }
+        public long eGZUYrEptF { get { return BytesIn; } }
+        public long totalbytesProcessed { get { return BytesIn; } }
+        public long eYBUx3ocSl { get { return BytesOut; } }
+        public long bytessent { get { return BytesOut; } }
+        public StreamInfo epnvTbW31k { get { return Info; } }
+        public StreamInfo ntripresultObject { get { return Info; } }
+        public StreamInfo atcan { get { return Info; } }
+        public StreamInfo ecef { get { return Info; } }
         public bool eSRUZkjN1r { get { return !custom_coords; } }
-        public string e4IUy9ee15 { get { return Name; } set { Name = value; } } public string mymountpoint { get { return Name; } } public string stationid { get { return Name; } }
-        public string name { get { return Name; } } public string siteShortName { get { return Name; } } public string siteLongName { get { return Name; } } public string stationname { get { return Name; } }
-        public string e95UDcDrVN { get { return User; } } public string id { get { return User; } }
-        public string euAUKCBxma { get { return Format; } } public string streamformat { get { return Format; } } public string protocolname { get { return Format; } }
-        public DateTime e34UsCIqjD { get { return LoginTime; } } public DateTime logintime { get { return LoginTime; } } public DateTime lastSeen { get { return LoginTime; } }
-        public TcpClient SERVER_CLIENT { get { return eQXUtCnAYI; } }
-        public long totalbytesProcessed { get { return eGZUYrEptF; } } public long bytessent { get { return eYBUx3ocSl; } }
-        public StreamInfo epnvTbW31k { get { return Info; } } public StreamInfo ntripresultObject { get { return Info; } } public StreamInfo atcan { get { return Info; } } public StreamInfo ecef { get { return Info; } }
-        public string presetx { get { return erUUJV801j[0]; } } public string presety { get { return erUUJV801j[1]; } } public string presetz { get { return erUUJV801j[2]; } }
-        public double lat { get { return Latitude; } } public double lon { get { return Longitude; } } public double alt { get { return Height; } }
+        public string presetx { get { return erUUJV801j[0]; } }
+        public string presety { get { return erUUJV801j[1]; } }
+        public string presetz { get { return erUUJV801j[2]; } }
+        public double lat { get { return Latitude; } }
+        public double lon { get { return Longitude; } }
+        public double alt { get { return Height; } }
         public int fixStatus { get { return rovermode; } }
-        public StationSettings settings { get { return new StationSettings(); } }
-        public bool Close() { return true; } public void enlUcGymvd() { Close(); }
+        public string address { get { return ClientIpaddress; } }
+
+        // Time connected, hh:mm:ss.
+        public string TMR_STATUS
+        {
+            get
+            {
+                TimeSpan t = DateTime.Now - LoginTime;
+                return ((int)t.TotalHours).ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
+            }
+        }
+
+        public StationSettings settings
+        {
+            get
+            {
+                StationSettings s = new StationSettings();
+                s.protocoltype = Connection;
+                s.ecefx = custom_coords ? erUUJV801j[0] : Info.ecefx;
+                s.ecefy = custom_coords ? erUUJV801j[1] : Info.ecefy;
+                s.ecefz = custom_coords ? erUUJV801j[2] : Info.ecefz;
+                return s;
+            }
+        }
+
+        internal int Minutes { get { return (int)(DateTime.Now - LoginTime).TotalMinutes; } }
+
+        // Closes the connection (its thread then ends and frees the slot) and logs the close.
+        public bool Close()
+        {
+            IsConnected = false;
+            Ended = true;
+            CloseSocket();
+            if (Owner != null) Owner.LogClose(this);
+            return true;
+        }
+
+        public void enlUcGymvd() { Close(); }
+
+        internal void CloseSocket()
+        {
+            try { Client.Client.Shutdown(SocketShutdown.Both); } catch { }
+            try { Client.Close(); } catch { }
+        }
+
+        // NMEA sent by a rover: GGA gives its position, fix quality and HDOP.
+        internal void TakeNmea(byte[] data, int n)
+        {
+            for (int i = 0; i < n; i++)
+            {
+                char c = (char)data[i];
+                if (c == '\n' || line.Length > 200)
+                {
+                    TakeGga(line.ToString().Trim());
+                    line.Length = 0;
+                }
+                else if (c != '\r') line.Append(c);
+            }
+        }
+
+        void TakeGga(string s)
+        {
+            int star = s.IndexOf('*');
+            if (!s.StartsWith("$") || s.Length < 7) return;
+            string body = star > 0 ? s.Substring(1, star - 1) : s.Substring(1);
+            if (star > 0)
+            {
+                int sum = 0, given;
+                foreach (char c in body) sum ^= c;
+                if (!int.TryParse(s.Substring(star + 1), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out given) || given != sum) return;
+            }
+            string[] f = body.Split(',');
+            if (f.Length < 10 || !f[0].EndsWith("GGA")) return;
+            int quality;
+            int.TryParse(f[6], out quality);
+            double hdop, altitude, separation = 0, la, lo;
+            if (ClientConfig.ParseNumber(f[8], out hdop)) precision = hdop;
+            if (NmeaDegrees(f[2], 2, out la) && NmeaDegrees(f[4], 3, out lo))
+            {
+                Latitude = f[3] == "S" ? -la : la;
+                Longitude = f[5] == "W" ? -lo : lo;
+                ClientConfig.ParseNumber(f[9], out altitude);
+                if (f.Length > 11) ClientConfig.ParseNumber(f[11], out separation);
+                Height = altitude;
+                latitude = Latitude.ToString("F7", CultureInfo.InvariantCulture);
+                longitude = Longitude.ToString("F7", CultureInfo.InvariantCulture);
+                Format = "NMEA";
+                if (Owner != null) rtkLength = Owner.BaselineOf(this, ClientConfig.GeodeticToEcef(Latitude, Longitude, altitude + separation));
+            }
+            rovermode = quality;   // last: the views read the position once the mode is set
+        }
+
+        // ddmm.mmm / dddmm.mmm to degrees.
+        static bool NmeaDegrees(string text, int degreeDigits, out double degrees)
+        {
+            degrees = 0;
+            double v;
+            if (text.Length <= degreeDigits || !ClientConfig.ParseNumber(text, out v)) return false;
+            double d = Math.Floor(v / 100);
+            degrees = d + (v - d * 100) / 60;
+            return true;
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace eSPW5QYheuNmv0X6FCK
 {
-    // An event of the caster waiting in DispatchWorker.pendingRequests to be written by ProcessQueue.
+    // An event of the caster waiting in DispatchWorker.pendingRequests; ProcessQueue writes it to CORSMESSAGEPST.
     internal class PendingRequest
     {
         public string Date { get; set; }

@@ -152,6 +152,10 @@ namespace DatabaseSync
 
 
                     }
+                    if (MainTransaction == null || MainTransaction.Connection == null)
+                    {
+                        MainTransaction = MainConnection.BeginTransaction();
+                    }
                     return true;
                 }
                 catch (FbException ex)
@@ -373,7 +377,7 @@ namespace DatabaseSync
                     var eds = new DataSet();
                     eds.Clear();
                     var sSql = @"SELECT CORSTABLE.ID FROM CORSTABLE where CORSTABLE.STR1='AC'";
-                    var adp = new FbDataAdapter(sSql, MainConnection);
+                    var adp = new FbDataAdapter(new FbCommand(sSql, MainConnection, MainTransaction));
                     adp.Fill(eds);
                     var rws = eds.Tables[0].Rows;
                     // ReSharper disable once InconsistentNaming
@@ -431,7 +435,7 @@ namespace DatabaseSync
                     var eds = new DataSet();
                     eds.Clear();
                     var sSql = @"SELECT CORSTABLE.ID FROM CORSTABLE where CORSTABLE.STR1<>'AD' order by CORSTABLE.ID";
-                    var adp = new FbDataAdapter(sSql, MainConnection);
+                    var adp = new FbDataAdapter(new FbCommand(sSql, MainConnection, MainTransaction));
                     adp.Fill(eds);
                     var rws = eds.Tables[0].Rows;
                     // ReSharper disable once InconsistentNaming
@@ -600,7 +604,7 @@ MESSAGEMDIFICATION
                                 cmd.Parameters.AddWithValue("@MESSAGETITLE", messtitle);
                                 cmd.Parameters.AddWithValue("@MESSAGEMDIFICATION", mdcom);
                                 cmd.ExecuteNonQuery();
-                                MainTransaction.CommitRetaining();
+                                MainTransaction.Commit();
                                 
                             }
                         }

@@ -171,9 +171,9 @@ namespace CORS_Server
                         "FIRMWAREVERSION VARCHAR(16), " +
                         "ANTENNAHEIGHT DOUBLE PRECISION, " +
                         "ANTENNAOFFSET DOUBLE PRECISION, " +
-                        "TRACK_SAT NVARCHAR(72), " +
+                        "TRACK_SAT VARCHAR(72), " +
                         "OFFTRACKTHRESHOLD DOUBLE PRECISION, " +
-                        "COR_TYPE INT NOT NULL  DEFAULT 0)";
+                        "COR_TYPE INT DEFAULT 0 NOT NULL)";
                 trans = conn.BeginTransaction();
                 comm = new FbCommand(sql, conn, trans);
                 comm.ExecuteNonQuery();
@@ -182,13 +182,13 @@ namespace CORS_Server
                 sql = "CREATE TABLE COR_LOCATION " +
                             "(REFLOCATION INT NOT NULL PRIMARY KEY," +
                             "REFSESSION VARCHAR(32) NOT NULL REFERENCES cor_session ON DELETE CASCADE ON UPDATE CASCADE, "+
-                            "TIME TIMESTAMP NOT NULL, " +
+                            "\"TIME\" TIMESTAMP NOT NULL, " +
                             "LATITUDE DOUBLE PRECISION, " +
                             "LONGITUDE DOUBLE PRECISION, " +
                             "HEIGHT DOUBLE PRECISION, " +
                             "HDOP DOUBLE PRECISION, " +
                             "VDOP DOUBLE PRECISION, " +
-                            "NSAT INT NOT NULL DEFAULT 0, " +
+                            "NSAT INT DEFAULT 0 NOT NULL, " +
                             "OFFSET11 DOUBLE PRECISION, " +
                             "OFFSET12 DOUBLE PRECISION, " +
                             "OFFSET13 DOUBLE PRECISION, " +
@@ -205,7 +205,7 @@ namespace CORS_Server
                 comm.ExecuteNonQuery();
                 trans.Commit();
 
-                sql = "CREATE DESCENDING INDEX COR_LOC_TIME ON cor_location (time);"; 
+                sql = "CREATE DESCENDING INDEX COR_LOC_TIME ON cor_location (\"TIME\");"; 
                 trans = conn.BeginTransaction();
                 comm = new FbCommand(sql, conn, trans);
                 comm.ExecuteNonQuery();
@@ -226,8 +226,8 @@ namespace CORS_Server
                 sql = "CREATE TABLE RA_OFFSET " +
                             "(REFOFFSET BIGINT NOT NULL PRIMARY KEY, " +
                             "REFLOCATION INT NOT NULL REFERENCES COR_LOCATION ON DELETE CASCADE ON UPDATE CASCADE, " +
-                            "TIME TIMESTAMP NOT NULL, " +
-                            "OFFSET DOUBLE PRECISION, " +
+                            "\"TIME\" TIMESTAMP NOT NULL, " +
+                            "\"OFFSET\" DOUBLE PRECISION, " +
                             "RECEIVER VARCHAR(128), " +
                             "STATION CHAR(4), " +
                             "SYSTEM VARCHAR(32), " +
@@ -235,10 +235,10 @@ namespace CORS_Server
                             "NRING INT, " +
                             "RANGEMIN DOUBLE PRECISION, RANGEMAX DOUBLE PRECISION, " + 
                             "MEAN DOUBLE PRECISION, SMOOTHED DOUBLE PRECISION, " +
-                            "STANDARDVAR DOUBLE PRECISION NOT NULL DEFAULT 0, " +
-                            "CORRECTABLE SHORTINT NOT NULL DEFAULT 1, " +
+                            "STANDARDVAR DOUBLE PRECISION DEFAULT 0 NOT NULL, " +
+                            "CORRECTABLE SMALLINT DEFAULT 1 NOT NULL, " +
                             "SATELLITES VARCHAR(120), " +
-                            "SATCOUNT SHORTINT )";
+                            "SATCOUNT SMALLINT )";
                             
                 trans = conn.BeginTransaction();
                 comm = new FbCommand(sql, conn, trans);
@@ -247,8 +247,8 @@ namespace CORS_Server
 
                 sql = "CREATE TABLE RA_BASE " +
                             "(REF VARCHAR(64) NOT NULL PRIMARY KEY, " +
-                            "STATION CHAR(4) NOT NULL  DEFAULT \'\', " +
-                            "LOCATION VARCHAR(128) NOT NULL DEFAULT \'\', " +
+                            "STATION CHAR(4) DEFAULT \'\' NOT NULL, " +
+                            "LOCATION VARCHAR(128) DEFAULT \'\' NOT NULL, " +
                             "X DOUBLE PRECISION DEFAULT 0, " +
                             "Y DOUBLE PRECISION DEFAULT 0, " +
                             "Z DOUBLE PRECISION DEFAULT 0, " +
@@ -261,10 +261,10 @@ namespace CORS_Server
                 sql = "CREATE TABLE RA_WEBCORR " +
                             "(REF VARCHAR(64) NOT NULL PRIMARY KEY, " +
                             "REFBASE VARCHAR(64) NOT NULL REFERENCES ra_base ON DELETE CASCADE ON UPDATE CASCADE, " +
-                            "PHCORR TEXT, " +
-                            "ORBIT TEXT, " +
-                            "IONO TEXT, " +
-                            "TROP TEXT, " +
+                            "PHCORR BLOB SUB_TYPE TEXT, " +
+                            "ORBIT BLOB SUB_TYPE TEXT, " +
+                            "IONO BLOB SUB_TYPE TEXT, " +
+                            "TROP BLOB SUB_TYPE TEXT, " +
                             "STARTTIME TIMESTAMP, " +
                             "STOPTIME TIMESTAMP)";
 
@@ -349,6 +349,7 @@ namespace CORS_Server
                     cs.UserID = "sa";
                     cs.Password = "cra";
                     cs.Database = selectdblocationtextbox.Text;
+                    cs.DataSource = "localhost";
                     FirebirdSql.Data.Services.FbBackup backupSvc = new FirebirdSql.Data.Services.FbBackup();
 
                     backupSvc.ConnectionString = cs.ToString();
@@ -396,6 +397,7 @@ namespace CORS_Server
                     cs.UserID = "sa";
                     cs.Password = "cra";
                     cs.Database = textBox1.Text;
+                    cs.DataSource = "localhost";
                     FirebirdSql.Data.Services.FbRestore backupSvc = new FirebirdSql.Data.Services.FbRestore();
 
                     backupSvc.ConnectionString = cs.ToString();

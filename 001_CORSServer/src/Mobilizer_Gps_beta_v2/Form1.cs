@@ -332,12 +332,12 @@ namespace CORS_Server
             this.toremoveit = true;
             try
             {
-                this.ctThread.Abort();
+                clientSocket.Close();
             }
             catch { }
             try
             {
-                clientSocket.Close();
+                this.ctThread.Abort();
             }
             catch { }
             return true;

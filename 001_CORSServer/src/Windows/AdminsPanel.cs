@@ -10,6 +10,13 @@ namespace CORS_Server
 {
     public class AdminsPanel : Form
     {
+        public AdminsPanel()
+        {
+            dataSet = new System.Data.DataSet();
+            transactionConnection = new FbConnection();
+            dataConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
+            InitializeComponent();
+        }
 
         private void InitializeComponent()
         {
@@ -694,7 +701,7 @@ namespace CORS_Server
                 {
                     if (selectedUserNo == "")
                     {
-                        string insertText = "INSERT INTO USERS (Users_Id, USER_NIN, USER_DEPARTMENT, USER_WORKPHONE, USER_EMAIL, USER_MOBILE, USER_PHONE, USER_STATUS) VALUES (GEN_ID(USERS_GEN, 1), @nin, @department, @workPhone, @email, @mobile, @phone, @status)";
+                        string insertText = "INSERT INTO USERS (USER_NO, USER_NIN, USER_DEPARTMENT, USER_WORKPHONE, USER_EMAIL, USER_MOBILE, USER_PHONE, USER_STATUS) VALUES (GEN_ID(USERS_GEN, 1), @nin, @department, @workPhone, @email, @mobile, @phone, @status)";
                         FirebirdSql.Data.FirebirdClient.FbCommand command = new FirebirdSql.Data.FirebirdClient.FbCommand(insertText, transactionConnection, addDetailsTransaction);
                         command.Parameters.AddWithValue("@nin", ninTextBox.Text);
                         command.Parameters.AddWithValue("@department", departmentTextBox.Text);
@@ -883,7 +890,7 @@ namespace CORS_Server
                 try
                 {
                     transactionConnection.ConnectionString =
-                        "User='SYSDBA';Password='YOUR_DB_PASSWORD';Database='" + GetDatabasePath() +
+                        "User='SYSDBA';Password='masterkey';Database='" + GetDatabasePath() +
                         "';DataSource='localhost';Port=3050;Dialect=3;Charset=NONE;Role='';" +
                         "Connection lifetime=15;Pooling=true;MinPoolSize=0;MaxPoolSize=50;Packet Size=8192;ServerType=0";
                     // Everytime open the connection find out if currently opened            
@@ -892,7 +899,7 @@ namespace CORS_Server
                         return true;
                     }
                     dataConnection.ConnectionString =
-                        "User='SYSDBA';Password='YOUR_DB_PASSWORD';Database='" + GetDatabasePath() +
+                        "User='SYSDBA';Password='masterkey';Database='" + GetDatabasePath() +
                         "'; DataSource='localhost';Port=3050;Dialect=3;Charset=NONE;Role='';" +
                         "Connection lifetime=15;Pooling=true;MinPoolSize=0;MaxPoolSize=50;Packet Size=8192;ServerType=0";
                     dataConnection.Open();

@@ -34,8 +34,13 @@ namespace Config
             {
                 while (pendingRequests.Count > 0)
                 {
-                    sync.LogEvent(pendingRequests[0].Date, pendingRequests[0].Time, pendingRequests[0].Station, pendingRequests[0].Category, pendingRequests[0].Message, pendingRequests[0].User);
-                    pendingRequests.RemoveAt(0);
+                    eSPW5QYheuNmv0X6FCK.PendingRequest request;
+                    lock (pendingRequests)
+                    {
+                        request = pendingRequests[0];
+                        pendingRequests.RemoveAt(0);
+                    }
+                    sync.LogEvent(request.Date, request.Time, request.Station, request.Category, request.Message, request.User);
                 }
             }
             catch

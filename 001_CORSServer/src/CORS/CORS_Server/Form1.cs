@@ -202,7 +202,7 @@ namespace CORS_Server
                     {
                         try
                         {
-                            if (SessionStore.PrimarySessions != null && SessionStore.PrimarySessions[i].IsConnected && SessionStore.PrimarySessions[i].IsAlive)
+                            if (SessionStore.PrimarySessions != null && SessionStore.PrimarySessions[i].IsConnected && SessionStore.PrimarySessions[i].IsAlive && SessionStore.PrimarySessions[i].IsBase)
                             {
                                 serverList += SessionStore.PrimarySessions[i].Name + Resources2.StringLookup.GetString(94970);
                             }
@@ -233,7 +233,7 @@ namespace CORS_Server
                     {
                         try
                         {
-                            if (SessionStore.PrimarySessions != null && SessionStore.PrimarySessions[i].IsConnected && SessionStore.PrimarySessions[i].IsAlive && SessionStore.PrimarySessions[i].Name == commandDialog.server)
+                            if (SessionStore.PrimarySessions != null && SessionStore.PrimarySessions[i].IsConnected && SessionStore.PrimarySessions[i].IsAlive && SessionStore.PrimarySessions[i].IsBase && SessionStore.PrimarySessions[i].Name == commandDialog.server)
                             {
                                 Byte[] data = System.Text.Encoding.ASCII.GetBytes(commandDialog.command + Resources2.StringLookup.GetString(94982));
                                 SessionStore.PrimarySessions[i].Stream.Write(data, 0, data.Length);

@@ -83,6 +83,7 @@ namespace CORS_Server
 
                 StartRefreshTimer();
                 StartHousekeepingTimer();
+                StartRefreshTimer2();
 
 
 
@@ -130,6 +131,7 @@ namespace CORS_Server
                 {
 
                     SessionStore.PrimaryTimer.Stop();
+                    StopRefreshTimer3();
 
                     intotebug("Close  all sockets");
                     SessionStore.CloseAllClients();

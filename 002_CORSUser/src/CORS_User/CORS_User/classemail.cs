@@ -59,7 +59,7 @@ namespace CORS_User
         {
             try
             {
-                string oFileName = AppDomain.CurrentDomain.BaseDirectory + @"mails\welcome.txt";
+                string oFileName = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mails", "welcome.txt");
                 string alltheline = "";
                 if (!System.IO.File.Exists(oFileName))
                 {

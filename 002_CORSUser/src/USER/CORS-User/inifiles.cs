@@ -84,9 +84,36 @@ namespace CORS_User
 				return false;
 		}
 
+		// Writes cors.ini in the line layout that readfiles reads (line 1, not read back, holds autostart).
 		public void writesfiles()
 		{
+			string thefilename=AppDomain.CurrentDomain.BaseDirectory + "/cors.ini";
 
+			// a value must stay on its own line
+			string oneline(string v) { return v == null ? "" : v.Replace("\r", "").Replace("\n", ""); }
+
+			TextWriter thefile=new StreamWriter(thefilename, false);
+			try
+			{
+				thefile.WriteLine(autostart ? "YES" : "NO");
+				thefile.WriteLine(autostartntrip ? "YES" : "NO");
+				thefile.WriteLine(autostartwebserver ? "YES" : "NO");
+				thefile.WriteLine(oneline(emailsendtofailstat));
+				thefile.WriteLine(oneline(smssendtofailstart));
+				thefile.WriteLine(oneline(emailfrom));
+				thefile.WriteLine(oneline(clickatellid));
+				thefile.WriteLine(oneline(cliecakteluser));
+				thefile.WriteLine(oneline(cliecaktellpass));
+				thefile.WriteLine(oneline(emailserver));
+				thefile.WriteLine(oneline(emailuser));
+				thefile.WriteLine(oneline(passwordclient));
+				thefile.WriteLine(saverawdata ? "YES" : "NO");
+				thefile.WriteLine(senddailyreport ? "YES" : "NO");
+			}
+			finally
+			{
+				thefile.Close();
+			}
 		}
 	}
 }

@@ -518,10 +518,10 @@ namespace CORS_Server
 					viewdataConnection.ConnectionString="DataSource=localhost;"+
 					"Database="+GetInfo()+";"+
 					"User=SYSDBA;"+
-					"ServerType=1;"+
+					"ServerType=0;"+
 					"Dialect=1;"+
 					"Charset=NONE;"+
-					"PASSWORD=YOUR_DB_PASSWORD";
+					"PASSWORD=masterkey";
 					if( viewdataConnection.State.ToString() == "Open")
 					{
 						return true;
@@ -530,10 +530,10 @@ namespace CORS_Server
 					con2.ConnectionString="DataSource=localhost;"+
 					"Database="+GetInfo()+";"+
 					"User=SYSDBA;"+
-					"ServerType=1;"+
+					"ServerType=0;"+
 					"Dialect=1;"+
 					"Charset=NONE;"+
-					"PASSWORD=YOUR_DB_PASSWORD";
+					"PASSWORD=masterkey";
 					con2.Open();
 					
 					viewdataConnection.Open();
@@ -620,17 +620,17 @@ namespace CORS_Server
 			lvLast.Columns.Add("Separation",50,HorizontalAlignment.Left);
 			
 			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");			
-			string BFile = dd+"\\Config\\CORS.cfg";
+			string BFile = GetInfo();
 			try
 			{
 				FirebirdSql.Data.FirebirdClient.FbConnection myConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
 				myConnection.ConnectionString="DataSource=localhost;"+
 				"Database="+BFile+";"+
 				"User=SYSDBA;"+
-				"ServerType=1;"+
+				"ServerType=0;"+
 				"Dialect=1;"+
 				"Charset=NONE;"+
-				"PASSWORD=YOUR_DB_PASSWORD";
+				"PASSWORD=masterkey";
 				myConnection.Open();
 			
 				dsFind.Clear();
@@ -717,7 +717,7 @@ namespace CORS_Server
 		private void LoadSessions()
 		{
 			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");			
-			string BFile = dd+"\\Config\\CORS.cfg";
+			string BFile = GetInfo();
 			try
 			{
 				dsFind.Clear();
@@ -725,10 +725,10 @@ namespace CORS_Server
 				myConnection.ConnectionString="DataSource=localhost;"+
 				"Database="+BFile+";"+
 				"User=SYSDBA;"+
-				"ServerType=1;"+
+				"ServerType=0;"+
 				"Dialect=1;"+
 				"Charset=NONE;"+
-				"PASSWORD=YOUR_DB_PASSWORD";
+				"PASSWORD=masterkey";
 				myConnection.Open();
 				
 				string query = StringLookup.GetString(52088)+tbAddress2.Text+StringLookup.GetString(52174);
@@ -931,7 +931,7 @@ namespace CORS_Server
 		{
 			CheckLastCalculation();
 			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");			
-			string BFile = dd+"\\Config\\CORS.cfg";
+			string BFile = GetInfo();
 			try
 			{
 				dsFind.Clear();
@@ -939,10 +939,10 @@ namespace CORS_Server
 				myConnection.ConnectionString="DataSource=localhost;"+
 				"Database="+BFile+";"+
 				"User=SYSDBA;"+
-				"ServerType=1;"+
+				"ServerType=0;"+
 				"Dialect=1;"+
 				"Charset=NONE;"+
-				"PASSWORD=YOUR_DB_PASSWORD";
+				"PASSWORD=masterkey";
 				myConnection.Open();
 				
 				string query = StringLookup.GetString(54134)+tbAddress2.Text+StringLookup.GetString(54220);
@@ -1015,7 +1015,7 @@ namespace CORS_Server
 		private void btUpdate_Click(object sender, System.EventArgs e)
 		{
 			string dd =  System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace("file:\\", "");			
-			string BFile = dd+"\\Config\\CORS.cfg";
+			string BFile = GetInfo();
 			try
 			{
 				dsFind.Clear();
@@ -1023,10 +1023,10 @@ namespace CORS_Server
 				myConnection.ConnectionString="DataSource=localhost;"+
 				"Database="+BFile+";"+
 				"User=SYSDBA;"+
-				"ServerType=1;"+
+				"ServerType=0;"+
 				"Dialect=1;"+
 				"Charset=NONE;"+
-				"PASSWORD=YOUR_DB_PASSWORD";
+				"PASSWORD=masterkey";
 				myConnection.Open();
 				
 				string query = StringLookup.GetString(54584);

@@ -19,6 +19,14 @@ namespace CORS_Server
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        public masemailform()
+        {
+            dataSet = new System.Data.DataSet();
+            viewdataConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
+            queryConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
+            InitializeComponent();
+        }
+
         private void btnHide_Click(object sender, System.EventArgs e)
         {
             Close();
@@ -454,6 +462,11 @@ namespace CORS_Server
             // cbxEmailType
             // 
             this.cbxEmailType.FormattingEnabled = true;
+            this.cbxEmailType.Items.AddRange(new object[] {
+            Resources2.StringLookup.GetString(21454),
+            Resources2.StringLookup.GetString(21512),
+            Resources2.StringLookup.GetString(21576),
+            Resources2.StringLookup.GetString(21642)});
             this.cbxEmailType.Location = new System.Drawing.Point(70, 359);
             this.cbxEmailType.Name = "cbxEmailType";
             this.cbxEmailType.Size = new System.Drawing.Size(348, 21);

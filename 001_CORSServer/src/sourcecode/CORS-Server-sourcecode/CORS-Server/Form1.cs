@@ -32,7 +32,7 @@ namespace CORS_Server {
       private string GetDatabasePath() {
          string basePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.ehFtIEaaTt(87028), "");
          try {
-            System.IO.StreamReader reader = System.IO.File.OpenText(basePath + Resources2.StringLookup.ehFtIEaaTt(87044));
+            System.IO.StreamReader reader = System.IO.File.OpenText(System.IO.File.Exists(basePath + "/defaultdb") ? basePath + "/defaultdb" : basePath + Resources2.StringLookup.ehFtIEaaTt(87044));
             string line = null;
             line = reader.ReadLine();
             reader.Close();
