@@ -183,6 +183,56 @@ namespace CORS_Server.Tests
             Assert.Null(Find(caster.PrimarySessions, s => true));
         }
 
+        // Two live bases: SAV1 new to CORSLIST, SAV2 listed there without coordinates.
+        static void WithTwoLiveBases(Action<Form1, NtripClient[]> check)
+        {
+            TestDb.Execute("DELETE FROM CORSLIST", "INSERT INTO CORSLIST (MOUNTPOINT) VALUES ('SAV2')");
+            ClientConfig caster = Start();
+            var form = new Form1();
+            form.SessionStore = caster;
+            try
+            {
+                using (TcpClient b1 = Connect(caster), b2 = Connect(caster))
+                {
+                    Ask(b1, "SOURCE s /SAV1\r\n\r\n", 12);
+                    Ask(b2, "SOURCE s /SAV2\r\n\r\n", 12);
+                    byte[] m1 = Rtcm(Msg1005(X, Y, Z, 1)), m2 = Rtcm(Msg1005(46250001000, 19500002000, 39000003000, 2));
+                    b1.GetStream().Write(m1, 0, m1.Length);
+                    b2.GetStream().Write(m2, 0, m2.Length);
+                    NtripClient s1 = Find(caster.stationlistGPS, s => s.stationid == "SAV1"), s2 = Find(caster.stationlistGPS, s => s.stationid == "SAV2");
+                    Assert.True(Until(() => s1.sendok && s2.sendok));
+                    App.WatchMessageBoxes();
+                    check(form, new[] { s1, s2 });
+                }
+            }
+            finally { caster.CloseAllClients(); }
+        }
+
+        [Fact]
+        public void LiveStationsAreSavedToCorslist()
+        {
+            WithTwoLiveBases((form, stations) =>
+            {
+                App.Call(form, "SaveReceiverData", null, new BCGSoft.Controls.Shared.ExecuteCommandEventArgs(0));
+                Assert.Equal(stations[0].atcan.ecefx + "/RTCM 3", TestDb.Scalar("SELECT ECEFX || '/' || PROTOCOL FROM CORSLIST WHERE MOUNTPOINT='SAV1'"));
+                Assert.Equal(stations[1].atcan.ecefx, TestDb.Scalar("SELECT ECEFX FROM CORSLIST WHERE MOUNTPOINT='SAV2'"));
+            });
+        }
+
+        [Fact]
+        public void StationPlotPlacesTheLiveStationsAtTheirProjectedPoints()
+        {
+            WithTwoLiveBases((form, stations) =>
+            {
+                App.Call(form, "DrawSkyPlot");
+                var placed = new Dictionary<string, System.Drawing.Point>();
+                foreach (object marker in App.Field<System.Collections.IList>(App.Field<ChartDrawing.PlotCanvas>(form, "MapLayer"), "markers"))
+                    placed[App.Field<string>(marker, "MarkerText")] = App.Field<System.Drawing.Point>(marker, "MarkerPosition");
+                foreach (NtripClient s in stations)
+                    Assert.Equal(new Geo.CoordinateConverter().GeodeticToPoint(s.atcan.ecefx, s.atcan.ecefy, s.atcan.ecefz), placed[s.stationid]);
+            });
+        }
+
         // ---- helpers ----
 
         static void Sql(string sql) { TestDb.Execute(sql); }

@@ -33,10 +33,8 @@ namespace CORS_Server
             this.TrayIcon = new NotifyIcon(this.Components);
             this.LeftDockPane = new DockingPane();
             this.DockingPane = new DockingPane();
-            this.PanelEx = new PanelEx();
             this.MainRibbon = new RibbonControl();
             this.MainRibbonButton = new MainRibbonButton();
-            this.RibbonGroupManager = new RibbonGroupManager();
             this.RibbonStatusBar = new RibbonStatusBar();
             this.RibbonStatusPane1 = new RibbonStatusBarPane();
             this.StartNtripButton = new ToolbarButton();
@@ -124,7 +122,6 @@ namespace CORS_Server
             this.RibbonStatusBar.Items.Add(this.RibbonStatusPane1);
             this.LeftDockPane.DockManager = this.dockManager;
             this.DockingPane.DockManager = this.dockManager;
-            this.PanelEx.Dock = DockStyle.Fill;
             this.TrayIcon.Text = "CORS Server";
             this.TrayIcon.DoubleClick += new EventHandler(this.OnTrayIconDoubleClick);
             //
@@ -132,7 +129,6 @@ namespace CORS_Server
             //
             this.ClientSize = new Size(1024, 700);
             this.Text = "CORS Server";
-            this.Controls.Add(this.PanelEx);
             this.Controls.Add(this.MainRibbon);
             this.Controls.Add(this.RibbonStatusBar);
             this.FormClosing += new FormClosingEventHandler(this.OnFormClosing);

@@ -335,6 +335,7 @@ namespace Configuration2
         {
             NtripClient s = new NtripClient(this, client, PROTOCOLTYPE.TCPIP);
             s.Name = mount ?? "";
+            if (s.Name.StartsWith("STR;")) s.Name = s.Name.Split(';')[1];   // a listener named by its source-table record
             s.IsBase = true;
             NtripClient old = FindBase(s.Name);
             if (old != null) old.Close();

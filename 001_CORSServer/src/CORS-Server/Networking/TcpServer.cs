@@ -40,7 +40,11 @@ namespace Networking
                     clientSocket = Listener.AcceptTcpClient();
                     CORS_Server.handlesupportclients client = new CORS_Server.handlesupportclients();
                     Clients.Add(client);
-                    Clients[ClientCount - 1].startClient(clientSocket, Convert.ToString(ClientCount), HostForm);
+                    client.startClient(clientSocket, Convert.ToString(ClientCount), HostForm);
+                }
+                catch (InvalidOperationException)
+                {
+                    return;
                 }
                 catch (Exception)
                 {
