@@ -136,6 +136,8 @@ namespace CORS_Server.Tests
         public void SessionsAreLoggedAndTheirEventsQueued()
         {
             Sql("DELETE FROM CORSTABLE WHERE VARTOSTR IN ('BASE LOG1', 'ROVER u1@LOG1')");
+            Sql("DELETE FROM CORSLOG WHERE SERVERNAME='LOG1'");
+            Sql("DELETE FROM ROVERLOG WHERE ROVERNAME='u1'");
             lock (Config.DispatchWorker.pendingRequests) Config.DispatchWorker.pendingRequests.Clear();
             ClientConfig caster = Start();
             caster.fbconn = true;
@@ -148,6 +150,8 @@ namespace CORS_Server.Tests
                 }
                 Assert.True(Until(() => caster.basestations.Length == 0 && Find(caster.ClientsSTD, s => true) == null));
                 Assert.True(Until(() => Count("SELECT COUNT(*) FROM CORSTABLE WHERE VARTOSTR IN ('BASE LOG1', 'ROVER u1@LOG1') AND STR1 <> 'A'") == 2));
+                Assert.True(Until(() => Count("SELECT COUNT(*) FROM CORSLOG WHERE SERVERNAME='LOG1' AND STATUS='off'") == 1));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM ROVERLOG WHERE ROVERNAME='u1' AND DATEOUT IS NOT NULL"));
                 List<string> events = new List<string>();
                 lock (Config.DispatchWorker.pendingRequests)
                     foreach (eSPW5QYheuNmv0X6FCK.PendingRequest r in Config.DispatchWorker.pendingRequests)

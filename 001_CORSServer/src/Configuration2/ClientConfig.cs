@@ -259,6 +259,7 @@ namespace Configuration2
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         const string TimeFormat = "yyyy/MM/dd HH:mm:ss";
         readonly object slotLock = new object();
+        readonly CORS_User.LogsFile sessionLog = new CORS_User.LogsFile();   // CORSLOG, ROVERLOG, ROVERMOVE: the tables the log views read
         readonly BlockingCollection<Action<DatabaseSync.FirebirdDataSync>> dbJobs = new BlockingCollection<Action<DatabaseSync.FirebirdDataSync>>();
         TcpListener listener;
         volatile bool stopping;
@@ -652,16 +653,26 @@ namespace Configuration2
         {
             s.Opened = true;
             string id = s.LogId.ToString(), what = Cut(s.IsBase ? "BASE " + s.Name : "ROVER " + s.User + "@" + s.Name, 50);
-            string start = s.LoginTime.ToString(TimeFormat, Inv);
-            DbJob(delegate (DatabaseSync.FirebirdDataSync sync) { sync.InsertRecord(id, what, start); });
+            string start = s.LoginTime.ToString(TimeFormat, Inv), day = s.LoginTime.ToString("MM-dd-yyyy", Inv), time = s.LoginTime.ToString("HH:mm:ss", Inv);
+            DbJob(delegate (DatabaseSync.FirebirdDataSync sync)
+            {
+                sync.InsertRecord(id, what, start);
+                if (s.IsBase) sessionLog.addbase(s.Name, day, time); else sessionLog.addrover(s.User, day, time);
+            });
         }
 
         // Once per session: the row gets its close time (as RunSyncCycle closes rows), an event is queued.
         internal void LogClose(NtripClient s)
         {
             if (!s.Opened || Interlocked.Exchange(ref s.CloseLogged, 1) == 1) return;
-            string id = s.LogId.ToString(), start = s.LoginTime.ToString(TimeFormat, Inv), end = DateTime.Now.ToString(TimeFormat, Inv);
-            DbJob(delegate (DatabaseSync.FirebirdDataSync sync) { sync.AppendRecord(id, start, end); });
+            DateTime now = DateTime.Now;
+            string id = s.LogId.ToString(), start = s.LoginTime.ToString(TimeFormat, Inv), end = now.ToString(TimeFormat, Inv);
+            string day = now.ToString("MM-dd-yyyy", Inv), time = now.ToString("HH:mm:ss", Inv);
+            DbJob(delegate (DatabaseSync.FirebirdDataSync sync)
+            {
+                sync.AppendRecord(id, start, end);
+                if (s.IsBase) sessionLog.closebase(s.Name, day, time); else sessionLog.closerover(s.User, day, time);
+            });
             Event(s.Name, s.IsBase ? "BASE OFF" : "ROVER OFF", s.IsBase ? s.ClientIpaddress : s.User + " " + s.ClientIpaddress, s.Minutes);
             Debug((s.IsBase ? "Base " + s.Name : "Rover " + s.User + " on " + s.Name) + " off");
         }
@@ -711,7 +722,11 @@ namespace Configuration2
             {
                 NtripClient r = arr[i];
                 if (r != null && r.IsConnected && !r.IsBase && r.latitude != "")
+                {
                     Event(r.Name, "ROVER POS", r.User + " " + r.latitude + "," + r.longitude + " Q" + r.rovermode, r.Minutes);
+                    string user = r.User, quality = r.rovermode.ToString(), sats = r.Satellites, mount = r.Name, lat = r.latitude, lon = r.longitude;
+                    DbJob(delegate { sessionLog.insertrovermoves(user, quality, sats, mount, lat, lon); });
+                }
             }
         }
 

@@ -30,6 +30,7 @@ namespace CORS_Server
         public double Latitude, Longitude, Height, precision, rtkLength;
         public string latitude = "", longitude = "";
         public int rovermode;                    // GGA fix quality
+        internal string Satellites = "";         // GGA satellites in use
         public string ClientIpaddress = "";
         public int port;                         // local port
         public PROTOCOLTYPE Connection;
@@ -185,6 +186,7 @@ namespace CORS_Server
             if (f.Length < 10 || !f[0].EndsWith("GGA")) return;
             int quality;
             int.TryParse(f[6], out quality);
+            Satellites = f[7];
             double hdop, altitude, separation = 0, la, lo;
             if (ClientConfig.ParseNumber(f[8], out hdop)) precision = hdop;
             if (NmeaDegrees(f[2], 2, out la) && NmeaDegrees(f[4], 3, out lo))

@@ -42,8 +42,9 @@ namespace CORS_User
                 viewdataConnection.ConnectionString = "User ID=DB_USER;Password=DB_PASSWORD;Database=localhost:" + pathtodbpass + ";DataSource=localhost;Charset=WIN1253;";
 
            
-
+                FbConnection.CreateDatabase(viewdataConnection.ConnectionString);
                 viewdataConnection.Open();
+                addDetailsTransaction = viewdataConnection.BeginTransaction();
                 string addtotableema = "CREATE TABLE CORSLOG(" +
                     "servername VARCHAR(255)," +
                     "id INTEGER , " +
