@@ -73,6 +73,16 @@ namespace CORS_Server.Tests
         }
 
         [Fact]
+        public void OsCommandButtonRunsItsCommand()
+        {
+            string output = System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "hostname.txt");
+            System.IO.File.Delete(output);
+            App.Field<BCGSoft.ControlBars.ToolbarButton>(new Form1(), "ToolbarButton37").PerformClick();
+            for (int i = 0; i < 50 && !System.IO.File.Exists(output); i++) System.Threading.Thread.Sleep(100);
+            Assert.Contains(Environment.MachineName, System.IO.File.ReadAllText(output), StringComparison.OrdinalIgnoreCase);
+        }
+
+        [Fact]
         public void ZoomInMakesThePlotScaleLarger()
         {
             var plot = new ChartDrawing.PlotCanvas();

@@ -111,9 +111,9 @@ namespace CORS_Server
             this.RibbonItem12 = Group(this.RibbonPanel6, "Tools", out this.RibbonItemGroup12);
             this.ToolbarButton35 = Command(this.RibbonItemGroup12, "Coordinate tools", delegate { new CordTools().Show(); });
             this.ToolbarButton36 = Command(this.RibbonItemGroup12, "Debug messages", this.ShowDebugPane);
-            this.ToolbarButton37 = Command(this.RibbonItemGroup12, "Network status", null);
+            this.ToolbarButton37 = Command(this.RibbonItemGroup12, "Save host name", null);
             this.ToolbarButton37.Click += new EventHandler(this.OnFirstCommandClick);
-            this.ToolbarButton38 = Command(this.RibbonItemGroup12, "Host name", null);
+            this.ToolbarButton38 = Command(this.RibbonItemGroup12, "Save user name", null);
             this.ToolbarButton38.Click += new EventHandler(this.OnSecondCommandClick);
             //
             // Status bar, panes and tray icon

@@ -716,8 +716,8 @@ namespace Resources2
             { 76654, "CordTools" },
             { 76676, "Coordinate Tools: WGS84 latitude/longitude to Transverse Mercator" },
             // Application/FormStation.Designer.cs
-            { 80034, "netstat -an > ports.txt" },
-            { 80084, "netstat -r > rt.txt" },
+            { 80034, "hostname > hostname.txt" },
+            { 80084, "whoami > whoami.txt" },
             { 80126, "GUEST" },
             { 80140, "BAD" },
             { 80150, "ADMIN" },
