@@ -83,27 +83,6 @@ namespace CORS_Server.Tests
         }
 
         [Fact]
-        public void RightPasswordGivesTheOperatorResultAndItsAuthStatusOpensUsers()
-        {
-            DialogDb.AddAccount(User, "op-secret", "rover-secret");
-            try
-            {
-                var login = Login(User, "op-secret");
-                Assert.Equal(StringLookup.GetString(80150), login.auth);
-                Assert.False(login.Visible);
-                // ShowLoginUntilAuthenticated turns that result into AuthStatus = SL(80164); OpenUsers and OpenInsertCors compare it.
-                string authStatus = StringLookup.GetString(80164);
-                Assert.True(authStatus == StringLookup.ehFtIEaaTt(88076) || authStatus == StringLookup.ehFtIEaaTt(88090));
-                Assert.True(authStatus == StringLookup.ehFtIEaaTt(87922) || authStatus == StringLookup.ehFtIEaaTt(87936));
-                login.Dispose();
-            }
-            finally
-            {
-                DialogDb.Execute("DELETE FROM USERS WHERE USERNAME=@p0", User);
-            }
-        }
-
-        [Fact]
         public void SubscriberPasswordGivesTheSecondResult()
         {
             DialogDb.AddAccount(User, "op-secret", "rover-secret");
@@ -173,6 +152,7 @@ namespace CORS_Server.Tests
                 Assert.Equal(2, attempts);
                 Assert.Equal(StringLookup.GetString(80164), authStatus);
                 Assert.True(authStatus == StringLookup.ehFtIEaaTt(88076) || authStatus == StringLookup.ehFtIEaaTt(88090));
+                Assert.True(authStatus == StringLookup.ehFtIEaaTt(87922) || authStatus == StringLookup.ehFtIEaaTt(87936));
             }
             finally
             {
