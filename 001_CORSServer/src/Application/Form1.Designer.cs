@@ -213,7 +213,7 @@ namespace CORS_Server
             ServerItems.Clear();
         }
 
-        // Closes the main window's database connections and removes the tray icon.
+        // Closes the main window's database connections and removes the tray icon (a component of Components).
         private void ReleaseResources()
         {
             if (connection != null)
@@ -224,7 +224,6 @@ namespace CORS_Server
             {
                 BackupConnection.Dispose();
             }
-            TrayIcon.Dispose();
             Components.Dispose();
         }
     }
