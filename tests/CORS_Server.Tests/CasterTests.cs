@@ -46,7 +46,7 @@ namespace CORS_Server.Tests
                     NtripClient user = Find(caster.ClientsSTD, s => !s.isRTCMstream);
                     Assert.True(Until(() => user.rovermode == 4));
                     Assert.Equal("u1", user.e95UDcDrVN);
-                    Assert.Equal("52.2297000", user.latitude);
+                    Assert.Equal("5213.782", user.latitude);
                     Assert.True(user.rtkLength < 100);
                 }
             }

@@ -27,9 +27,10 @@ namespace CORS_Server.Tests
             cors.Info.ecefz = 3903012.224.ToString();
             NtripClient feed = LiveBase("PAT0", "RAW");
             feed.iscors = false;
-            feed.Latitude = 38.2466;
-            feed.Longitude = 21.7346;
-            feed.Height = 50;
+            double[] xyz = ClientConfig.GeodeticToEcef(38.2466, 21.7346, 50);
+            feed.Latitude = xyz[0];
+            feed.Longitude = xyz[1];
+            feed.Height = xyz[2];
             store.PrimarySessions[0] = cors;
             store.SecondarySessions[0] = feed;
             return store;
@@ -39,7 +40,7 @@ namespace CORS_Server.Tests
         static NtripClient LiveBase(string mountpoint, string format)
         {
             var station = (NtripClient)FormatterServices.GetUninitializedObject(typeof(NtripClient));
-            station.Name = mountpoint;
+            station.Mount = mountpoint;
             station.Format = format;
             station.Info = new StreamInfo();
             station.IsBase = station.IsConnected = station.IsActive = true;

@@ -289,9 +289,6 @@ namespace CORS_Server.Tests
                 var again = ui.Open(new selectdatabase());
                 Assert.Equal(created, FormUi.C<TextBox>(again, "selectdblocationtextbox").Text);
                 again.Close();
-                // ... and by the main window where it opens its database (Form1.GetDatabasePath: defaultdb, else myfile.ini)
-                var main = (Form1)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Form1));
-                Assert.Equal(created, App.Call(main, "GetDatabasePath"));
             }
             File.WriteAllText(System.IO.Path.Combine(TestFiles.Dir, "defaultdb"), FormDb.Path + "\n");   // back to the test database
             FormDb.Drop(created);

@@ -56,6 +56,7 @@ namespace CORS_Server
             this.RibbonItem1 = Group(this.RibbonPanel1, "Caster", out this.RibbonItemGroup1);
             Command(this.RibbonItemGroup1, this.StartNtripButton, "Start NTRIP caster", this.OnStartServerCommand);
             Command(this.RibbonItemGroup1, this.StopNtripButton, "Stop NTRIP caster", this.ribbonButton1_Execute);
+            this.StopNtripButton.Enabled = false;
             Command(this.RibbonItemGroup1, this.LoadServersButton, "Open direct feed ports", delegate { this.LoadServerList(); });
             this.RibbonItem2 = Group(this.RibbonPanel1, "Support server", out this.RibbonItemGroup2);
             Command(this.RibbonItemGroup2, this.ToolbarButton17, "Start support server", this.StartServer);

@@ -415,7 +415,6 @@ namespace CORS_Server
             {
                 intotebug(Resources2.StringLookup.GetString(81270));
                 StartListenerThread();
-                StartRefreshTimer();
                 StartHousekeepingTimer();
             }
             catch (Exception exp)

@@ -142,7 +142,10 @@ namespace CORS_Server
                                 {
                                     if (SessionStore.basestations[i].Longitude > 0 && SessionStore.basestations[i].Latitude > 0)
                                     {
-                                        double[] latlon = { SessionStore.basestations[i].Longitude, SessionStore.basestations[i].Latitude, SessionStore.basestations[i].Height };
+                                        CoordinateConverter xx = new CoordinateConverter();
+                                        double[] latlon = xx.ToGeocentric(SessionStore.basestations[i].Latitude.ToString(),
+                                                SessionStore.basestations[i].Longitude.ToString(),
+                                                SessionStore.basestations[i].Height.ToString());
 
                                         if (latlon.Length > 2 && SessionStore.basestations[i].siteLongName != null && SessionStore.basestations[i].siteLongName != "")
                                         {
@@ -273,7 +276,10 @@ namespace CORS_Server
                                         if (SessionStore.basestations[i].Longitude > 0 &&
                                             SessionStore.basestations[i].Latitude > 0)
                                         {
-                                            double[] latlon = { SessionStore.basestations[i].Longitude, SessionStore.basestations[i].Latitude, SessionStore.basestations[i].Height };
+                                            CoordinateConverter xx = new CoordinateConverter();
+                                            double[] latlon = xx.ToGeocentric(SessionStore.basestations[i].Latitude.ToString(),
+                                                    SessionStore.basestations[i].Longitude.ToString(),
+                                                    SessionStore.basestations[i].Height.ToString());
 
                                             if (latlon.Length > 2 && SessionStore.basestations[i].siteLongName != null && SessionStore.basestations[i].siteLongName != "")
                                             {

@@ -515,7 +515,11 @@ namespace CORS_Server
         {
             try
             {
-                if (ToolDockPane != null)
+                if (IsHandleCreated && InvokeRequired)
+                {
+                    BeginInvoke(new Action<string>(intotebug), ss);
+                }
+                else if (ToolDockPane != null)
                 {
                     if (debugs.Text.Length > 900)
                     {

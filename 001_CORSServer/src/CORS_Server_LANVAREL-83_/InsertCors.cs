@@ -870,6 +870,7 @@ namespace CORS_Server
                     labelDgpsValue.Text = (100 * dgpsCount / epochCount).ToString() + " %";
                     labelFixedValue.Text = (100 * fixedCount / epochCount).ToString() + " %";
                     labelFloatValue.Text = (100 * floatCount / epochCount).ToString() + " %";
+                    labelSingleValue.Text = (100 * singleCount / epochCount).ToString() + " %";
                     labelSatellitesValue.Text = (satelliteSum / epochCount).ToString();
                 }
                 labelTotalValue.Text = epochCount.ToString();

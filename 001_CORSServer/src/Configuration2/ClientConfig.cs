@@ -335,10 +335,10 @@ namespace Configuration2
         public void DatafromClientAct(TcpClient client, string mount)
         {
             NtripClient s = new NtripClient(this, client, PROTOCOLTYPE.TCPIP);
-            s.Name = mount ?? "";
-            if (s.Name.StartsWith("STR;")) s.Name = s.Name.Split(';')[1];   // a listener named by its source-table record
+            s.Mount = mount ?? "";
+            if (s.Mount.StartsWith("STR;")) s.Mount = s.Mount.Split(';')[1];   // a listener named by its source-table record
             s.IsBase = true;
-            NtripClient old = FindBase(s.Name);
+            NtripClient old = FindBase(s.Mount);
             if (old != null) old.Close();
             if (TakeSlot(SecondarySessions, s, false) < 0)
             {
@@ -347,7 +347,7 @@ namespace Configuration2
             }
             Thread t = new Thread(delegate () { RunSource(s, null); });
             t.IsBackground = true;
-            t.Name = "Direct feed " + s.Name;
+            t.Name = "Direct feed " + s.Mount;
             s.Worker = t;
             t.Start();
         }
@@ -433,7 +433,7 @@ namespace Configuration2
         // NTRIP 1.0 source. Its password is not checked: no database method holds a mountpoint's source password.
         void ServeSource(NtripClient s, string mount, byte[] rest)
         {
-            s.Name = mount;
+            s.Mount = mount;
             s.IsBase = true;
             if (mount == "" || TakeSlot(PrimarySessions, s, true) < 0)
             {
@@ -447,7 +447,7 @@ namespace Configuration2
 
         void ServeRover(NtripClient s, string mount, string authorization)
         {
-            s.Name = mount;
+            s.Mount = mount;
             if (mount == "" || FindBase(mount) == null)
             {
                 SendSourceTable(s);
@@ -495,8 +495,8 @@ namespace Configuration2
                 LoadFixedCoordinates(s);
                 if (s.Connection == PROTOCOLTYPE.TCPIP) LoadGeographic(s);
                 LogOpen(s);
-                Event(s.Name, "BASE ON", s.ClientIpaddress + ":" + s.port, 0);
-                Debug("Base " + s.Name + " on from " + s.ClientIpaddress);
+                Event(s.Mount, "BASE ON", s.ClientIpaddress + ":" + s.port, 0);
+                Debug("Base " + s.Mount + " on from " + s.ClientIpaddress);
                 if (rest != null && rest.Length > 0) Received(s, rest, rest.Length);
                 byte[] buf = new byte[4096];
                 int n;
@@ -521,7 +521,7 @@ namespace Configuration2
             for (int i = 0; i < arr.Length; i++)
             {
                 NtripClient r = arr[i];
-                if (r == null || r.IsBase || r.Name != s.Name) continue;
+                if (r == null || r.IsBase || r.Mount != s.Mount) continue;
                 try
                 {
                     lock (r)
@@ -545,11 +545,11 @@ namespace Configuration2
             List<string> done = new List<string>();
             foreach (NtripClient b in basestations)
             {
-                if (done.Contains(b.Name)) continue;
-                done.Add(b.Name);
+                if (done.Contains(b.Mount)) continue;
+                done.Add(b.Mount);
                 double lat, lon;
                 StationLatLon(b, out lat, out lon);
-                table.Append("STR;" + b.Name + ";" + b.Name + ";" + (b.Format != "" ? b.Format : "RAW") + ";;2;"
+                table.Append("STR;" + b.Mount + ";" + b.Mount + ";" + (b.Format != "" ? b.Format : "RAW") + ";;2;"
                     + (b.Info.gsats.Length > 0 ? "GPS+GLO" : "GPS") + ";CORS;;" + lat.ToString("F2", Inv) + ";" + lon.ToString("F2", Inv)
                     + ";0;0;CORS Server;none;" + (usepassword ? "B" : "N") + ";N;0;\r\n");
             }
@@ -566,7 +566,7 @@ namespace Configuration2
             lock (slotLock)
             {
                 if (stopping) return -1;
-                if (exclusiveMount && FindBase(s.Name, s) != null) return -1;
+                if (exclusiveMount && FindBase(s.Mount, s) != null) return -1;
                 for (int i = 0; i < arr.Length; i++)
                     if (arr[i] == null) { arr[i] = s; return i; }
             }
@@ -581,7 +581,7 @@ namespace Configuration2
                 for (int i = 0; i < arr.Length; i++)
                 {
                     NtripClient s = arr[i];
-                    if (s != null && s != except && s.IsBase && !s.Ended && s.Name == mount) return s;
+                    if (s != null && s != except && s.IsBase && !s.Ended && s.Mount == mount) return s;
                 }
             return null;
         }
@@ -617,7 +617,7 @@ namespace Configuration2
             string[] xyz = null;
             lock (DataAccess)
             {
-                try { if (DataAccess.IsAccountActive(s.Name)) xyz = DataAccess.GetRecordFields(s.Name); } catch { xyz = null; }
+                try { if (DataAccess.IsAccountActive(s.Mount)) xyz = DataAccess.GetRecordFields(s.Mount); } catch { xyz = null; }
             }
             if (xyz != null && !string.IsNullOrEmpty(xyz[0]))
             {
@@ -642,9 +642,10 @@ namespace Configuration2
             if (eastNorthAlt != null && ParseNumber(eastNorthAlt[0], out lon) && ParseNumber(eastNorthAlt[1], out lat))
             {
                 ParseNumber(eastNorthAlt[2], out alt);
-                s.Longitude = lon;
-                s.Latitude = lat;
-                s.Height = alt;
+                double[] xyz = GeodeticToEcef(lat, lon, alt);
+                s.Latitude = xyz[0];
+                s.Longitude = xyz[1];
+                s.Height = xyz[2];
                 s.iscors = false;
             }
         }
@@ -652,12 +653,12 @@ namespace Configuration2
         internal void LogOpen(NtripClient s)
         {
             s.Opened = true;
-            string id = s.LogId.ToString(), what = Cut(s.IsBase ? "BASE " + s.Name : "ROVER " + s.User + "@" + s.Name, 50);
+            string id = s.LogId.ToString(), what = Cut(s.IsBase ? "BASE " + s.Mount : "ROVER " + s.User + "@" + s.Mount, 50);
             string start = s.LoginTime.ToString(TimeFormat, Inv), day = s.LoginTime.ToString("MM-dd-yyyy", Inv), time = s.LoginTime.ToString("HH:mm:ss", Inv);
             DbJob(delegate (DatabaseSync.FirebirdDataSync sync)
             {
                 sync.InsertRecord(id, what, start);
-                if (s.IsBase) sessionLog.addbase(s.Name, day, time); else sessionLog.addrover(s.User, day, time);
+                if (s.IsBase) sessionLog.addbase(s.Mount, day, time); else sessionLog.addrover(s.User, day, time);
             });
         }
 
@@ -671,10 +672,10 @@ namespace Configuration2
             DbJob(delegate (DatabaseSync.FirebirdDataSync sync)
             {
                 sync.AppendRecord(id, start, end);
-                if (s.IsBase) sessionLog.closebase(s.Name, day, time); else sessionLog.closerover(s.User, day, time);
+                if (s.IsBase) sessionLog.closebase(s.Mount, day, time); else sessionLog.closerover(s.User, day, time);
             });
-            Event(s.Name, s.IsBase ? "BASE OFF" : "ROVER OFF", s.IsBase ? s.ClientIpaddress : s.User + " " + s.ClientIpaddress, s.Minutes);
-            Debug((s.IsBase ? "Base " + s.Name : "Rover " + s.User + " on " + s.Name) + " off");
+            Event(s.Mount, s.IsBase ? "BASE OFF" : "ROVER OFF", s.IsBase ? s.ClientIpaddress : s.User + " " + s.ClientIpaddress, s.Minutes);
+            Debug((s.IsBase ? "Base " + s.Mount : "Rover " + s.User + " on " + s.Mount) + " off");
         }
 
         void DbJob(Action<DatabaseSync.FirebirdDataSync> job)
@@ -723,8 +724,10 @@ namespace Configuration2
                 NtripClient r = arr[i];
                 if (r != null && r.IsConnected && !r.IsBase && r.latitude != "")
                 {
-                    Event(r.Name, "ROVER POS", r.User + " " + r.latitude + "," + r.longitude + " Q" + r.rovermode, r.Minutes);
-                    string user = r.User, quality = r.rovermode.ToString(), sats = r.Satellites, mount = r.Name, lat = r.latitude, lon = r.longitude;
+                    Event(r.Mount, "ROVER POS", r.User + " " + r.latitude + "," + r.longitude + " Q" + r.rovermode, r.Minutes);
+                    // ROVERMOVE keeps the NMEA position in the program's number format, as users.cs and the ROVERPOS view read it
+                    string point = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+                    string user = r.User, quality = r.rovermode.ToString(), sats = r.Satellites, mount = r.Mount, lat = r.latitude.Replace(".", point), lon = r.longitude.Replace(".", point);
                     DbJob(delegate { sessionLog.insertrovermoves(user, quality, sats, mount, lat, lon); });
                 }
             }
@@ -814,11 +817,10 @@ namespace Configuration2
             return double.TryParse(t, NumberStyles.Float, Inv, out value);
         }
 
-        // Latitude/longitude of a base: CORSLIST geographic, else fixed or decoded ECEF.
+        // Latitude/longitude of a base from its ECEF: CORSLIST geographic, else fixed or decoded.
         internal static bool StationLatLon(NtripClient b, out double lat, out double lon)
         {
             lat = lon = 0;
-            if (!b.iscors) { lat = b.Latitude; lon = b.Longitude; return true; }
             double[] xyz;
             if (!StationEcef(b, out xyz)) return false;
             double a = 6378137.0, e2 = 6.69437999014e-3, p = Math.Sqrt(xyz[0] * xyz[0] + xyz[1] * xyz[1]);
@@ -836,7 +838,7 @@ namespace Configuration2
         internal static bool StationEcef(NtripClient b, out double[] xyz)
         {
             xyz = new double[3];
-            if (!b.iscors) { xyz = GeodeticToEcef(b.Latitude, b.Longitude, b.Height); return b.Latitude != 0 || b.Longitude != 0; }
+            if (!b.iscors) { xyz = new[] { b.Latitude, b.Longitude, b.Height }; return b.Latitude != 0 || b.Longitude != 0; }
             string[] t = b.custom_coords ? b.erUUJV801j : new[] { b.Info.ecefx, b.Info.ecefy, b.Info.ecefz };
             return ParseNumber(t[0], out xyz[0]) && ParseNumber(t[1], out xyz[1]) && ParseNumber(t[2], out xyz[2]);
         }
@@ -851,7 +853,7 @@ namespace Configuration2
         // Baseline of a rover to the base of its mountpoint, metres (0 when unknown).
         internal double BaselineOf(NtripClient rover, double[] roverXyz)
         {
-            NtripClient b = FindBase(rover.Name);
+            NtripClient b = FindBase(rover.Mount);
             double[] xyz;
             if (b == null || !StationEcef(b, out xyz)) return 0;
             double dx = xyz[0] - roverXyz[0], dy = xyz[1] - roverXyz[1], dz = xyz[2] - roverXyz[2];

@@ -14,7 +14,7 @@ namespace CORS_Server
         public bool IsConnected;                 // logged in
         public bool IsBase;                      // a source
         public bool IsActive;                    // its stream was decoded (position or satellites known)
-        public string Name = "";                 // mountpoint
+        public string Mount = "";                // mountpoint (a rover's: the one it reads)
         public string User = "";
         public string Format = "";               // stream format text
         public DateTime LoginTime = DateTime.Now;
@@ -27,8 +27,8 @@ namespace CORS_Server
         public bool custom_coords;               // fixed coordinates from CORSLIST in erUUJV801j
         public string[] erUUJV801j = { "", "", "" };
         public bool iscors = true;               // false: position is Latitude/Longitude/Height (raw feed, CORSLIST)
-        public double Latitude, Longitude, Height, precision, rtkLength;
-        public string latitude = "", longitude = "";
+        public double Latitude, Longitude, Height, precision, rtkLength;   // ECEF X, Y, Z: the readers pass them to ToGeocentric
+        public string latitude = "", longitude = "";   // a rover's NMEA ddmm.mmm / dddmm.mmm
         public int rovermode;                    // GGA fix quality
         internal string Satellites = "";         // GGA satellites in use
         public string ClientIpaddress = "";
@@ -40,6 +40,7 @@ namespace CORS_Server
         internal bool Opened, Ended;
         internal int CloseLogged;
         readonly StringBuilder line = new StringBuilder();
+        string remote = "";
 
         static int lastLogId = (int)(DateTime.UtcNow - new DateTime(2020, 1, 1)).TotalSeconds;
 
@@ -53,6 +54,7 @@ namespace CORS_Server
             try
             {
                 ClientIpaddress = ((IPEndPoint)client.Client.RemoteEndPoint).Address.ToString();
+                remote = client.Client.RemoteEndPoint.ToString();
                 port = ((IPEndPoint)client.Client.LocalEndPoint).Port;
             }
             catch
@@ -62,6 +64,9 @@ namespace CORS_Server
         }
 
         static int NextLogId() { return Interlocked.Increment(ref lastLogId); }
+
+        // The session as the connection lists name it: a base by its mountpoint, a rover on its own.
+        public string Name { get { return IsBase ? Mount : User + "@" + Mount + " " + remote; } }
 
         public bool IsAlive
         {
@@ -77,13 +82,13 @@ namespace CORS_Server
         public bool isBase { get { return IsBase; } }
         public bool efPUeZcoQm { get { return IsActive; } set { IsActive = value; } }
         public bool sendok { get { return IsActive; } }
-        public string e4IUy9ee15 { get { return Name; } set { Name = value ?? ""; } }
-        public string mymountpoint { get { return Name; } }
-        public string stationid { get { return Name; } }
-        public string name { get { return Name; } }
-        public string siteShortName { get { return Name; } }
-        public string siteLongName { get { return Name; } }
-        public string stationname { get { return Name; } }
+        public string e4IUy9ee15 { get { return Mount; } set { Mount = value ?? ""; } }
+        public string mymountpoint { get { return Mount; } }
+        public string stationid { get { return Mount; } }
+        public string name { get { return Mount; } }
+        public string siteShortName { get { return Mount; } }
+        public string siteLongName { get { return Mount; } }
+        public string stationname { get { return Mount; } }
         public string e95UDcDrVN { get { return User; } }
         public string id { get { return User; } }
         public string euAUKCBxma { get { return Format; } }
@@ -107,8 +112,8 @@ namespace CORS_Server
         public string presetx { get { return erUUJV801j[0]; } }
         public string presety { get { return erUUJV801j[1]; } }
         public string presetz { get { return erUUJV801j[2]; } }
-        public double lat { get { return Latitude; } }
-        public double lon { get { return Longitude; } }
+        public double lon { get { return Latitude; } }    // roversonline writes lon:lat:alt, which rovers_send passes to ToGeocentric as X, Y, Z
+        public double lat { get { return Longitude; } }
         public double alt { get { return Height; } }
         public int fixStatus { get { return rovermode; } }
         public string address { get { return ClientIpaddress; } }
@@ -191,15 +196,16 @@ namespace CORS_Server
             if (ClientConfig.ParseNumber(f[8], out hdop)) precision = hdop;
             if (NmeaDegrees(f[2], 2, out la) && NmeaDegrees(f[4], 3, out lo))
             {
-                Latitude = f[3] == "S" ? -la : la;
-                Longitude = f[5] == "W" ? -lo : lo;
                 ClientConfig.ParseNumber(f[9], out altitude);
                 if (f.Length > 11) ClientConfig.ParseNumber(f[11], out separation);
-                Height = altitude;
-                latitude = Latitude.ToString("F7", CultureInfo.InvariantCulture);
-                longitude = Longitude.ToString("F7", CultureInfo.InvariantCulture);
+                double[] xyz = ClientConfig.GeodeticToEcef(f[3] == "S" ? -la : la, f[5] == "W" ? -lo : lo, altitude + separation);
+                Latitude = xyz[0];
+                Longitude = xyz[1];
+                Height = xyz[2];
+                latitude = f[2];
+                longitude = f[4];
                 Format = "NMEA";
-                if (Owner != null) rtkLength = Owner.BaselineOf(this, ClientConfig.GeodeticToEcef(Latitude, Longitude, altitude + separation));
+                if (Owner != null) rtkLength = Owner.BaselineOf(this, xyz);
             }
             rovermode = quality;   // last: the views read the position once the mode is set
         }

@@ -882,6 +882,7 @@ MESSAGEMDIFICATION
                                 @" left outer join RECORDS R on DB.ID=R.SESSION_ID  where DB.INGETIME>@FROMTIME" +
                                 @" order by DB.INGETIME";
                     var cmdC = new FbCommand(sSqlC, ReadConnection);
+                    cmdC.Transaction = ReadTransaction;
                     cmdC.Parameters.AddWithValue("@FROMTIME", fnm);
                     var adpC = new FbDataAdapter(cmdC);
                     var eds = new DataSet();

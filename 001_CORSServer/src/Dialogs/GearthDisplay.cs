@@ -107,9 +107,9 @@ namespace CORS_Server
                     }
                     else
                     {
-                        node.Nodes.Add("Latitude: " + station.Latitude);
-                        node.Nodes.Add("Longitude: " + station.Longitude);
-                        node.Nodes.Add("Height: " + station.Height);
+                        node.Nodes.Add("ECEF X: " + station.Latitude);
+                        node.Nodes.Add("ECEF Y: " + station.Longitude);
+                        node.Nodes.Add("ECEF Z: " + station.Height);
                     }
                 }
             }

@@ -186,6 +186,8 @@ namespace CORS_Server
 
         private bool clientauthdone()
         {
+            lock (Config.DispatchWorker.ServerConfig)
+            {
             if (usertype == CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_27, true))
             {
                 return Config.DispatchWorker.ServerConfig.CheckExpiryAndNotify(vasuid, password);
@@ -193,6 +195,7 @@ namespace CORS_Server
             if (usertype == CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_28, true))
             {
                 return Config.DispatchWorker.ServerConfig.MatchesColumnValue(vasuid, password);
+            }
             }
             return false;
         }

@@ -16,6 +16,9 @@ namespace CORS_Server
             transactionConnection = new FbConnection();
             dataConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
             InitializeComponent();
+            SetupUserColumns();
+            SetupServiceColumns();
+            SetupAssignedColumns();
         }
 
         private void InitializeComponent()

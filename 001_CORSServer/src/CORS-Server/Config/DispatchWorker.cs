@@ -53,6 +53,7 @@ namespace Config
         {
             workerThread = new Thread(new ThreadStart(RunServer));
             workerThread.Name = StringLookup.Get(126214);
+            workerThread.IsBackground = true;
             workerThread.Start();
         }
 

@@ -82,7 +82,6 @@ namespace CORS_Server
                 }
 
                 StartRefreshTimer();
-                StartHousekeepingTimer();
                 StartRefreshTimer2();
 
 

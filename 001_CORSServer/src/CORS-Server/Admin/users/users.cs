@@ -408,10 +408,10 @@ namespace CORS_Server
 		#region btExit_Click()
 		private void btExit_Click(object sender, System.EventArgs e)
 		{
-			Close();
 			addDetailsTransaction.Commit();
 			viewdataConnection.Dispose(); 
 			viewdataConnection.Close();				
+			Close();
 		}
 		#endregion
 		

@@ -254,6 +254,7 @@ namespace CORS_Server
                         System.Windows.Forms.ListViewItem item;
                         foreach (System.Data.DataRow row in rows)
                         {
+                            if (row[Resources2.StringLookup.GetString(20988)].ToString() == "") continue;
                             expiry = System.DateTime.Parse(row[Resources2.StringLookup.GetString(20988)].ToString());
                             if (expiry < System.DateTime.Now)
                             {

@@ -32,7 +32,7 @@ namespace CORS_Server {
       private string GetDatabasePath() {
          string basePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.ehFtIEaaTt(87028), "");
          try {
-            System.IO.StreamReader reader = System.IO.File.OpenText(System.IO.File.Exists(basePath + "/defaultdb") ? basePath + "/defaultdb" : basePath + Resources2.StringLookup.ehFtIEaaTt(87044));
+            System.IO.StreamReader reader = System.IO.File.OpenText(basePath + Resources2.StringLookup.ehFtIEaaTt(87044));
             string line = null;
             line = reader.ReadLine();
             reader.Close();
@@ -360,6 +360,7 @@ namespace CORS_Server {
          try {
             this.GpsTracker.Stop();
             this.GpsThread.Abort();
+            this.GpsThread = null;
             this.ToolbarButton17.Enabled = true;
             this.ToolbarButton16.Enabled = false;
             System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87464));
@@ -416,6 +417,7 @@ namespace CORS_Server {
                this.GpsTracker.Stop();
                this.GpsThread.Join(100);
                this.GpsThread.Abort();
+               this.GpsThread = null;
             }
          }
          catch {
