@@ -82,19 +82,9 @@ namespace BCGSoft.ControlBars
             var h = Execute;
             if (h != null) h(this, new ExecuteCommandEventArgs(CommandID));
         }
-
-        // Unlike Button.PerformClick this also works while the button is not on screen.
-        public new void PerformClick() { if (Enabled) OnClick(EventArgs.Empty); }
     }
 
-    public class ToolbarMenuButton : ToolbarButton
-    {
-        protected override void OnClick(EventArgs e)
-        {
-            if (ContextMenuStrip != null) ContextMenuStrip.Show(this, 0, Height);
-            base.OnClick(e);
-        }
-    }
+    public class ToolbarMenuButton : ToolbarButton { }
 
     // A caption and a small text box.
     public class SmartEditBoxButton : FlowLayoutPanel

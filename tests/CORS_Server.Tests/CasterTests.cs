@@ -1,374 +1,290 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
-using Configuration2;
-using FirebirdSql.Data.FirebirdClient;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CORS_Server.Tests
 {
-    // The NTRIP caster on 127.0.0.1, started as Form1 starts it (StartListening on its own thread).
-    // Password protection and session logging are off except in the two tests that use the program's database.
+    // The NTRIP caster as the main window runs it: started and stopped with its ribbon buttons on the port of the CORSIP row
+    // (127.0.0.1:2101), bases and rovers connecting to it, the connection commands acting on them.
     public class CasterTests
     {
-        // Warsaw, metres: the ECEF a 1005 message carries.
-        const long X = 36545283010, Y = 14037348750, Z = 50185774310;
+        const int Port = 2101;
+        // Warsaw and Athens, ECEF metres (52.2297 N 21.0122 E, 37.9715 N 23.7257 E, 100 m).
+        static readonly double[] Warsaw = { 3654528.301, 1403734.875, 5018577.431 }, Athens = { 4608954.080, 2025655.587, 3903012.224 };
 
+        static TcpClient Base(string mount, double[] xyz) { return Ntrip.Base(Port, mount, xyz[0], xyz[1], xyz[2]); }
+
+        static TcpClient Rover(string mount, string user)
+        {
+            string answer;
+            TcpClient c = Ntrip.Rover(Port, mount, user, out answer);
+            Assert.Equal("ICY 200 OK\r\n", answer);
+            return c;
+        }
+
+        // What the base sends from now on, the rover reads (after what reached it before).
+        static void Relays(TcpClient bas, TcpClient rover, string text)
+        {
+            Ntrip.Send(bas, text);
+            string got = "";
+            while (!got.EndsWith(text)) got += Encoding.ASCII.GetString(Ntrip.Read(rover, 1));
+        }
+
+        // The caster closed the connection (what it sent before is skipped).
+        static bool Closed(TcpClient c)
+        {
+            try { while (c.GetStream().Read(new byte[256], 0, 256) > 0) { } return true; } catch (System.IO.IOException) { return false; }
+        }
+
+        static void Start(Ui ui, Form1 form)
+        {
+            ui.Press(form, "Start NTRIP caster");
+            Assert.True(Ui.Until(() => form.SessionStore != null && IPGlobal().Contains(Port)), "the caster does not listen");
+        }
+
+        static int[] IPGlobal()
+        {
+            return System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Select(e => e.Port).ToArray();
+        }
+
+        // Start: the caster listens, a base's stream reaches the rover of its mountpoint, Server status lists both; the housekeeping
+        // (5 min) and station-monitor (10 min) timers each run once.
         [Fact]
-        public void BaseStreamReachesRoverAndItsPositionIsDecoded()
+        public void StartRelaysABaseToTheRoversOfItsMountpoint()
         {
-            ClientConfig caster = Start();
-            try
+            using (var ui = new Ui())
             {
-                using (TcpClient bas = Connect(caster), rover = Connect(caster))
-                {
-                    Assert.Equal("ICY 200 OK\r\n", Ask(bas, "SOURCE secret /MP1\r\nSource-Agent: NTRIP test\r\n\r\n", 12));
-                    Assert.Equal("ICY 200 OK\r\n", Ask(rover, "GET /MP1 HTTP/1.0\r\nUser-Agent: NTRIP test\r\nAuthorization: Basic dTE6cHc=\r\n\r\n", 12));
-
-                    byte[] data = Concat(Rtcm(Msg1005(X, Y, Z, 17)), Rtcm(Msg1004(new[] { 3, 7, 22 })), Encoding.ASCII.GetBytes("noise"));
-                    bas.GetStream().Write(data, 0, data.Length);
-                    Assert.Equal(data, Read(rover, data.Length));
-
-                    NtripClient station = Find(caster.stationlistGPS, s => s.isBase);
-                    Assert.True(Until(() => station.sendok && station.atcan.ecefx != ""));
-                    Assert.Equal(new[] { 3654528.301.ToString("F4"), 1403734.875.ToString("F4"), 5018577.431.ToString("F4") }, new[] { station.atcan.ecefx, station.atcan.ecefy, station.atcan.ecefz });
-                    Assert.Equal(2, station.ntripresultObject.protocoltype);
-                    Assert.Equal("17", station.ntripresultObject.refid);
-                    Assert.Equal(new[] { 3, 7, 22 }, station.epnvTbW31k.sats);
-
-                    byte[] gga = Encoding.ASCII.GetBytes(Nmea("GPGGA,123519,5213.782,N,02100.732,E,4,08,0.9,100.0,M,0.0,M,,"));
-                    rover.GetStream().Write(gga, 0, gga.Length);
-                    NtripClient user = Find(caster.ClientsSTD, s => !s.isRTCMstream);
-                    Assert.True(Until(() => user.rovermode == 4));
-                    Assert.Equal("u1", user.e95UDcDrVN);
-                    Assert.Equal("5213.782", user.latitude);
-                    Assert.True(user.rtkLength < 100);
-                }
-            }
-            finally { caster.CloseAllClients(); }
-        }
-
-        [Fact]
-        public void RawFeedFromADirectPortReachesRover()
-        {
-            ClientConfig caster = Start();
-            TcpListener direct = new TcpListener(IPAddress.Loopback, 0);
-            direct.Start();
-            try
-            {
-                using (TcpClient feeder = new TcpClient("127.0.0.1", ((IPEndPoint)direct.LocalEndpoint).Port))
-                {
-                    caster.DatafromClientAct(direct.AcceptTcpClient(), "RAW1");
-                    Assert.Equal(PROTOCOLTYPE.TCPIP, Find(caster.bases, s => s.isBase).settings.protocoltype);
-                    using (TcpClient rover = Connect(caster))
-                    {
-                        Assert.Equal("ICY 200 OK\r\n", Ask(rover, "GET /RAW1 HTTP/1.0\r\n\r\n", 12));
-                        byte[] data = Rtcm(Msg1005(X, Y, Z, 5));
-                        feeder.GetStream().Write(data, 0, data.Length);
-                        Assert.Equal(data, Read(rover, data.Length));
-                    }
-                }
-            }
-            finally { direct.Stop(); caster.CloseAllClients(); }
-        }
-
-        [Fact]
-        public void RootRequestGetsTheSourceTableOfLiveMountpoints()
-        {
-            ClientConfig caster = Start();
-            try
-            {
-                using (TcpClient bas = Connect(caster), client = Connect(caster))
-                {
-                    Ask(bas, "SOURCE secret /MP2\r\n\r\n", 12);
-                    byte[] frame = Rtcm(Msg1005(X, Y, Z, 1));
-                    bas.GetStream().Write(frame, 0, frame.Length);
-                    Assert.True(Until(() => caster.basestations.Length == 1 && caster.basestations[0].ecef.ecefx != ""));
-                    string table = Ask(client, "GET / HTTP/1.0\r\n\r\n", -1);
-                    Assert.StartsWith("SOURCETABLE 200 OK\r\n", table);
-                    Assert.Contains("\r\nSTR;MP2;MP2;RTCM 3;;2;GPS;CORS;;52.23;21.01;", table);
-                    Assert.EndsWith("ENDSOURCETABLE\r\n", table);
-                }
-            }
-            finally { caster.CloseAllClients(); }
-        }
-
-        // Needs the program's database (start.sh --db-only): subscriber accounts in USERS, mails to a local SMTP listener.
-        [Fact]
-        public void RoversAreCheckedAgainstTheirAccountsWhenTheCasterAsks()
-        {
-            TestFiles.WriteCorsIni();
-            Sql("DELETE FROM USERS WHERE USERNAME STARTING WITH 'castertest'");
-            Sql("INSERT INTO USERS (USERNAME, PASS, ENDDATE, EMAIL) VALUES ('castertest1', 'pw1', '" + DateTime.Now.AddYears(1).ToString("yyyy-MM-dd") + "', 'ok@example.test')");
-            Sql("INSERT INTO USERS (USERNAME, PASS, ENDDATE, EMAIL) VALUES ('castertest2', 'pw2', '2020-01-01', 'late@example.test')");
-            ClientConfig caster = Start();
-            caster.usepassword = true;
-            TcpListener direct = new TcpListener(IPAddress.Loopback, 0);
-            direct.Start();
-            try
-            {
-                using (SmtpCatcher smtp = new SmtpCatcher())
-                using (TcpClient feeder = new TcpClient("127.0.0.1", ((IPEndPoint)direct.LocalEndpoint).Port), valid = Connect(caster), expired = Connect(caster))
-                {
-                    caster.DatafromClientAct(direct.AcceptTcpClient(), "ACC1");
-                    Assert.Equal("ICY 200 OK\r\n", Ask(valid, "GET /ACC1 HTTP/1.0\r\nAuthorization: Basic " + Basic("castertest1:pw1") + "\r\n\r\n", 12));
-                    Assert.StartsWith("HTTP/1.0 401 Unauthorized\r\n", Ask(expired, "GET /ACC1 HTTP/1.0\r\nAuthorization: Basic " + Basic("castertest2:pw2") + "\r\n\r\n", -1));
-                    Assert.Equal(2, smtp.WaitFor(2));   // the admin and the subscriber are told
-                    Assert.Contains("castertest2", smtp.Messages[0]);
-                    Assert.Equal("castertest1", Find(caster.ClientsSTD, s => !s.isBase).e95UDcDrVN);
-                }
-            }
-            finally
-            {
-                direct.Stop();
-                caster.CloseAllClients();
-                Sql("DELETE FROM USERS WHERE USERNAME STARTING WITH 'castertest'");
-            }
-        }
-
-        // Needs the program's database: session rows in CORSTABLE (CORSDatabase.sdb), events for DispatchWorker.ProcessQueue.
-        [Fact]
-        public void SessionsAreLoggedAndTheirEventsQueued()
-        {
-            Sql("DELETE FROM CORSTABLE WHERE VARTOSTR IN ('BASE LOG1', 'ROVER u1@LOG1')");
-            Sql("DELETE FROM CORSLOG WHERE SERVERNAME='LOG1'");
-            Sql("DELETE FROM ROVERLOG WHERE ROVERNAME='u1'");
-            lock (Config.DispatchWorker.pendingRequests) Config.DispatchWorker.pendingRequests.Clear();
-            ClientConfig caster = Start();
-            caster.fbconn = true;
-            try
-            {
-                using (TcpClient bas = Connect(caster), rover = Connect(caster))
-                {
-                    Ask(bas, "SOURCE secret /LOG1\r\n\r\n", 12);
-                    Ask(rover, "GET /LOG1 HTTP/1.0\r\nAuthorization: Basic dTE6cHc=\r\n\r\n", 12);
-                }
-                Assert.True(Until(() => caster.basestations.Length == 0 && Find(caster.ClientsSTD, s => true) == null));
-                Assert.True(Until(() => Count("SELECT COUNT(*) FROM CORSTABLE WHERE VARTOSTR IN ('BASE LOG1', 'ROVER u1@LOG1') AND STR1 <> 'A'") == 2));
-                Assert.True(Until(() => Count("SELECT COUNT(*) FROM CORSLOG WHERE SERVERNAME='LOG1' AND STATUS='off'") == 1));
-                Assert.Equal(1, Count("SELECT COUNT(*) FROM ROVERLOG WHERE ROVERNAME='u1' AND DATEOUT IS NOT NULL"));
-                List<string> events = new List<string>();
-                lock (Config.DispatchWorker.pendingRequests)
-                    foreach (eSPW5QYheuNmv0X6FCK.PendingRequest r in Config.DispatchWorker.pendingRequests)
-                        if (r.Station == "LOG1") events.Add(r.Category);
-                events.Sort();
-                Assert.Equal(new[] { "BASE OFF", "BASE ON", "ROVER OFF", "ROVER ON" }, events.ToArray());
-            }
-            finally
-            {
-                caster.CloseAllClients();
-                Sql("DELETE FROM CORSTABLE WHERE VARTOSTR IN ('BASE LOG1', 'ROVER u1@LOG1')");
-            }
-        }
-
-        [Fact]
-        public void StoppingFreesThePortAndDropsTheBases()
-        {
-            TestDb.Prepare();
-            ClientConfig caster = new ClientConfig();
-            caster.usepassword = false;
-            caster.eiYUPZ3Imw = FreePort();
-            Thread listening = new Thread(caster.StartListening) { IsBackground = true };
-            listening.Start();
-            TcpClient bas = Connect(caster);
-            Ask(bas, "SOURCE secret /MP3\r\n\r\n", 12);
-
-            caster.CloseAllClients();
-            Assert.True(listening.Join(5000));
-            Assert.Equal(0, bas.GetStream().Read(new byte[1], 0, 1));
-            TcpListener again = new TcpListener(IPAddress.Loopback, caster.eiYUPZ3Imw);
-            again.Start();
-            again.Stop();
-            Assert.Null(Find(caster.PrimarySessions, s => true));
-        }
-
-        // Two live bases: SAV1 new to CORSLIST, SAV2 listed there without coordinates.
-        static void WithTwoLiveBases(Action<Form1, NtripClient[]> check)
-        {
-            TestDb.Execute("DELETE FROM CORSLIST", "INSERT INTO CORSLIST (MOUNTPOINT) VALUES ('SAV2')");
-            ClientConfig caster = Start();
-            var form = new Form1();
-            form.SessionStore = caster;
-            try
-            {
-                using (TcpClient b1 = Connect(caster), b2 = Connect(caster))
-                {
-                    Ask(b1, "SOURCE s /SAV1\r\n\r\n", 12);
-                    Ask(b2, "SOURCE s /SAV2\r\n\r\n", 12);
-                    byte[] m1 = Rtcm(Msg1005(X, Y, Z, 1)), m2 = Rtcm(Msg1005(46250001000, 19500002000, 39000003000, 2));
-                    b1.GetStream().Write(m1, 0, m1.Length);
-                    b2.GetStream().Write(m2, 0, m2.Length);
-                    NtripClient s1 = Find(caster.stationlistGPS, s => s.stationid == "SAV1"), s2 = Find(caster.stationlistGPS, s => s.stationid == "SAV2");
-                    Assert.True(Until(() => s1.sendok && s2.sendok));
-                    App.WatchMessageBoxes();
-                    check(form, new[] { s1, s2 });
-                }
-            }
-            finally { caster.CloseAllClients(); }
-        }
-
-        [Fact]
-        public void LiveStationsAreSavedToCorslist()
-        {
-            WithTwoLiveBases((form, stations) =>
-            {
-                App.Call(form, "SaveReceiverData", null, new BCGSoft.Controls.Shared.ExecuteCommandEventArgs(0));
-                Assert.Equal(stations[0].atcan.ecefx + "/RTCM 3", TestDb.Scalar("SELECT ECEFX || '/' || PROTOCOL FROM CORSLIST WHERE MOUNTPOINT='SAV1'"));
-                Assert.Equal(stations[1].atcan.ecefx, TestDb.Scalar("SELECT ECEFX FROM CORSLIST WHERE MOUNTPOINT='SAV2'"));
-            });
-        }
-
-        [Fact]
-        public void StationPlotPlacesTheLiveStationsAtTheirProjectedPoints()
-        {
-            WithTwoLiveBases((form, stations) =>
-            {
-                App.Call(form, "DrawSkyPlot");
-                var placed = new Dictionary<string, System.Drawing.Point>();
-                foreach (object marker in App.Field<System.Collections.IList>(App.Field<ChartDrawing.PlotCanvas>(form, "MapLayer"), "markers"))
-                    placed[App.Field<string>(marker, "MarkerText")] = App.Field<System.Drawing.Point>(marker, "MarkerPosition");
-                foreach (NtripClient s in stations)
-                    Assert.Equal(new Geo.CoordinateConverter().GeodeticToPoint(s.atcan.ecefx, s.atcan.ecefy, s.atcan.ecefz), placed[s.stationid]);
-            });
-        }
-
-        // ---- helpers ----
-
-        static void Sql(string sql) { TestDb.Execute(sql); }
-
-        static int Count(string sql) { return Convert.ToInt32(TestDb.Scalar(sql)); }
-
-        static string Basic(string userAndPassword) { return Convert.ToBase64String(Encoding.ASCII.GetBytes(userAndPassword)); }
-
-        static ClientConfig Start()
-        {
-            TestDb.Prepare();
-            ClientConfig caster = new ClientConfig();
-            caster.usepassword = false;
-            caster.eiYUPZ3Imw = FreePort();
-            new Thread(caster.StartListening) { IsBackground = true }.Start();
-            return caster;
-        }
-
-        static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
-        static TcpClient Connect(ClientConfig caster)
-        {
-            for (int i = 0; ; i++)
-            {
+                Form1 form = App.Open();
                 try
                 {
-                    TcpClient c = new TcpClient("127.0.0.1", caster.eiYUPZ3Imw);
-                    c.ReceiveTimeout = 5000;
-                    return c;
+                    Assert.False(Ui.C<Button>(form, "StopNtripButton").Enabled);
+                    Start(ui, form);
+                    Assert.True(Ui.Until(() => App.Timers(600000) > 0));
+                    using (TcpClient bas = Base("MP1", Warsaw), rover = Rover("MP1", "u1"))
+                    {
+                        Relays(bas, rover, "RTCM bytes");
+                        Ntrip.Send(rover, Ntrip.Nmea("GPGGA,123519,5213.782,N,02100.732,E,4,08,0.9,100.0,M,0.0,M,,"));
+                        ui.Press(form, "Server status");
+                        Assert.True(Ui.Until(() => form.SessionStore.ClientsSTD.Any(s => s != null && s.rovermode == 4)));
+                        ui.Press(form, "Server status");
+                        var rows = Ui.Rows(form, "ServerListView");
+                        Assert.Contains(rows, r => r[3] == "MP1" && r[5] == "Base");
+                        Assert.Contains(rows, r => r[3] == "MP1" && r[5] == "Rover" && r[8] == "5213.782,02100.732");
+                    }
+                    Assert.Equal(1, App.Timers(300000));
+                    Assert.Equal(1, App.Timers(600000));
+                    Assert.False(Ui.C<Button>(form, "StartNtripButton").Enabled);
                 }
-                catch (SocketException) { if (i > 100) throw; Thread.Sleep(50); }
+                finally { App.Close(form); }
             }
         }
 
-        // Sends a request; reads n bytes of answer (n < 0: until the caster closes).
-        static string Ask(TcpClient c, string request, int n)
+        // Stop: the port is free, the connections and timers end, the session rows (CORSLOG, ROVERLOG, CORSTABLE) are closed.
+        [Fact]
+        public void StopFreesThePortEndsTheSessionsAndTheirTimers()
         {
-            byte[] b = Encoding.ASCII.GetBytes(request);
-            c.GetStream().Write(b, 0, b.Length);
-            if (n >= 0) return Encoding.ASCII.GetString(Read(c, n));
-            MemoryStream all = new MemoryStream();
-            c.GetStream().CopyTo(all);
-            return Encoding.ASCII.GetString(all.ToArray());
-        }
-
-        static byte[] Read(TcpClient c, int n)
-        {
-            byte[] b = new byte[n];
-            for (int got = 0; got < n;)
+            TestDb.Execute("DELETE FROM CORSLOG", "DELETE FROM ROVERLOG", "DELETE FROM CORSTABLE");
+            using (var ui = new Ui())
             {
-                int r = c.GetStream().Read(b, got, n - got);
-                if (r <= 0) throw new IOException("closed after " + got + " bytes");
-                got += r;
+                Form1 form = App.Open();
+                try
+                {
+                    Start(ui, form);
+                    using (TcpClient bas = Base("MP2", Athens), rover = Rover("MP2", "u2"))
+                    {
+                        Assert.True(Ui.Until(() => TestDb.Count("SELECT COUNT(*) FROM CORSTABLE WHERE STR1 = 'A'") == 2));
+                        ui.Press(form, "Stop NTRIP caster");
+                        Assert.True(ui.Saw("CORS server STOPPED"), ui.Shown);
+                        Assert.True(Closed(bas) && Closed(rover));
+                    }
+                    var again = new TcpListener(IPAddress.Loopback, Port);
+                    again.Start();
+                    again.Stop();
+                    Assert.Equal(0, App.Timers(300000) + App.Timers(600000) + App.Timers(3000));
+                    Assert.True(Ui.C<Button>(form, "StartNtripButton").Enabled && !Ui.C<Button>(form, "StopNtripButton").Enabled);
+                    Assert.True(Ui.Until(() => TestDb.Count("SELECT COUNT(*) FROM CORSLOG WHERE SERVERNAME = 'MP2' AND STATUS = 'off'") == 1));
+                    Assert.True(Ui.Until(() => TestDb.Count("SELECT COUNT(*) FROM ROVERLOG WHERE ROVERNAME = 'u2' AND DATEOUT IS NOT NULL") == 1));
+                    Assert.Equal(0, TestDb.Count("SELECT COUNT(*) FROM CORSTABLE WHERE STR1 = 'A'"));
+                }
+                finally { App.Close(form); }
             }
-            return b;
         }
 
-        static NtripClient Find(NtripClient[] sessions, Func<NtripClient, bool> match)
+        // Open direct feed ports: a listener per CORSLIST port and on 2102; a raw feed there becomes the source of its mountpoint.
+        [Fact]
+        public void DirectFeedPortsMakeARawFeedTheSourceOfItsMountpoint()
         {
-            foreach (NtripClient s in sessions) if (s != null && match(s)) return s;
-            return null;
-        }
-
-        static bool Until(Func<bool> condition)
-        {
-            for (int i = 0; i < 100; i++) { if (condition()) return true; Thread.Sleep(50); }
-            return condition();
-        }
-
-        static byte[] Concat(params byte[][] parts)
-        {
-            List<byte> all = new List<byte>();
-            foreach (byte[] p in parts) all.AddRange(p);
-            return all.ToArray();
-        }
-
-        static string Nmea(string body)
-        {
-            int sum = 0;
-            foreach (char c in body) sum ^= c;
-            return "$" + body + "*" + sum.ToString("X2") + "\r\n";
-        }
-
-        // RTCM 3 frame: D3, length, message, CRC-24Q.
-        static byte[] Rtcm(byte[] msg)
-        {
-            List<byte> f = new List<byte> { 0xD3, (byte)(msg.Length >> 8), (byte)msg.Length };
-            f.AddRange(msg);
-            int crc = 0;
-            foreach (byte b in f)
+            TestDb.Execute("DELETE FROM CORSLIST", "INSERT INTO CORSLIST (MOUNTPOINT, PORT) VALUES ('RAW1', '5101')");
+            using (var ui = new Ui())
             {
-                crc ^= b << 16;
-                for (int k = 0; k < 8; k++) { crc <<= 1; if ((crc & 0x1000000) != 0) crc ^= 0x1864CFB; }
+                Form1 form = App.Open();
+                try
+                {
+                    Start(ui, form);
+                    ui.Press(form, "Open direct feed ports");
+                    Assert.True(Ui.Until(() => IPGlobal().Contains(5101) && IPGlobal().Contains(2102)));
+                    using (TcpClient feed = Ntrip.Connect(5101))
+                    {
+                        Ntrip.Send(feed, "$GPGGA");
+                        Assert.True(Ui.Until(() => form.SessionStore.basestations.Any(b => b.mymountpoint == "RAW1")));
+                        using (TcpClient rover = Rover("RAW1", "u3")) Relays(feed, rover, "raw bytes");
+                    }
+                }
+                finally { App.Close(form); }
             }
-            f.Add((byte)(crc >> 16)); f.Add((byte)(crc >> 8)); f.Add((byte)crc);
-            return f.ToArray();
         }
 
-        // 1005: station id, ITRF year, GPS/GLO/Galileo flags, reference station, X, oscillator, reserved, Y, quarter cycle, Z.
-        static byte[] Msg1005(long x, long y, long z, int station)
+        // A request for no live mountpoint gets the source table of the live ones, with the position their stream gave.
+        [Fact]
+        public void UnknownMountpointGetsTheSourceTable()
         {
-            Bits w = new Bits();
-            w.Put(1005, 12); w.Put(station, 12); w.Put(0, 6); w.Put(1, 1); w.Put(0, 1); w.Put(0, 1); w.Put(0, 1);
-            w.Put(x, 38); w.Put(0, 1); w.Put(0, 1); w.Put(y, 38); w.Put(0, 2); w.Put(z, 38);
-            return w.ToArray();
-        }
-
-        // 1004 header (station 17, sync 0) and 125-bit satellite blocks starting with the PRN.
-        static byte[] Msg1004(int[] prns)
-        {
-            Bits w = new Bits();
-            w.Put(1004, 12); w.Put(17, 12); w.Put(345600000, 30); w.Put(0, 1); w.Put(prns.Length, 5); w.Put(0, 1); w.Put(0, 3);
-            foreach (int prn in prns) { w.Put(prn, 6); w.Put(0, 59); w.Put(0, 60); }
-            return w.ToArray();
-        }
-
-        class Bits
-        {
-            readonly List<bool> bits = new List<bool>();
-            public void Put(long v, int n) { for (int i = n - 1; i >= 0; i--) bits.Add(((v >> i) & 1) != 0); }
-            public byte[] ToArray()
+            using (var ui = new Ui())
             {
-                byte[] b = new byte[(bits.Count + 7) / 8];
-                for (int i = 0; i < bits.Count; i++) if (bits[i]) b[i / 8] |= (byte)(0x80 >> (i % 8));
-                return b;
+                Form1 form = App.Open();
+                try
+                {
+                    Start(ui, form);
+                    using (TcpClient bas = Base("MP3", Warsaw), client = Ntrip.Connect(Port))
+                    {
+                        Assert.True(Ui.Until(() => form.SessionStore.basestations.Any(b => b.isActive && b.ecef.ecefx != "")));
+                        string table = Ntrip.Ask(client, "GET /NONE HTTP/1.0\r\n\r\n", -1);
+                        Assert.StartsWith("SOURCETABLE 200 OK\r\n", table);
+                        Assert.Contains("\r\nSTR;MP3;MP3;RTCM 3;;2;GPS;CORS;;52.23;21.01;", table);
+                        Assert.EndsWith("ENDSOURCETABLE\r\n", table);
+                    }
+                }
+                finally { App.Close(form); }
+            }
+        }
+
+        // With password protection (CORSIP) the operator logs in at start-up, and rovers need a live account: an expired one is
+        // refused and the administrator and the subscriber are mailed; a wrong password is refused.
+        [Fact]
+        public void ProtectedCasterLetsOnlyValidAccountsIn()
+        {
+            TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'YES' WHERE ID = 1", "DELETE FROM USERS WHERE USERNAME IN ('acc1', 'acc2')",
+                "INSERT INTO USERS (USERNAME, PASS, ENDDATE, EMAIL) VALUES ('acc1', 'pw', '2099-01-01', 'acc1@example.test')",
+                "INSERT INTO USERS (USERNAME, PASS, ENDDATE, EMAIL) VALUES ('acc2', 'pw', '2020-01-01', 'acc2@example.test')");
+            using (var smtp = new SmtpCatcher())
+            using (var ui = new Ui())
+            {
+                ui.OnOpen<LoginScreen>(login =>
+                {
+                    Ui.Type(login, "userTextBox", "admin");
+                    Ui.Type(login, "passwordTextBox", "admin");
+                    Ui.Click(login, "okButton");
+                });
+                Form1 form = App.Open();
+                try
+                {
+                    Start(ui, form);
+                    using (TcpClient bas = Base("ACC", Athens))
+                    {
+                        string answer;
+                        using (TcpClient rover = Rover("ACC", "acc1")) Relays(bas, rover, "corrections");
+                        using (Ntrip.Rover(Port, "ACC", "acc2", out answer)) Assert.StartsWith("HTTP/1.0 401", answer);
+                        Assert.Equal(2, smtp.WaitFor(2));
+                        Assert.Contains(smtp.Messages, m => m.Contains("To: acc2@example.test") && m.Contains("acc2"));
+                        Assert.Contains(smtp.Messages, m => m.Contains("To: cors@localhost"));   // the account cors.ini sends from
+                        using (Ntrip.Rover(Port, "ACC", "nobody", out answer)) Assert.StartsWith("HTTP/1.0 401", answer);
+                    }
+                }
+                finally
+                {
+                    App.Close(form);
+                    TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'NO' WHERE ID = 1");
+                }
+            }
+        }
+
+        // Command to a base: the command chosen in the dialog reaches that base, with CR LF.
+        [Fact]
+        public void CommandReachesTheChosenBase()
+        {
+            using (var ui = new Ui())
+            {
+                ui.OnOpen<DirectCommandtoBase>(d =>
+                {
+                    Ui.C<ComboBox>(d, "baseComboBox").SelectedItem = "CMD2";
+                    Ui.Type(d, "commandTextBox", "$JASC,GPGGA,1");
+                    Ui.Click(d, "sendButton");
+                });
+                Form1 form = App.Open();
+                try
+                {
+                    Start(ui, form);
+                    using (TcpClient b1 = Base("CMD1", Warsaw), b2 = Base("CMD2", Athens))
+                    {
+                        Assert.True(Ui.Until(() => form.SessionStore.basestations.Length == 2));
+                        ui.Press(form, "Command to a base");
+                        Assert.Equal("$JASC,GPGGA,1\r\n", Encoding.ASCII.GetString(Ntrip.Read(b2, 15)));
+                        b1.Client.ReceiveTimeout = 300;
+                        Assert.ThrowsAny<Exception>(() => Ntrip.Read(b1, 1));
+                    }
+                }
+                finally { App.Close(form); }
+            }
+        }
+
+        // Close a connection: each rover is listed on its own, and closing one leaves its base and the other rovers on.
+        [Fact]
+        public void CloseAConnectionClosesOnlyTheChosenRover()
+        {
+            string[] listed = null;
+            using (var ui = new Ui())
+            {
+                ui.OnOpen<closeaconnection>(d =>
+                {
+                    var list = Ui.C<ListBox>(d, "connectionListBox");
+                    listed = list.Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                    list.SelectedItem = listed.First(n => n.StartsWith("r2@MP2 "));
+                    Ui.Click(d, "closeButton");
+                });
+                Form1 form = App.Open();
+                try
+                {
+                    Start(ui, form);
+                    using (TcpClient b1 = Base("MP1", Warsaw), b2 = Base("MP2", Athens), r1 = Rover("MP1", "r1"), r2 = Rover("MP2", "r2"), r3 = Rover("MP2", "r3"))
+                    {
+                        ui.Press(form, "Close a connection");
+                        Assert.Equal(5, listed.Length);
+                        Assert.True(Closed(r2));
+                        Relays(b2, r3, "still on");
+                        Relays(b1, r1, "still on");
+                    }
+                }
+                finally { App.Close(form); }
+            }
+        }
+
+        // Move a rover: the rover chosen gets the stream of the new mountpoint from then on.
+        [Fact]
+        public void MoveARoverSwitchesItsStream()
+        {
+            using (var ui = new Ui())
+            {
+                ui.OnOpen<userlivechange>(d =>
+                {
+                    Ui.C<ComboBox>(d, "userComboBox").SelectedItem = "mover";
+                    Ui.C<ComboBox>(d, "mountpointComboBox").SelectedItem = "TO";
+                    Ui.Click(d, "okButton");
+                });
+                Form1 form = App.Open();
+                try
+                {
+                    Start(ui, form);
+                    using (TcpClient from = Base("FROM", Warsaw), to = Base("TO", Athens), rover = Rover("FROM", "mover"))
+                    {
+                        Relays(from, rover, "before");
+                        ui.Press(form, "Move a rover");
+                        Relays(to, rover, "after");
+                    }
+                }
+                finally { App.Close(form); }
             }
         }
     }
