@@ -18,17 +18,6 @@ namespace CORS_Server.Tests
         const int Port = 2101;
         static readonly double[] Warsaw = { 3654528.301, 1403734.875, 5018577.431 };
 
-        static void StartCaster(Ui ui, Form1 form)
-        {
-            ui.Press(form, "Start NTRIP caster");
-            Assert.True(Ui.Until(() => form.SessionStore != null && Listening(Port)), "the caster does not listen");
-        }
-
-        static bool Listening(int port)
-        {
-            return System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(e => e.Port == port);
-        }
-
         static bool Live(Form1 form, string mount) { return form.SessionStore.basestations.Any(b => b.mymountpoint == mount); }
 
         // The program's own timer (a static field of Form1) fires once now: the interval is shortened until done() holds, then set back.
@@ -54,9 +43,9 @@ namespace CORS_Server.Tests
                 try
                 {
                     ui.Press(form, "Debug messages");
-                    StartCaster(ui, form);
+                    App.StartCaster(ui, form);
                     ui.Press(form, "Open direct feed ports");
-                    Assert.True(Ui.Until(() => Listening(5111) && Listening(5112)));
+                    Assert.True(Ui.Until(() => App.Listening(5111) && App.Listening(5112)));
                     using (TcpClient talking = Ntrip.Connect(5111), silent = Ntrip.Connect(5112))
                     {
                         // HK1 keeps sending through the first pass; HK2 never sends.
@@ -105,7 +94,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    StartCaster(ui, form);
+                    App.StartCaster(ui, form);
                     using (Ntrip.Base(Port, "LIVE1", Warsaw[0], Warsaw[1], Warsaw[2]))
                     {
                         Assert.True(Ui.Until(() => Live(form, "LIVE1")));

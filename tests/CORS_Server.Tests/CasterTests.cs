@@ -40,17 +40,6 @@ namespace CORS_Server.Tests
             try { while (c.GetStream().Read(new byte[256], 0, 256) > 0) { } return true; } catch (System.IO.IOException) { return false; }
         }
 
-        static void Start(Ui ui, Form1 form)
-        {
-            ui.Press(form, "Start NTRIP caster");
-            Assert.True(Ui.Until(() => form.SessionStore != null && IPGlobal().Contains(Port)), "the caster does not listen");
-        }
-
-        static int[] IPGlobal()
-        {
-            return System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Select(e => e.Port).ToArray();
-        }
-
         // Start: the caster listens, a base's stream reaches the rover of its mountpoint, Server status lists both; the housekeeping
         // (5 min) and station-monitor (10 min) timers each run once.
         [Fact]
@@ -62,7 +51,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     Assert.False(Ui.C<Button>(form, "StopNtripButton").Enabled);
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     Assert.True(Ui.Until(() => App.Timers(600000) > 0));
                     using (TcpClient bas = Base("MP1", Warsaw), rover = Rover("MP1", "u1"))
                     {
@@ -93,7 +82,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (TcpClient bas = Base("MP2", Athens), rover = Rover("MP2", "u2"))
                     {
                         Assert.True(Ui.Until(() => TestDb.Count("SELECT COUNT(*) FROM CORSTABLE WHERE STR1 = 'A'") == 2));
@@ -124,9 +113,9 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     ui.Press(form, "Open direct feed ports");
-                    Assert.True(Ui.Until(() => IPGlobal().Contains(5101) && IPGlobal().Contains(2102)));
+                    Assert.True(Ui.Until(() => App.Listening(5101) && App.Listening(2102)));
                     using (TcpClient feed = Ntrip.Connect(5101))
                     {
                         Ntrip.Send(feed, "$GPGGA");
@@ -147,7 +136,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (TcpClient bas = Base("MP3", Warsaw), client = Ntrip.Connect(Port))
                     {
                         Assert.True(Ui.Until(() => form.SessionStore.basestations.Any(b => b.isActive && b.ecef.ecefx != "")));
@@ -181,7 +170,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (TcpClient bas = Base("ACC", Athens))
                     {
                         string answer;
@@ -216,7 +205,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (TcpClient b1 = Base("CMD1", Warsaw), b2 = Base("CMD2", Athens))
                     {
                         Assert.True(Ui.Until(() => form.SessionStore.basestations.Length == 2));
@@ -247,7 +236,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (TcpClient b1 = Base("MP1", Warsaw), b2 = Base("MP2", Athens), r1 = Rover("MP1", "r1"), r2 = Rover("MP2", "r2"), r3 = Rover("MP2", "r3"))
                     {
                         ui.Press(form, "Close a connection");
@@ -276,7 +265,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (TcpClient from = Base("FROM", Warsaw), to = Base("TO", Athens), rover = Rover("FROM", "mover"))
                     {
                         Relays(from, rover, "before");

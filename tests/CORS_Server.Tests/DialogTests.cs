@@ -40,11 +40,6 @@ namespace CORS_Server.Tests
             return Application.OpenForms.OfType<T>().Last(f => f.Visible);
         }
 
-        static bool Listening(int port)
-        {
-            return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(e => e.Port == port);
-        }
-
         // J37 Web server settings: OK saves the user name, the password and the authentication flag in the three FSE20_SETTINGS rows.
         [Fact]
         public void WebServerSettingsOkUpdatesTheThreeRows()
@@ -89,7 +84,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Assert.False(Listening(2101));
+                    Assert.False(App.Listening(2101));
                     Use<Servicessetings>(ui, form, "Service settings", d =>
                     {
                         Ui.C<CheckBox>(d, "autostartNtripCheckBox").Checked = true;
@@ -105,7 +100,7 @@ namespace CORS_Server.Tests
 
                     App.Close(form);
                     form = App.Open();
-                    Assert.True(Ui.Until(() => Listening(2101)), "the caster did not start with the program");
+                    Assert.True(Ui.Until(() => App.Listening(2101)), "the caster did not start with the program");
                     Use<Servicessetings>(ui, form, "Service settings", d =>
                     {
                         autostart = Ui.C<CheckBox>(d, "autostartNtripCheckBox").Checked;
@@ -154,9 +149,8 @@ namespace CORS_Server.Tests
                     Assert.Equal("2101", portAfterRefusal);
                     Assert.Equal("Saved. The caster uses them at its next start.", saved);
 
-                    ui.Press(form, "Start NTRIP caster");
-                    Assert.True(Ui.Until(() => Listening(2111)), "the caster does not listen on the port saved");
-                    Assert.False(Listening(2101));
+                    App.StartCaster(ui, form, 2111);
+                    Assert.False(App.Listening(2101));
                 }
                 finally
                 {
@@ -251,9 +245,8 @@ namespace CORS_Server.Tests
                     form = App.Open();
                     Use<SystemPrefen>(ui, form, "System preferences", d => shownAgain = Ui.C<TextBox>(d, "databaseTextBox").Text);
                     Assert.Equal(other, shownAgain);
-                    ui.Press(form, "Start NTRIP caster");
-                    Assert.True(Ui.Until(() => Listening(2112)), "the caster does not listen on the port of the database saved");
-                    Assert.False(Listening(2101));
+                    App.StartCaster(ui, form, 2112);
+                    Assert.False(App.Listening(2101));
                 }
                 finally
                 {

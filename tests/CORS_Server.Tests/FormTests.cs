@@ -302,8 +302,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     form = OpenAsOperator(ui);
-                    ui.Press(form, "Start NTRIP caster");
-                    Assert.True(Ui.Until(() => form.SessionStore != null && form.SessionStore.PrimaryTimer.Enabled));
+                    App.StartCaster(ui, form);
                     using (TcpClient bas = Ntrip.Base(2101, "KMLB", 4608954.080, 2025655.587, 3903012.224))
                     {
                         string answer;

@@ -19,17 +19,6 @@ namespace CORS_Server.Tests
         // (38.2466 N 21.7346 E, 50 m).
         static readonly double[] Athens = { 4608954.080, 2025655.587, 3903012.224 };
 
-        static void Start(Ui ui, Form1 form)
-        {
-            ui.Press(form, "Start NTRIP caster");
-            Assert.True(Ui.Until(() => form.SessionStore != null && Listening(Port)), "the caster does not listen");
-        }
-
-        static bool Listening(int port)
-        {
-            return System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(e => e.Port == port);
-        }
-
         static TcpClient Base(Form1 form, string mount, double x, double y, double z)
         {
             TcpClient c = Ntrip.Base(Port, mount, x, y, z);
@@ -41,7 +30,7 @@ namespace CORS_Server.Tests
         // NORTH = latitude, ALT).
         static void WithTwoBases(Ui ui, Form1 form, Action check)
         {
-            Start(ui, form);
+            App.StartCaster(ui, form);
             ui.Press(form, "Open direct feed ports");
             using (TcpClient cors = Base(form, "NOA1", Athens[0], Athens[1], Athens[2]), feed = Ntrip.Connect(FeedPort))
             {
@@ -66,7 +55,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (Base(form, "PLT1", Athens[0], Athens[1], Athens[2]))
                     using (Base(form, "PLT2", 4625000.1, 1950000.2, 3900000.3))
                     {

@@ -17,13 +17,6 @@ namespace CORS_Server.Tests
     {
         const int Port = 2101;
 
-        static void StartCaster(Ui ui, Form1 form)
-        {
-            ui.Press(form, "Start NTRIP caster");
-            Assert.True(Ui.Until(() => form.SessionStore != null && System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties()
-                .GetActiveTcpListeners().Any(e => e.Port == Port)), "the caster does not listen");
-        }
-
         static TcpClient Base(string mount) { return Ntrip.Base(Port, mount, 4608954.080, 2025655.587, 3903012.224); }
 
         // J1, J2: the splash shows during the start and closes itself; then the main window shows with its ribbon.
@@ -118,7 +111,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    StartCaster(ui, form);
+                    App.StartCaster(ui, form);
                     using (Base("SHUT"))
                     {
                         var queue = Config.DispatchWorker.pendingRequests;
@@ -206,7 +199,7 @@ namespace CORS_Server.Tests
                     {
                         if (debugs.InvokeRequired || Thread.CurrentThread.ManagedThreadId != uiThread) lock (offThread) offThread.Add(debugs.Text);
                     };
-                    StartCaster(ui, form);
+                    App.StartCaster(ui, form);
                     using (Base("DBG"))
                         Assert.True(Ui.Until(() => debugs.Text.Contains("Base DBG on from 127.0.0.1\r\n")), debugs.Text);
                     Assert.Contains("running firebirds", debugs.Text);

@@ -104,8 +104,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    ui.Press(form, "Start NTRIP caster");
-                    Assert.True(Ui.Until(() => form.SessionStore != null && form.SessionStore.PrimaryTimer.Enabled));
+                    App.StartCaster(ui, form);
                     string answer;
                     using (TcpClient bas = Ntrip.Base(CasterPort, "SUPMP", Warsaw[0], Warsaw[1], Warsaw[2]),
                         rover = Ntrip.Rover(CasterPort, "SUPMP", "rov1", out answer))

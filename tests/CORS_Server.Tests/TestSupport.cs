@@ -274,6 +274,23 @@ namespace CORS_Server.Tests
             }
         }
 
+        // "Start NTRIP caster" pressed; the caster listens on the port of the CORSIP row (2101 as shipped).
+        public static void StartCaster(Ui ui, Form1 form, int port = 2101)
+        {
+            ui.Press(form, "Start NTRIP caster");
+            Assert.True(Ui.Until(() => form.SessionStore != null && Listening(port)), "the caster does not listen on " + port);
+        }
+
+        // A socket listens on this port (the kernel's table: Mono's GetActiveTcpListeners also lists closed connections' ports).
+        public static bool Listening(int port)
+        {
+            string hex = ":" + port.ToString("X4") + " ";
+            foreach (string table in new[] { "/proc/net/tcp", "/proc/net/tcp6" })
+                if (File.Exists(table) && File.ReadAllLines(table).Skip(1).Any(l => { string[] f = l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries); return (f[1] + " ").EndsWith(hex) && f[3] == "0A"; }))
+                    return true;
+            return false;
+        }
+
         // The results list that the view commands fill.
         public static ListView Results(Form1 form) { return Ui.C<ListView>(form, "resultsList"); }
 

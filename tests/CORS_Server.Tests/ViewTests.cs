@@ -15,17 +15,6 @@ namespace CORS_Server.Tests
         static readonly double[] Athens = { 4608954.080, 2025655.587, 3903012.224 }, Warsaw = { 3654528.301, 1403734.875, 5018577.431 };
         static readonly string[] AthensText = { "4608954,0800", "2025655,5870", "3903012,2240" }, WarsawText = { "3654528,3010", "1403734,8750", "5018577,4310" };
 
-        static void Start(Ui ui, Form1 form)
-        {
-            ui.Press(form, "Start NTRIP caster");
-            Assert.True(Ui.Until(() => form.SessionStore != null && Listening(Port)), "the caster does not listen");
-        }
-
-        static bool Listening(int port)
-        {
-            return System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(e => e.Port == port);
-        }
-
         // A base on the caster that has sent its position (1005) and, when prns are given, an observation epoch (1004).
         static TcpClient Base(Form1 form, string mount, double[] xyz, params int[] prns)
         {
@@ -46,7 +35,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (Base(form, "ACT1", Athens, 3, 7, 12))
                     using (Base(form, "ACT2", Warsaw, 5))
                     {
@@ -72,7 +61,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (Base(form, "LST1", Athens, 3, 7, 12))
                     {
                         ui.Press(form, "Stations");
@@ -98,7 +87,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (Base(form, "LIV1", Athens))
                     {
                         ui.Press(form, "Offline stations");
@@ -119,7 +108,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     string answer;
                     using (Base(form, "POOL", Athens))
                     using (TcpClient rover = Ntrip.Rover(Port, "POOL", "pooluser", out answer))
@@ -200,7 +189,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Start(ui, form);
+                    App.StartCaster(ui, form);
                     using (Base(form, "SAV1", Athens))
                     using (Base(form, "SAV2", Warsaw))
                     using (Base(form, "SAV3", Athens))
