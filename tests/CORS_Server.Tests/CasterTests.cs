@@ -163,9 +163,7 @@ namespace CORS_Server.Tests
             {
                 ui.OnOpen<LoginScreen>(login =>
                 {
-                    Ui.Type(login, "userTextBox", "admin");
-                    Ui.Type(login, "passwordTextBox", "admin");
-                    Ui.Click(login, "okButton");
+                    Ui.LogIn(login, "admin", "admin");
                 });
                 Form1 form = App.Open();
                 try

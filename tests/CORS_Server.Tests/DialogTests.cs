@@ -15,31 +15,6 @@ namespace CORS_Server.Tests
     // database.
     public class DialogTests
     {
-        // Presses the ribbon button of a modal dialog and runs the steps on it once it shows; a failure of the steps fails the test
-        // after the dialog has closed (the steps run inside the dialog's modal loop).
-        static void Use<T>(Ui ui, Form1 form, string caption, Action<T> steps) where T : Form
-        {
-            Exception failed = null;
-            bool opened = false;
-            ui.OnOpen<T>(f =>
-            {
-                opened = true;
-                try { steps(f); }
-                catch (Exception e) { failed = e; }
-                finally { if (!f.IsDisposed && f.Visible) f.Close(); }
-            });
-            ui.Press(form, caption);
-            Assert.True(opened, caption + " did not open " + typeof(T).Name + ": " + ui.Shown);
-            if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
-        }
-
-        // The window a ribbon button opened without waiting for it (Show).
-        static T Shown<T>() where T : Form
-        {
-            Assert.True(Ui.Until(() => Application.OpenForms.OfType<T>().Any(f => f.Visible)), typeof(T).Name + " did not open");
-            return Application.OpenForms.OfType<T>().Last(f => f.Visible);
-        }
-
         // J37 Web server settings: OK saves the user name, the password and the authentication flag in the three FSE20_SETTINGS rows.
         [Fact]
         public void WebServerSettingsOkUpdatesTheThreeRows()
@@ -49,7 +24,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Use<WebServerSettigns>(ui, form, "Web server settings", d =>
+                    ui.Use<WebServerSettigns>(form, "Web server settings", d =>
                     {
                         Ui.Type(d, "txtUsername", "caster");
                         Ui.Type(d, "txtPassword", "s3cret");
@@ -85,7 +60,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     Assert.False(App.Listening(2101));
-                    Use<Servicessetings>(ui, form, "Service settings", d =>
+                    ui.Use<Servicessetings>(form, "Service settings", d =>
                     {
                         Ui.C<CheckBox>(d, "autostartNtripCheckBox").Checked = true;
                         Ui.Type(d, "adminEmailTextBox", "ops@localhost");
@@ -101,7 +76,7 @@ namespace CORS_Server.Tests
                     App.Close(form);
                     form = App.Open();
                     Assert.True(Ui.Until(() => App.Listening(2101)), "the caster did not start with the program");
-                    Use<Servicessetings>(ui, form, "Service settings", d =>
+                    ui.Use<Servicessetings>(form, "Service settings", d =>
                     {
                         autostart = Ui.C<CheckBox>(d, "autostartNtripCheckBox").Checked;
                         report = Ui.C<CheckBox>(d, "dailyReportCheckBox").Checked;
@@ -131,7 +106,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Use<serverinfos>(ui, form, "Caster information", d =>
+                    ui.Use<serverinfos>(form, "Caster information", d =>
                     {
                         shown = new[] { "casterAddressTextBox", "casterPortTextBox", "casterInfoTextBox", "supportAddressTextBox", "supportPortTextBox" }
                             .Select(b => Ui.C<TextBox>(d, b).Text).ToArray();
@@ -172,7 +147,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     ui.Press(form, "User configuration");
-                    userconfig config = Shown<userconfig>();
+                    userconfig config = Ui.Opened<userconfig>();
                     Assert.False(Ui.C<CheckBox>(config, "passwordCheckBox").Checked);
                     Ui.C<CheckBox>(config, "passwordCheckBox").Checked = true;
                     Ui.Click(config, "saveButton");
@@ -184,15 +159,13 @@ namespace CORS_Server.Tests
                     ui.OnOpen<LoginScreen>(login =>
                     {
                         logins++;
-                        Ui.Type(login, "userTextBox", "admin");
-                        Ui.Type(login, "passwordTextBox", "admin");
-                        Ui.Click(login, "okButton");
+                        Ui.LogIn(login, "admin", "admin");
                     });
                     form = App.Open();
                     Assert.Equal(1, logins);
 
                     ui.Press(form, "User configuration");
-                    config = Shown<userconfig>();
+                    config = Ui.Opened<userconfig>();
                     Assert.True(Ui.C<CheckBox>(config, "passwordCheckBox").Checked);
                     Ui.C<CheckBox>(config, "passwordCheckBox").Checked = false;
                     Ui.Click(config, "saveButton");
@@ -231,7 +204,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Use<SystemPrefen>(ui, form, "System preferences", d =>
+                    ui.Use<SystemPrefen>(form, "System preferences", d =>
                     {
                         shown = Ui.C<TextBox>(d, "databaseTextBox").Text;
                         Ui.Type(d, "databaseTextBox", other);
@@ -243,7 +216,7 @@ namespace CORS_Server.Tests
 
                     App.Close(form);
                     form = App.Open();
-                    Use<SystemPrefen>(ui, form, "System preferences", d => shownAgain = Ui.C<TextBox>(d, "databaseTextBox").Text);
+                    ui.Use<SystemPrefen>(form, "System preferences", d => shownAgain = Ui.C<TextBox>(d, "databaseTextBox").Text);
                     Assert.Equal(other, shownAgain);
                     App.StartCaster(ui, form, 2112);
                     Assert.False(App.Listening(2101));

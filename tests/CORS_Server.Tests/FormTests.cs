@@ -16,31 +16,6 @@ namespace CORS_Server.Tests
     {
         static readonly CultureInfo Greek = CultureInfo.GetCultureInfo("el-GR");
 
-        // Presses the ribbon button of a modal form and runs the steps on the form once it shows; a failure of the steps fails the
-        // test after the form has closed (the steps run inside the form's modal loop).
-        static void Use<T>(Ui ui, Form1 form, string caption, Action<T> steps) where T : Form
-        {
-            Exception failed = null;
-            bool opened = false;
-            ui.OnOpen<T>(f =>
-            {
-                opened = true;
-                try { steps(f); }
-                catch (Exception e) { failed = e; }
-                finally { if (!f.IsDisposed && f.Visible) f.Close(); }
-            });
-            ui.Press(form, caption);
-            Assert.True(opened, caption + " did not open " + typeof(T).Name + ": " + ui.Shown);
-            if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
-        }
-
-        // The window a ribbon button opened without waiting for it (Show).
-        static T Shown<T>() where T : Form
-        {
-            Assert.True(Ui.Until(() => Application.OpenForms.OfType<T>().Any(f => f.Visible)), typeof(T).Name + " did not open");
-            return Application.OpenForms.OfType<T>().Last(f => f.Visible);
-        }
-
         // Close (btExit) of the Users dialog, clicked as a user clicks it: its modal loop goes on at once (no events pumped first).
         static void Exit(users u) { Ui.C<Button>(u, "btExit").PerformClick(); }
 
@@ -50,9 +25,7 @@ namespace CORS_Server.Tests
             TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'YES' WHERE ID = 1");
             ui.OnOpen<LoginScreen>(login =>
             {
-                Ui.Type(login, "userTextBox", "admin");
-                Ui.Type(login, "passwordTextBox", "admin");
-                Ui.Click(login, "okButton");
+                Ui.LogIn(login, "admin", "admin");
             });
             return App.Open();
         }
@@ -81,7 +54,7 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
-                    Use<selectdatabase>(ui, form, "Select database", d =>
+                    ui.Use<selectdatabase>(form, "Select database", d =>
                     {
                         ui.FileNames.Enqueue(created);
                         Ui.Click(d, "locationbutton");                    // Create New Database: Browse...
@@ -103,7 +76,7 @@ namespace CORS_Server.Tests
                         Assert.True(ui.Saw("Set default database."), ui.Shown);
                         Ui.Click(d, "button1");                           // Continue
                     });
-                    Use<selectdatabase>(ui, form, "Select database", d => shownNext = Ui.C<TextBox>(d, "selectdblocationtextbox").Text);
+                    ui.Use<selectdatabase>(form, "Select database", d => shownNext = Ui.C<TextBox>(d, "selectdblocationtextbox").Text);
 
                     Assert.Equal(6, TestDb.Count(tables, restored));
                     Assert.Equal("ABCD", TestDb.Scalar("SELECT STATION FROM RA_BASE WHERE REF = 'B1'", restored));
@@ -131,7 +104,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     ui.Press(form, "Coordinate tools");
-                    CordTools tools = Shown<CordTools>();
+                    CordTools tools = Ui.Opened<CordTools>();
                     Ui.Type(tools, "txt_datum_ID", "3735.123");
                     Ui.Type(tools, "txt_IU_I", "02343.456");
                     Ui.Type(tools, "txt_IU_II", "0");
@@ -159,7 +132,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     form = OpenAsOperator(ui);
-                    Use<InsertCors>(ui, form, "CORS stations", d =>
+                    ui.Use<InsertCors>(form, "CORS stations", d =>
                     {
                         Ui.Click(d, "addCORSbutton");                     // New
                         Ui.Type(d, "Textbox_Name", "FORMCORS1");
@@ -216,7 +189,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     form = OpenAsOperator(ui);
-                    Use<InsertCors>(ui, form, "Add a CORS station", d =>
+                    ui.Use<InsertCors>(form, "Add a CORS station", d =>
                     {
                         Ui.Type(d, "Textbox_Numwbin", "950");
                         Ui.ShowTab(d, "tabPageStatistics");
@@ -251,7 +224,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     form = OpenAsOperator(ui);
-                    Use<users>(ui, form, "Users", u =>
+                    ui.Use<users>(form, "Users", u =>
                     {
                         dialog = u;
                         Ui.Click(u, "btReset");                            // New record
@@ -277,7 +250,7 @@ namespace CORS_Server.Tests
                     Assert.Contains("Password: <b>pw-77</b>", mail);
 
                     Assert.True(form.Visible && form.Enabled && !form.IsDisposed);
-                    Use<users>(ui, form, "Users", u => listedAgain = Ui.Rows(u, "lvUsers").ToArray());
+                    ui.Use<users>(form, "Users", u => listedAgain = Ui.Rows(u, "lvUsers").ToArray());
                     Assert.Contains(listedAgain, r => r[1] == "maria@example.test" && r[2] == "Maria Papadopoulou");
                 }
                 finally { CloseAsOperator(form); }
@@ -318,7 +291,7 @@ namespace CORS_Server.Tests
                         System.Threading.Thread.Sleep(1000);   // the rows queued before it left
                         logged = TestDb.Count("SELECT COUNT(*) FROM ROVERMOVE WHERE ROVERNAME = 'kmlrover'");
                     }
-                    Use<users>(ui, form, "Users", u =>
+                    ui.Use<users>(form, "Users", u =>
                     {
                         Ui.Select(u, "lvUsers", it => it.SubItems[1].Text == "kmlrover");
                         Ui.Click(u, "btCalc");                             // Rover logs: Show
@@ -357,7 +330,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     ui.Press(form, "Administrators");
-                    AdminsPanel panel = Shown<AdminsPanel>();
+                    AdminsPanel panel = Ui.Opened<AdminsPanel>();
                     foreach (string list in new[] { "userListView", "allServicesListView", "assignedDutiesListView" })
                         Assert.Equal(new[] { "Emp NO", "Service", "Duty" }, Ui.C<ListView>(panel, list).Columns.Cast<ColumnHeader>().Select(c => c.Text).ToArray());
 
@@ -392,7 +365,7 @@ namespace CORS_Server.Tests
                 try
                 {
                     ui.Press(form, "Mass e-mail");
-                    masemailform mass = Shown<masemailform>();
+                    masemailform mass = Ui.Opened<masemailform>();
                     Ui.C<ComboBox>(mass, "cbxEmailType").SelectedItem = "All";
                     Ui.Pump();
                     var all = Ui.Rows(mass, "lvwPreviewList");

@@ -200,6 +200,39 @@ namespace CORS_Server.Tests
             Pump();
         }
 
+        // Presses the ribbon button of a modal window and runs the steps on it once it shows; a failure of the steps fails the test
+        // after the window has closed (the steps run inside its modal loop).
+        public void Use<T>(Form1 form, string caption, Action<T> steps) where T : Form
+        {
+            Exception failed = null;
+            bool opened = false;
+            OnOpen<T>(f =>
+            {
+                opened = true;
+                try { steps(f); }
+                catch (Exception e) { failed = e; }
+                finally { if (!f.IsDisposed && f.Visible) f.Close(); }
+            });
+            Press(form, caption);
+            Assert.True(opened, caption + " did not open " + typeof(T).Name + ": " + Shown);
+            if (failed != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
+        }
+
+        // The window a ribbon button opened without waiting for it (Show).
+        public static T Opened<T>() where T : Form
+        {
+            Assert.True(Until(() => Application.OpenForms.OfType<T>().Any(f => f.Visible)), typeof(T).Name + " did not open");
+            return Application.OpenForms.OfType<T>().Last(f => f.Visible);
+        }
+
+        // Types a user name and password into the start-up login and presses OK.
+        public static void LogIn(Form login, string user, string password)
+        {
+            Type(login, "userTextBox", user);
+            Type(login, "passwordTextBox", password);
+            Click(login, "okButton");
+        }
+
         public static IEnumerable<Button> Buttons(Control c)
         {
             foreach (Control child in c.Controls)
