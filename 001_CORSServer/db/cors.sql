@@ -84,8 +84,9 @@ INSERT INTO SERVERVIEW (ADMINSTATUS) VALUES ('');
 INSERT INTO FSE20_SETTINGS (SETTINGKEY, SETTINGVALUE) VALUES ('Username', '');
 INSERT INTO FSE20_SETTINGS (SETTINGKEY, SETTINGVALUE) VALUES ('Password', '');
 INSERT INTO FSE20_SETTINGS (SETTINGKEY, SETTINGVALUE) VALUES ('Authentication', 'false');
-/* The operator account of the start-up login (USERNAME + PASSWORD): it opens Users and the CORS stations */
-INSERT INTO USERS (USERNO, USERNAME, NAME, PASSWORD) VALUES (1, 'admin', 'Operator', 'admin');
+/* The operator account of the start-up login (USERNAME + PASSWORD): it opens Users and the CORS stations. Numbered from the
+   generator the Users form numbers subscribers with, so that no subscriber gets its USERNO */
+INSERT INTO USERS (USERNO, USERNAME, NAME, PASSWORD) VALUES (GEN_ID(USERS_GEN, 1), 'admin', 'Operator', 'admin');
 COMMIT;
 
 /* The program's other database accounts (users.sql) read and write every table */

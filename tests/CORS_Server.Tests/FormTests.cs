@@ -23,11 +23,21 @@ namespace CORS_Server.Tests
         static Form1 OpenAsOperator(Ui ui)
         {
             TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'YES' WHERE ID = 1");
+            bool accepted = false;
             ui.OnOpen<LoginScreen>(login =>
             {
                 Ui.LogIn(login, "admin", "admin");
+                accepted = !login.Visible;
+                if (!accepted)   // refused: the start goes on unprotected (instead of asking forever) and the test fails
+                {
+                    TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'NO' WHERE ID = 1");
+                    Ui.Click(login, "cancelButton");
+                }
             });
-            return App.Open();
+            Form1 form = App.Open();
+            if (!accepted) App.Close(form);
+            Assert.True(accepted, "the operator admin/admin was refused");
+            return form;
         }
 
         static void CloseAsOperator(Form1 form)
@@ -210,11 +220,14 @@ namespace CORS_Server.Tests
 
         // J34 Users: a subscriber added with "Save / Update" is listed and gets the welcome mail (mails/welcome.txt filled in).
         // Issue 10: Close (btExit) closes the dialog without an exception and keeps the change; the main window stays usable, and
-        // Users opened again lists the subscriber.
+        // Users opened again lists the subscriber. Issue 18: her update (WHERE USERNO) leaves the operator's row as it was, and the
+        // operator logs in again.
         [Fact]
         public void UsersAddsASubscriberMailsTheWelcomeAndCloseKeepsIt()
         {
             TestDb.Execute("DELETE FROM USERS WHERE USERNAME = 'maria@example.test'");
+            string operatorRows = "SELECT LIST(USERNO || ':' || USERNAME || '/' || PASSWORD) FROM USERS WHERE NAME = 'Operator' OR USERNAME = 'admin'";
+            object operatorRow = TestDb.Scalar(operatorRows);
             string[][] listed = null, listedAgain = null;
             users dialog = null;
             using (var smtp = new SmtpCatcher())
@@ -250,8 +263,22 @@ namespace CORS_Server.Tests
                     Assert.Contains("Password: <b>pw-77</b>", mail);
 
                     Assert.True(form.Visible && form.Enabled && !form.IsDisposed);
-                    ui.Use<users>(form, "Users", u => listedAgain = Ui.Rows(u, "lvUsers").ToArray());
+                    ui.Use<users>(form, "Users", u =>
+                    {
+                        listedAgain = Ui.Rows(u, "lvUsers").ToArray();
+                        Ui.Select(u, "lvUsers", it => it.SubItems[1].Text == "maria@example.test");
+                        Ui.Type(u, "tbAddress1", "2101234567");            // Phone
+                        Ui.Click(u, "btSaveUser");
+                        Exit(u);
+                    });
                     Assert.Contains(listedAgain, r => r[1] == "maria@example.test" && r[2] == "Maria Papadopoulou");
+                    Assert.True(ui.Saw("Information Updated "), ui.Shown);
+                    Assert.Equal(1, TestDb.Count("SELECT COUNT(*) FROM USERS WHERE USERNAME = 'maria@example.test' AND ADDRESS1 = '2101234567'"));
+                    Assert.Equal(operatorRow, TestDb.Scalar(operatorRows));
+                    CloseAsOperator(form);
+                    form = null;
+                    form = OpenAsOperator(ui);
+                    ui.Use<users>(form, "Users", Exit);
                 }
                 finally { CloseAsOperator(form); }
             }

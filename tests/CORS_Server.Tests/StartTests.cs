@@ -131,6 +131,23 @@ namespace CORS_Server.Tests
             }
         }
 
+        // The columns of a strip that hold ink (pixels darker than half) and the ink's bounds. The screen and a bitmap anti-alias
+        // glyphs differently, so the caption is compared by where its ink lies, not pixel by pixel.
+        static bool[] Ink(Bitmap strip, out Rectangle bounds)
+        {
+            var columns = new bool[strip.Width];
+            int left = strip.Width, top = strip.Height, right = 0, bottom = 0;
+            for (int x = 0; x < strip.Width; x++)
+                for (int y = 0; y < strip.Height; y++)
+                    if (strip.GetPixel(x, y).GetBrightness() < 0.5f)
+                    {
+                        columns[x] = true;
+                        left = Math.Min(left, x); top = Math.Min(top, y); right = Math.Max(right, x + 1); bottom = Math.Max(bottom, y + 1);
+                    }
+            bounds = Rectangle.FromLTRB(left, top, right, bottom);
+            return columns;
+        }
+
         // J6: the main window draws the first line of titletext.txt (program folder) in its middle, black Arial 16 on AliceBlue.
         // The program reads AppDomain.BaseDirectory + "titletext.txt": the test host's BaseDirectory has no closing separator, so the
         // file the test writes is where the program looks for it (put back in finally).
@@ -161,15 +178,18 @@ namespace CORS_Server.Tests
                                 g.Clear(Color.AliceBlue);
                                 g.DrawString("Caption of the test station", font, Brushes.Black, 0, 0, new StringFormat());
                             }
-                            int text = 0, differ = 0;
+                            Rectangle inked, wanted;
+                            bool[] inkedColumns = Ink(shown, out inked), wantedColumns = Ink(expected, out wanted);
+                            int columnsDiffer = Enumerable.Range(0, shown.Width).Count(x => inkedColumns[x] != wantedColumns[x]);
+                            Rectangle margin = Rectangle.Inflate(wanted, 2, 2);
+                            int notBackground = 0;
                             for (int x = 0; x < shown.Width; x++)
                                 for (int y = 0; y < shown.Height; y++)
-                                {
-                                    bool dark = expected.GetPixel(x, y).GetBrightness() < 0.5f;
-                                    if (dark) text++;
-                                    if (dark != shown.GetPixel(x, y).GetBrightness() < 0.5f) differ++;
-                                }
-                            Assert.True(text > 500 && differ < text / 20, text + " text pixels, " + differ + " differ at " + at);
+                                    if (!margin.Contains(x, y) && shown.GetPixel(x, y).ToArgb() != Color.AliceBlue.ToArgb()) notBackground++;
+                            string seen = "ink " + inked + ", expected " + wanted + ", " + columnsDiffer + " columns differ, " + notBackground + " pixels around it not AliceBlue, at " + at;
+                            Assert.True(wanted.Width > 200 && Math.Abs(inked.Left - wanted.Left) <= 2 && Math.Abs(inked.Right - wanted.Right) <= 2
+                                && Math.Abs(inked.Top - wanted.Top) <= 2 && Math.Abs(inked.Bottom - wanted.Bottom) <= 2, seen);
+                            Assert.True(columnsDiffer <= wanted.Width / 20 && notBackground == 0, seen);
                         }
                     }
                     finally { App.Close(form); }
