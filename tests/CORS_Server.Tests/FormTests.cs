@@ -24,16 +24,7 @@ namespace CORS_Server.Tests
         {
             TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'YES' WHERE ID = 1");
             bool accepted = false;
-            ui.OnOpen<LoginScreen>(login =>
-            {
-                Ui.LogIn(login, "admin", "admin");
-                accepted = !login.Visible;
-                if (!accepted)   // refused: the start goes on unprotected (instead of asking forever) and the test fails
-                {
-                    TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'NO' WHERE ID = 1");
-                    Ui.Click(login, "cancelButton");
-                }
-            });
+            ui.OnOpen<LoginScreen>(login => accepted = Ui.LogIn(login, "admin", "admin"));
             Form1 form = App.Open();
             if (!accepted) App.Close(form);
             Assert.True(accepted, "the operator admin/admin was refused");
@@ -275,7 +266,7 @@ namespace CORS_Server.Tests
                     Assert.True(ui.Saw("Information Updated "), ui.Shown);
                     Assert.Equal(1, TestDb.Count("SELECT COUNT(*) FROM USERS WHERE USERNAME = 'maria@example.test' AND ADDRESS1 = '2101234567'"));
                     Assert.Equal(operatorRow, TestDb.Scalar(operatorRows));
-                    CloseAsOperator(form);
+                    App.Close(form);
                     form = null;
                     form = OpenAsOperator(ui);
                     ui.Use<users>(form, "Users", Exit);

@@ -69,14 +69,7 @@ namespace CORS_Server.Tests
                             Ui.Type(login, "passwordTextBox", "wrong");
                             Ui.Click(login, "okButton");
                             afterWrong = login.Visible + " " + Ui.C<Label>(login, "messageLabel").Text;
-                            Ui.Type(login, "passwordTextBox", account[1]);
-                            Ui.Click(login, "okButton");
-                            accepted = !login.Visible;
-                            if (!accepted)   // refused: the start goes on unprotected and the test fails (instead of asking forever)
-                            {
-                                TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'NO' WHERE ID = 1");
-                                Ui.Click(login, "cancelButton");
-                            }
+                            accepted = Ui.LogIn(login, account[0], account[1]);
                         });
                         ui.OnOpen<users>(f => { usersOpened = true; f.Close(); });
                         Form1 form = App.Open();

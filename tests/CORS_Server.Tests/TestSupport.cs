@@ -225,12 +225,18 @@ namespace CORS_Server.Tests
             return Application.OpenForms.OfType<T>().Last(f => f.Visible);
         }
 
-        // Types a user name and password into the start-up login and presses OK.
-        public static void LogIn(Form login, string user, string password)
+        // Types a user name and password into the start-up login and presses OK; tells whether the login accepted them. A refused
+        // login is cancelled with password protection turned off, so that the start goes on (instead of asking forever) and the
+        // test fails on what it returns.
+        public static bool LogIn(Form login, string user, string password)
         {
             Type(login, "userTextBox", user);
             Type(login, "passwordTextBox", password);
             Click(login, "okButton");
+            if (!login.Visible) return true;
+            TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'NO' WHERE ID = 1");
+            Click(login, "cancelButton");
+            return false;
         }
 
         public static IEnumerable<Button> Buttons(Control c)
