@@ -464,11 +464,11 @@ namespace CORS_Server
                         {
                             server = new NetworkServer.TcpServer();
                             ServerItems.Add(server);
-                            ServerItems[index].ipAddress = dataAccess.GetFirstRowPair()[0];
+                            server.ipAddress = dataAccess.GetFirstRowPair()[0];
                             Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture(Resources2.StringLookup.GetString(81512));
                             if (row[Resources2.StringLookup.GetString(81526)].ToString() != "")
                             {
-                                ServerItems[index].Start(Convert.ToInt32(row[Resources2.StringLookup.GetString(81538)].ToString()), row[Resources2.StringLookup.GetString(81550)].ToString(), this);
+                                server.Start(Convert.ToInt32(row[Resources2.StringLookup.GetString(81538)].ToString()), row[Resources2.StringLookup.GetString(81550)].ToString(), this);
                                 intotebug(Resources2.StringLookup.GetString(81574) + row[Resources2.StringLookup.GetString(81610)].ToString() + Resources2.StringLookup.GetString(81622) + row[Resources2.StringLookup.GetString(81654)].ToString() + Resources2.StringLookup.GetString(81678));
                             }
                             index++;
@@ -484,8 +484,8 @@ namespace CORS_Server
 
                     NetworkServer.TcpServer extraServer = new NetworkServer.TcpServer();
                     ServerItems.Add(extraServer);
-                    ServerItems[index].ipAddress = dataAccess.GetFirstRowPair()[0];
-                    ServerItems[index].Start(2102, Resources2.StringLookup.GetString(81778), this);
+                    extraServer.ipAddress = dataAccess.GetFirstRowPair()[0];
+                    extraServer.Start(2102, Resources2.StringLookup.GetString(81778), this);
                     adapter.Dispose();
                     ResultData.Clear();
                     dataAccess.ResetAndDisconnect();
