@@ -2385,7 +2385,7 @@ namespace Configuration
             }
         }
 
-        private static string EscapeSql(string value)
+        internal static string EscapeSql(string value)
         {
             return value == null ? null : value.Replace("'", "''");
         }

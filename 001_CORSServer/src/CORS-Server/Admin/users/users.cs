@@ -238,7 +238,10 @@ namespace CORS_Server
 			emailclass mail;
 			if(m_id == -1)
 			{
-				InsertRawData();
+				if(!InsertRawData())
+				{
+					return;
+				}
 				LoadUsers();
 				mail = new emailclass();
 				mail.welcomemessage(tbAddress2.Text, tbUserName.Text, tbCity.Text);
@@ -376,23 +379,27 @@ namespace CORS_Server
 						int4 = StringLookup.GetString(49296);
 					}
 					
-					string query = StringLookup.GetString(49302)+tbName.Text+StringLookup.GetString(49710)+tbSurname.Text+StringLookup.GetString(49720)+tbUserName.Text+
-					        StringLookup.GetString(49730)+tbPswd.Text+StringLookup.GetString(49740)+tbAddress1.Text+StringLookup.GetString(49750)+tbAddress2.Text+
-					        StringLookup.GetString(49760)+tbCity.Text+StringLookup.GetString(49770)+tbEmail.Text+StringLookup.GetString(49780)+int1+
+					string query = StringLookup.GetString(49302)+FirebirdDataAccess.EscapeSql(tbName.Text)+StringLookup.GetString(49710)+FirebirdDataAccess.EscapeSql(tbSurname.Text)+StringLookup.GetString(49720)+FirebirdDataAccess.EscapeSql(tbUserName.Text)+
+					        StringLookup.GetString(49730)+FirebirdDataAccess.EscapeSql(tbPswd.Text)+StringLookup.GetString(49740)+FirebirdDataAccess.EscapeSql(tbAddress1.Text)+StringLookup.GetString(49750)+FirebirdDataAccess.EscapeSql(tbAddress2.Text)+
+					        StringLookup.GetString(49760)+FirebirdDataAccess.EscapeSql(tbCity.Text)+StringLookup.GetString(49770)+FirebirdDataAccess.EscapeSql(tbEmail.Text)+StringLookup.GetString(49780)+int1+
 					        StringLookup.GetString(49790)+dtFrom.Value.ToString("yyyy/MM/dd")+StringLookup.GetString(49806)+dtTo.Value.ToString("yyyy/MM/dd")+
-					        StringLookup.GetString(49822)+textBox1.Text+StringLookup.GetString(49832)+comboBox2.Text+StringLookup.GetString(49842)+tbPlane.Text+
-					        StringLookup.GetString(49852)+cmWGS.Text+StringLookup.GetString(49862)+int2+StringLookup.GetString(49872)+int3+
+					        StringLookup.GetString(49822)+FirebirdDataAccess.EscapeSql(textBox1.Text)+StringLookup.GetString(49832)+FirebirdDataAccess.EscapeSql(comboBox2.Text)+StringLookup.GetString(49842)+FirebirdDataAccess.EscapeSql(tbPlane.Text)+
+					        StringLookup.GetString(49852)+FirebirdDataAccess.EscapeSql(cmWGS.Text)+StringLookup.GetString(49862)+int2+StringLookup.GetString(49872)+int3+
 					        StringLookup.GetString(49882)+int4+StringLookup.GetString(49892);
 					FirebirdSql.Data.FirebirdClient.FbCommand command = new FirebirdSql.Data.FirebirdClient.FbCommand(query,viewdataConnection,addDetailsTransaction);
 					command.ExecuteNonQuery();
 					addDetailsTransaction.CommitRetaining();
+					FirebirdSql.Data.FirebirdClient.FbCommand idCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("Select max(USERNO) From USERS where USERNAME = @user",viewdataConnection,addDetailsTransaction);
+					idCommand.Parameters.AddWithValue("@user", tbUserName.Text);
+					m_id = Convert.ToInt32(idCommand.ExecuteScalar());
+					tbMUSERSNO.Text = m_id.ToString();
 					MessageBox.Show("Database Updated");
 					return true;
 				}
 				else
 				{
 					MessageBox.Show("You are not Connected to Database!");
-					return true;
+					return false;
  
 				}
 			}
@@ -634,7 +641,7 @@ namespace CORS_Server
 				myConnection.Open();
 			
 				dsFind.Clear();
-				string query = StringLookup.GetString(51404)+tbAddress2.Text+StringLookup.GetString(51488);
+				string query = StringLookup.GetString(51404)+FirebirdDataAccess.EscapeSql(tbAddress2.Text)+StringLookup.GetString(51488);
 				FirebirdSql.Data.FirebirdClient.FbDataAdapter fdapt = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(query,myConnection);
 				fdapt.Fill(dsFind);
 				DataRowCollection data=dsFind.Tables[0].Rows; 
@@ -731,7 +738,7 @@ namespace CORS_Server
 				"PASSWORD=masterkey";
 				myConnection.Open();
 				
-				string query = StringLookup.GetString(52088)+tbAddress2.Text+StringLookup.GetString(52174);
+				string query = StringLookup.GetString(52088)+FirebirdDataAccess.EscapeSql(tbAddress2.Text)+StringLookup.GetString(52174);
 				FirebirdSql.Data.FirebirdClient.FbDataAdapter fdapt = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(query,myConnection);
 				fdapt.Fill(dsFind);
 				DataRowCollection data=dsFind.Tables[0].Rows; 
@@ -820,8 +827,8 @@ namespace CORS_Server
 			{
 				if(OpenDatabase())
 				{
-					string query = StringLookup.GetString(52536)+tbMUSERSNO.Text+StringLookup.GetString(52698)+tbPoints.Text+StringLookup.GetString(52708)+tbScale.Text+
-					        StringLookup.GetString(52718)+tbLibraries.Text+StringLookup.GetString(52728)+tbValues.Text+StringLookup.GetString(52738)+
+					string query = StringLookup.GetString(52536)+tbMUSERSNO.Text+StringLookup.GetString(52698)+FirebirdDataAccess.EscapeSql(tbPoints.Text)+StringLookup.GetString(52708)+FirebirdDataAccess.EscapeSql(tbScale.Text)+
+					        StringLookup.GetString(52718)+FirebirdDataAccess.EscapeSql(tbLibraries.Text)+StringLookup.GetString(52728)+FirebirdDataAccess.EscapeSql(tbValues.Text)+StringLookup.GetString(52738)+
 					        DateTime.Now.ToString(StringLookup.GetString(52748))+StringLookup.GetString(52754);
 					FirebirdSql.Data.FirebirdClient.FbCommand command = new FirebirdSql.Data.FirebirdClient.FbCommand(query,viewdataConnection,addDetailsTransaction);
 					command.ExecuteNonQuery();
@@ -906,7 +913,7 @@ namespace CORS_Server
 			if(OpenDatabase())
 			{
 				dsFind.Clear();
-				string query = StringLookup.GetString(53672)+textBox3.Text+StringLookup.GetString(53760);
+				string query = StringLookup.GetString(53672)+FirebirdDataAccess.EscapeSql(textBox3.Text)+StringLookup.GetString(53760);
 				FirebirdSql.Data.FirebirdClient.FbDataAdapter fdapt = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(query,con2);
 				fdapt.Fill(dsFind);
 				DataRowCollection data=dsFind.Tables[0].Rows; 
@@ -945,7 +952,7 @@ namespace CORS_Server
 				"PASSWORD=masterkey";
 				myConnection.Open();
 				
-				string query = StringLookup.GetString(54134)+tbAddress2.Text+StringLookup.GetString(54220);
+				string query = StringLookup.GetString(54134)+FirebirdDataAccess.EscapeSql(tbAddress2.Text)+StringLookup.GetString(54220);
 				FirebirdSql.Data.FirebirdClient.FbDataAdapter fdapt = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(query,myConnection);
 				fdapt.Fill(dsFind);
 				DataRowCollection data=dsFind.Tables[0].Rows; 
