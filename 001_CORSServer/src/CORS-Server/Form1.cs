@@ -273,6 +273,10 @@ namespace CORS_Server
                         int numberrow1 = 0;
                         foreach (DataRow r in c2)
                         {
+                            if (r["expirydate"].ToString() == "")
+                            {
+                                continue;
+                            }
                             DateTime f5 = DateTime.Parse(r["expirydate"].ToString());
                             DateTime f4 = DateTime.Now;
                             DateTime user_expery_date = DateTime.Parse(r["expirydate"].ToString());
@@ -345,6 +349,10 @@ namespace CORS_Server
                         int numberrow1 = 0;
                         foreach (DataRow r in c2)
                         {
+                            if (r["expirydate"].ToString() == "")
+                            {
+                                continue;
+                            }
                             DateTime f5 = DateTime.Parse(r["expirydate"].ToString());
 
                             if (f5 < DateTime.Now)
