@@ -100,8 +100,9 @@ namespace CORS_Server
                         MessageBox.Show(Resources2.StringLookup.GetString(94134));
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.ToString());
                 }
                 finally
                 {
