@@ -28,7 +28,7 @@ namespace CORS_Server
         public FbTransaction addDetailsTransaction;
         private FbConnection factoryConnection;
         public Form1 mainform;
-        string submitMode;
+        string submitMode = "none";
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label labelName;
         private System.Windows.Forms.Label labelNumwbin;
