@@ -382,7 +382,7 @@ namespace ChartDrawing
                 {
                     scale = scaleY;
                 }
-                else if (scaleX < scaleY)
+                else
                 {
                     scale = scaleX;
                 }
