@@ -58,9 +58,9 @@ namespace NetworkServer
                     clientThread.Start(s);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                mainForm.intotebug("TCP listener '" + serverName + "' on port " + port + " stopped: " + ex.Message);
             }
         }
 
