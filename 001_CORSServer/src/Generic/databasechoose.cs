@@ -50,7 +50,7 @@ namespace CORS_Server
         public static void LoadSQLLiteAssembly()
         {
             Uri file_path = new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase);
-            System.IO.FileInfo file_info = new FileInfo(file_path.AbsolutePath);
+            System.IO.FileInfo file_info = new FileInfo(file_path.LocalPath);
             string sqlite_path = Path.Combine(file_info.Directory.FullName, "System.Data.SQLite.dll");
             System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom(sqlite_path);
 
