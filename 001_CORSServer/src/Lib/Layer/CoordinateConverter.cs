@@ -52,8 +52,8 @@ namespace Geo
 			IProjectedCoordinateSystem projectedCoordinateSystem = coordinateSystemFactory.CreateProjectedCoordinateSystem(StringLookup.ehFtIEaaTt(162962), geographicCoordinateSystem, projection, LinearUnit.Metre, new AxisInfo(StringLookup.ehFtIEaaTt(163032), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(163044), AxisOrientationEnum.North));
 			CoordinateTransformationFactory coordinateTransformationFactory = new CoordinateTransformationFactory();
 			ICoordinateTransformation coordinateTransformation = coordinateTransformationFactory.CreateFromCoordinateSystems(geographicCoordinateSystem, projectedCoordinateSystem);
-			double latitudeDegrees = Convert.ToInt32(latitude.Substring(0, 2)) + Convert.ToDouble(latitude.Substring(2).Replace('.', ',')) / 60.0;
-			double longitudeDegrees = Convert.ToInt32(longitude.Substring(0, 3)) + Convert.ToDouble(longitude.Substring(3).Replace('.', ',')) / 60.0;
+			double latitudeDegrees = Convert.ToInt32(latitude.Substring(0, 2)) + Convert.ToDouble(latitude.Substring(2).Replace(',', '.'), CultureInfo.InvariantCulture) / 60.0;
+			double longitudeDegrees = Convert.ToInt32(longitude.Substring(0, 3)) + Convert.ToDouble(longitude.Substring(3).Replace(',', '.'), CultureInfo.InvariantCulture) / 60.0;
 			double[] values = new double[2] { longitudeDegrees, latitudeDegrees };
 			return coordinateTransformation.MathTransform.Transform(values);
 		}
