@@ -109,7 +109,7 @@ namespace Geodesy.Projections
 			double centralMeridian = parameters.CentralMeridian;
 			double e1 = (1.0 - Math.Sqrt(1.0 - eccentricitySquared)) / (1.0 + Math.Sqrt(1.0 - eccentricitySquared));
 			double x = easting - parameters.FalseEasting;
-			double y = northing;
+			double y = northing - parameters.FalseNorthing;
 			double secondEccentricitySquared = eccentricitySquared / (1.0 - eccentricitySquared);
 			double meridionalArc = y / scaleFactor;
 			double mu = meridionalArc / (semiMajorAxis * (1.0 - eccentricitySquared / 4.0 - 3.0 * eccentricitySquared * eccentricitySquared / 64.0 - 5.0 * eccentricitySquared * eccentricitySquared * eccentricitySquared / 256.0));
@@ -156,7 +156,7 @@ namespace Geodesy.Projections
 			double sin6Latitude = Math.Sin(6.0 * latitudeRadians);
 			double meridionalArc = semiMajorAxis * ((1.0 - m1 - m2 - m3) * latitudeRadians - (m4 + m5 + m6) * sin2Latitude + (m7 + m8) * sin4Latitude - m9 * sin6Latitude);
 			easting = scaleFactor * n * (a + (1.0 - t + c) * a * a * a / 6.0 + (5.0 - 18.0 * t + t * t + 72.0 * c - 58.0 * secondEccentricitySquared) * a * a * a * a * a / 120.0) + parameters.FalseEasting;
-			northing = scaleFactor * (meridionalArc + n * Math.Tan(latitudeRadians) * (a * a / 2.0 + (5.0 - t + 9.0 * c + 4.0 * c * c) * a * a * a * a / 24.0 + (61.0 - 58.0 * t + t * t + 600.0 * c - 330.0 * secondEccentricitySquared) * a * a * a * a * a * a / 720.0));
+			northing = scaleFactor * (meridionalArc + n * Math.Tan(latitudeRadians) * (a * a / 2.0 + (5.0 - t + 9.0 * c + 4.0 * c * c) * a * a * a * a / 24.0 + (61.0 - 58.0 * t + t * t + 600.0 * c - 330.0 * secondEccentricitySquared) * a * a * a * a * a * a / 720.0)) + parameters.FalseNorthing;
 		}
 	}
 }
