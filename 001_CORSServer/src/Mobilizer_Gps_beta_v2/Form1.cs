@@ -118,7 +118,7 @@ namespace CORS_Server
                     string[] split = userstring.Split(new char[] { ':' });
                     password = split[1];
                 }
-                if (userstring.StartsWith(CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_15, true)))
+                if (userstring.StartsWith(CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_15, true)) && !usersubscribed)
                 {
                     string[] split = userstring.Split(new char[] { ':' });
                     vasuid = split[1];
