@@ -600,9 +600,9 @@ namespace CORS_Server
                     if (OpenConnection())
                     {
                         dataSet.Clear();
-                        string y = "SELECT * FROM Users WHERE UPPER(USER_NO) LIKE @userNo";
+                        string y = "SELECT * FROM Users WHERE USER_NO = @userNo";
                         FirebirdSql.Data.FirebirdClient.FbDataAdapter adapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(y, dataConnection);
-                        adapter.SelectCommand.Parameters.AddWithValue("@userNo", "%" + selText + "%");
+                        adapter.SelectCommand.Parameters.AddWithValue("@userNo", selText);
                         adapter.Fill(dataSet);
                         DataRowCollection rows = dataSet.Tables[0].Rows;
                         if (rows.Count > 0)
@@ -704,7 +704,7 @@ namespace CORS_Server
                 {
                     if (selectedUserNo == "")
                     {
-                        string insertText = "INSERT INTO USERS (USER_NO, USER_NIN, USER_DEPARTMENT, USER_WORKPHONE, USER_EMAIL, USER_MOBILE, USER_PHONE, USER_STATUS) VALUES (GEN_ID(USERS_GEN, 1), @nin, @department, @workPhone, @email, @mobile, @phone, @status)";
+                        string insertText = "INSERT INTO USERS (USER_NO, USER_NIN, USER_DEPARTMENT, USER_WORKPHONE, USER_EMAIL, USER_MOBILE, USER_PHONE, USER_STATUS) VALUES (GEN_ID(USERS_GEN, 1), @nin, @department, @workPhone, @email, @mobile, @phone, @status) RETURNING USER_NO";
                         FirebirdSql.Data.FirebirdClient.FbCommand command = new FirebirdSql.Data.FirebirdClient.FbCommand(insertText, transactionConnection, addDetailsTransaction);
                         command.Parameters.AddWithValue("@nin", ninTextBox.Text);
                         command.Parameters.AddWithValue("@department", departmentTextBox.Text);
@@ -713,9 +713,9 @@ namespace CORS_Server
                         command.Parameters.AddWithValue("@mobile", mobilePhoneTextBox.Text);
                         command.Parameters.AddWithValue("@phone", phoneTextBox.Text);
                         command.Parameters.AddWithValue("@status", statusComboBox.Text);
-                        command.ExecuteNonQuery();
+                        idValueLabel.Text = Convert.ToString(command.ExecuteScalar());
                         addDetailsTransaction.CommitRetaining();
-                        selectedUserNo = "modify";
+                        selectedUserNo = idValueLabel.Text;
                         LoadUsers();
                         MessageBox.Show("Added User details successfully");
                     }
@@ -848,9 +848,10 @@ namespace CORS_Server
             {
                 try
                 {
-                    string deleteText = "DELETE FROM AirportDuties WHERE RefNo = @refNo";
+                    string deleteText = "DELETE FROM AirportDuties WHERE RefNo = @refNo AND AirportDuty = @userNo";
                     FirebirdSql.Data.FirebirdClient.FbCommand command = new FirebirdSql.Data.FirebirdClient.FbCommand(deleteText, transactionConnection, addDetailsTransaction);
                     command.Parameters.AddWithValue("@refNo", itemID);
+                    command.Parameters.AddWithValue("@userNo", idValueLabel.Text);
                     command.ExecuteNonQuery();
                     addDetailsTransaction.CommitRetaining();
                 }
