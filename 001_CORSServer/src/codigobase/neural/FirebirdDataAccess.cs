@@ -1147,6 +1147,7 @@ namespace Configuration
             catch (FbException error)
             {
                 WriteErrorLog(StringLookup.ehFtIEaaTt(63304) + error.ToString());
+                throw;
             }
         }
 
