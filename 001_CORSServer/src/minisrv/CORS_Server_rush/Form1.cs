@@ -92,8 +92,13 @@ namespace CORS_Server
 
 
             }
-            catch
+            catch (ThreadAbortException)
             {
+            }
+            catch (Exception ef)
+            {
+                intotebug("Unable to start server :" + ef.ToString());
+                MessageBox.Show("Unable to start server :" + ef.ToString());
             }
         }
 
