@@ -407,7 +407,15 @@ namespace CORS_Server {
             this.GpsTracker.Port = 80;
             this.GpsTracker.Start();
          }
-         catch {
+         catch (System.Threading.ThreadAbortException) {
+         }
+         catch (System.Exception exc) {
+            this.GpsThread = null;
+            this.BeginInvoke(new System.Windows.Forms.MethodInvoker(delegate {
+               this.ToolbarButton17.Enabled = true;
+               this.ToolbarButton16.Enabled = false;
+               System.Windows.Forms.MessageBox.Show(exc.Message);
+            }));
          }
       }
 
