@@ -88,7 +88,11 @@ namespace CORS_User
                 textlines = htmltext.Replace("[pass]", password);
 
 
-                sendhtmlmail("Account Created", textlines,touser);
+                if (!sendhtmlmail("Account Created", textlines,touser))
+                {
+                    objStreamReader.Close();
+                    return false;
+                }
 
                 
 
