@@ -93,6 +93,7 @@ namespace CORS_User
                 {
 
                     addDetailsTransaction.Commit();
+                    addDetailsTransaction = viewdataConnection.BeginTransaction();
                 }
 
 
@@ -325,6 +326,7 @@ namespace CORS_User
                     {
 
                         addDetailsTransaction.Commit();
+                        addDetailsTransaction = viewdataConnection.BeginTransaction();
                     }
 
                     return true;
@@ -406,6 +408,7 @@ namespace CORS_User
                     {
 
                         addDetailsTransaction.Commit();
+                        addDetailsTransaction = viewdataConnection.BeginTransaction();
                     }
 
                 }
@@ -590,6 +593,7 @@ namespace CORS_User
                     {
 
                         addDetailsTransaction.Commit();
+                        addDetailsTransaction = viewdataConnection.BeginTransaction();
                     }
 
                     return true;
@@ -639,6 +643,7 @@ namespace CORS_User
                     {
 
                         addDetailsTransaction.Commit();
+                        addDetailsTransaction = viewdataConnection.BeginTransaction();
                     }
 
                     return true;
@@ -724,6 +729,7 @@ namespace CORS_User
                             {
 
                                 addDetailsTransaction.Commit();
+                                addDetailsTransaction = viewdataConnection.BeginTransaction();
                             }
 
                 }
