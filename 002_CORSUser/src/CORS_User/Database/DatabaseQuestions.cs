@@ -754,7 +754,7 @@ namespace CORS_User
                     {
 
 
-                        addDetailsTransaction.Commit();
+                        addDetailsTransaction.CommitRetaining();
                     }
 
 
