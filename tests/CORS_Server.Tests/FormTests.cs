@@ -95,7 +95,7 @@ namespace CORS_Server.Tests
         }
 
         // J32 Coordinate tools: latitude DDMM.mmmm and longitude DDDMM.mmmm, typed with a point, to transverse Mercator (central
-        // meridian 0) easting and northing, shown in the program's culture.
+        // meridian 0) easting and northing, shown in the program's culture; the same in a culture with decimal points.
         [Fact]
         public void CoordinateToolsConvertToEastingAndNorthing()
         {
@@ -112,14 +112,20 @@ namespace CORS_Server.Tests
                     Ui.Click(tools, "button1");
                     Assert.Equal(2108902.04, double.Parse(Ui.C<TextBox>(tools, "txt_Latitude").Text, Greek), 2);
                     Assert.Equal(4435095.59, double.Parse(Ui.C<TextBox>(tools, "txt_Longitude").Text, Greek), 2);
+                    // The same input where the culture writes decimals with a point.
+                    CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-US");
+                    try { Ui.Click(tools, "button1"); }
+                    finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                    Assert.Equal(2108902.04, double.Parse(Ui.C<TextBox>(tools, "txt_Latitude").Text, CultureInfo.InvariantCulture), 2);
                     tools.Close();
                 }
                 finally { App.Close(form); }
             }
         }
 
-        // J33 CORS stations: New, the station's fields, Submit: the station is added and listed; selected, it fills the tabs;
-        // Delete removes it and leaves the other stations.
+        // J33 CORS stations: Submit before New does nothing; New, the station's fields, Submit: the station is added and listed;
+        // selected, it fills the tabs; Delete removes it and leaves the other stations.
         [Fact]
         public void CorsStationsAddListSelectAndDeleteAStation()
         {
@@ -135,6 +141,8 @@ namespace CORS_Server.Tests
                     form = OpenAsOperator(ui);
                     ui.Use<InsertCors>(form, "CORS stations", d =>
                     {
+                        Ui.Click(d, "buttonSubmit");                      // Submit before New: no station to change
+                        Assert.Empty(ui.Messages);
                         Ui.Click(d, "addCORSbutton");                     // New
                         Ui.Type(d, "Textbox_Name", "FORMCORS1");
                         Ui.Type(d, "Textbox_Numwbin", "901");
@@ -209,7 +217,8 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J34 Users: a subscriber added with "Save / Update" is listed and gets the welcome mail (mails/welcome.txt filled in).
+        // J34 Users: a subscriber added with "Save / Update" (her surname with an apostrophe; Save pressed twice adds her once) is
+        // listed and gets the welcome mail (mails/welcome.txt filled in).
         // Issue 10: Close (btExit) closes the dialog without an exception and keeps the change; the main window stays usable, and
         // Users opened again lists the subscriber. Issue 18: her update (WHERE USERNO) leaves the operator's row as it was, and the
         // operator logs in again.
@@ -233,17 +242,18 @@ namespace CORS_Server.Tests
                         dialog = u;
                         Ui.Click(u, "btReset");                            // New record
                         Ui.Type(u, "tbName", "Maria");
-                        Ui.Type(u, "tbSurname", "Papadopoulou");
+                        Ui.Type(u, "tbSurname", "O'Neill");
                         Ui.Type(u, "tbUserName", "maria@example.test");    // the account's e-mail address
                         Ui.Type(u, "tbAddress2", "rover77");               // NTRIP user
                         Ui.Type(u, "tbCity", "pw-77");                     // its password
                         Ui.Click(u, "btSaveUser");
+                        Ui.Click(u, "btSaveUser");                         // pressed again: she is saved, not added twice
                         listed = Ui.Rows(u, "lvUsers").ToArray();
                         Exit(u);
                     });
                     Assert.True(dialog.IsDisposed || !dialog.Visible, "the dialog stayed open");
                     Assert.True(ui.Saw("Database Updated"), ui.Shown);
-                    Assert.Contains(listed, r => r[1] == "maria@example.test" && r[2] == "Maria Papadopoulou");
+                    Assert.Contains(listed, r => r[1] == "maria@example.test" && r[2] == "Maria O'Neill");
                     Assert.Equal(1, TestDb.Count("SELECT COUNT(*) FROM USERS WHERE USERNAME = 'maria@example.test' AND ADDRESS2 = 'rover77' AND CITY = 'pw-77'"));
 
                     Assert.Equal(1, smtp.WaitFor(1));
@@ -262,7 +272,7 @@ namespace CORS_Server.Tests
                         Ui.Click(u, "btSaveUser");
                         Exit(u);
                     });
-                    Assert.Contains(listedAgain, r => r[1] == "maria@example.test" && r[2] == "Maria Papadopoulou");
+                    Assert.Contains(listedAgain, r => r[1] == "maria@example.test" && r[2] == "Maria O'Neill");
                     Assert.True(ui.Saw("Information Updated "), ui.Shown);
                     Assert.Equal(1, TestDb.Count("SELECT COUNT(*) FROM USERS WHERE USERNAME = 'maria@example.test' AND ADDRESS1 = '2101234567'"));
                     Assert.Equal(operatorRow, TestDb.Scalar(operatorRows));
@@ -333,7 +343,8 @@ namespace CORS_Server.Tests
         }
 
         // J35 Administrators (issue 12: the lists showed only their ID column): the three lists have their columns; a user of the
-        // "S Users" list gets a service assigned: one AIRPORTDUTIES row, listed among the user's duties.
+        // "S Users" list gets a service assigned: one AIRPORTDUTIES row, listed among the user's duties; removed, it goes, and
+        // another user's duty of the same service stays.
         [Fact]
         public void AdministratorsListsHaveTheirColumnsAndAssignAddsADuty()
         {
@@ -341,7 +352,8 @@ namespace CORS_Server.Tests
                 "DELETE FROM USERS WHERE USER_NO = '4711'",
                 "INSERT INTO EMPLOYEES (EMPID, EMPNO, FIRSTNAME, LASTNAME, OTHERNAME, USERPOSITION) VALUES (4711, 'E4711', 'Nikos', 'Georgiou', 'N', 'Operator')",
                 "INSERT INTO USERS (USER_NO, USER_NAME, USER_NIN, USER_STATUS) VALUES ('4711', 'Nikos Georgiou', 'NIN4711', 'Active')",
-                "INSERT INTO AIRPORTDUTIES (ID, REFNO, AIRPORTSERVICES, AIRPORTDUTY) VALUES (GEN_ID(SERVICESGEN, 1), '4711', 'Station upkeep', 'Monthly check')");
+                "INSERT INTO AIRPORTDUTIES (ID, REFNO, AIRPORTSERVICES, AIRPORTDUTY) VALUES (GEN_ID(SERVICESGEN, 1), '4711', 'Station upkeep', 'Monthly check')",
+                "INSERT INTO AIRPORTDUTIES (ID, REFNO, AIRPORTSERVICES, AIRPORTDUTY) VALUES (GEN_ID(SERVICESGEN, 1), '4711', 'Station upkeep', '4712')");
             using (var ui = new Ui())
             {
                 Form1 form = App.Open();
@@ -360,6 +372,10 @@ namespace CORS_Server.Tests
                     Ui.Click(panel, "assignButton");
                     Assert.Equal(1, TestDb.Count("SELECT COUNT(*) FROM AIRPORTDUTIES WHERE REFNO = '4711' AND AIRPORTSERVICES = 'Station upkeep' AND AIRPORTDUTY = '4711' AND USERNO = 'NIN4711'"));
                     Assert.Equal(new[] { new[] { "4711", "Station upkeep" } }, Ui.Rows(panel, "assignedDutiesListView").ToArray());
+                    Ui.Select(panel, "assignedDutiesListView", it => it.Text == "4711");
+                    Ui.Click(panel, "removeButton");
+                    Assert.Empty(Ui.Rows(panel, "assignedDutiesListView"));
+                    Assert.Equal(1, TestDb.Count("SELECT COUNT(*) FROM AIRPORTDUTIES WHERE REFNO = '4711' AND AIRPORTDUTY = '4712'"));
                     Assert.Empty(ui.Messages);
                     panel.Close();
                 }

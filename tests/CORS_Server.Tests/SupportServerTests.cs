@@ -63,7 +63,8 @@ namespace CORS_Server.Tests
 
         static double Number(string text) { return double.Parse(text.Trim(), CultureInfo.CurrentCulture); }
 
-        // J12 and issue item 7: Start, Stop (the port is free, "Web server halted"), Start again: it listens again.
+        // J12 and issue item 7: Start while another program holds the port tells why it does not listen and can be pressed again;
+        // Start, Stop (the port is free, "Web server halted"), Start again: it listens again.
         [Fact]
         public void StartStopStartServesClientsEachTime()
         {
@@ -72,6 +73,16 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
+                    var busy = new TcpListener(IPAddress.Loopback, Port);
+                    busy.Start();
+                    try
+                    {
+                        ui.Press(form, "Start support server");
+                        Assert.True(Ui.Until(() => ui.Messages.Count == 2), ui.Shown);
+                    }
+                    finally { busy.Stop(); }
+                    Assert.Equal("Web server started", ui.Messages[0]);
+                    ui.Messages.Clear();
                     ui.Press(form, "Start support server");
                     Assert.True(ui.Saw("Web server started"), ui.Shown);
                     using (TcpClient client = Ntrip.Connect(Port))

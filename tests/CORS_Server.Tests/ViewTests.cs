@@ -207,13 +207,15 @@ namespace CORS_Server.Tests
             }
         }
 
-        // Vehicle lists: the durations; of the subscriptions those expiring within 5 days, the expired and the active ones.
+        // Vehicle lists: the durations; of the subscriptions those expiring within 5 days, the expired and the active ones (one
+        // without an expiry date is in none of them).
         [Fact]
         public void VehicleListsFilterTheSubscriptionsByExpiry()
         {
             string soon = DateTime.Now.AddDays(3).AddHours(1).ToString("yyyy-MM-dd HH:mm:ss"), late = DateTime.Now.AddDays(40).ToString("yyyy-MM-dd"),
                 past = DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd");
             TestDb.Execute("DELETE FROM VEHICLEDETAILS", "DELETE FROM VEHICLEDURATION",
+                "INSERT INTO VEHICLEDETAILS VALUES ('NONE1', 'cab', '000', '2026-01-01', NULL)",
                 "INSERT INTO VEHICLEDETAILS VALUES ('SOON1', 'van', '111', '2026-01-01', '" + soon + "')",
                 "INSERT INTO VEHICLEDETAILS VALUES ('LATE1', 'car', '222', '2026-01-02', '" + late + "')",
                 "INSERT INTO VEHICLEDETAILS VALUES ('PAST1', 'bus', '333', '2026-01-03', '" + past + "')",
