@@ -29,29 +29,29 @@ namespace CORS_Server
     {
         private void ShowActiveSatellites(object sender, ExecuteCommandEventArgs e)
         {
-            if (StringLookup.eXetBYWEKK(620))
+            if (StringLookup.IsFlagSet(620))
             {
-                this.currentView = StringLookup.ehFtIEaaTt(91476);
+                this.currentView = StringLookup.GetString(91476);
                 ShowListPane();
-                this.dockPane.Text = StringLookup.ehFtIEaaTt(91506);
+                this.dockPane.Text = StringLookup.GetString(91506);
                 resultsList.Clear();
                 resultsList.View = View.Details;
                 ColumnHeader header = new ColumnHeader();
-                header.Text = StringLookup.ehFtIEaaTt(91538);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91554), 50, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91564), 120, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91576), 130, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91602), 90, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91630), 60, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91650), 60, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91662), 80, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91668), 80, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91674), 80, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91680), 60, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91694), 60, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91722), 60, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91738), 60, HorizontalAlignment.Left);
-                resultsList.Columns.Add(StringLookup.ehFtIEaaTt(91754), 60, HorizontalAlignment.Left);
+                header.Text = StringLookup.GetString(91538);
+                resultsList.Columns.Add(StringLookup.GetString(91554), 50, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91564), 120, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91576), 130, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91602), 90, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91630), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91650), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91662), 80, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91668), 80, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91674), 80, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91680), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91694), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91722), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91738), 60, HorizontalAlignment.Left);
+                resultsList.Columns.Add(StringLookup.GetString(91754), 60, HorizontalAlignment.Left);
                 if (this.SessionStore != null)
                 {
                     for (int dzi = 0; dzi < SessionStore.ew9XziJ8lZ.Length; dzi++)
@@ -72,11 +72,11 @@ namespace CORS_Server
                                     }
                                     else if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 1)
                                     {
-                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91760));
+                                        item.SubItems.Add(StringLookup.GetString(91760));
                                     }
                                     else if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 2)
                                     {
-                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91770));
+                                        item.SubItems.Add(StringLookup.GetString(91770));
                                     }
                                     item.SubItems.Add("");
                                     item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.ecefx);
@@ -92,7 +92,7 @@ namespace CORS_Server
                                             {
                                                 for (int gsNum1 = 0; gsNum1 < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats.Length; gsNum1++)
                                                 {
-                                                    gsVal += StringLookup.ehFtIEaaTt(91786) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats[gsNum1] + StringLookup.ehFtIEaaTt(91792);
+                                                    gsVal += StringLookup.GetString(91786) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats[gsNum1] + StringLookup.GetString(91792);
                                                 }
                                             }
                                             catch
@@ -105,7 +105,7 @@ namespace CORS_Server
                                             {
                                                 for (int gsNum1 = 0; gsNum1 < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats.Length; gsNum1++)
                                                 {
-                                                    gsVal += StringLookup.ehFtIEaaTt(91798) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats[gsNum1] + StringLookup.ehFtIEaaTt(91804);
+                                                    gsVal += StringLookup.GetString(91798) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats[gsNum1] + StringLookup.GetString(91804);
                                                 }
                                             }
                                             catch
@@ -123,7 +123,7 @@ namespace CORS_Server
                                             {
                                                 for (int cmrNum = 0; cmrNum < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats.Count; cmrNum++)
                                                 {
-                                                    cmrVal += StringLookup.ehFtIEaaTt(91810) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats[cmrNum] + StringLookup.ehFtIEaaTt(91816);
+                                                    cmrVal += StringLookup.GetString(91810) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats[cmrNum] + StringLookup.GetString(91816);
                                                 }
                                             }
                                             catch
@@ -132,23 +132,23 @@ namespace CORS_Server
                                         }
                                         item.SubItems.Add(
                                            this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats.Count
-                                           + StringLookup.ehFtIEaaTt(91822)
+                                           + StringLookup.GetString(91822)
                                             + cmrVal
                                             );
                                     }
                                     item.SubItems.Add((DateTime.Now - this.SessionStore.ew9XziJ8lZ[dzi].e34UsCIqjD).TotalHours.ToString());
                                     if (this.SessionStore.ew9XziJ8lZ[dzi].eSRUZkjN1r == true)
                                     {
-                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91828));
+                                        item.SubItems.Add(StringLookup.GetString(91828));
                                     }
                                     else
                                     {
                                         item.SubItems.Add(
-                                            StringLookup.ehFtIEaaTt(91850)
+                                            StringLookup.GetString(91850)
                                             + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[0]
-                                            + StringLookup.ehFtIEaaTt(91880)
+                                            + StringLookup.GetString(91880)
                                             + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[1]
-                                            + StringLookup.ehFtIEaaTt(91886)
+                                            + StringLookup.GetString(91886)
                                             + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[2]
                                             );
                                     }
@@ -158,13 +158,13 @@ namespace CORS_Server
                                 }
                                 catch (Exception ex)
                                 {
-                                    intotebug(StringLookup.ehFtIEaaTt(91892) + ex.Message.ToString() + StringLookup.ehFtIEaaTt(91942));
+                                    intotebug(StringLookup.GetString(91892) + ex.Message.ToString() + StringLookup.GetString(91942));
                                 }
                             }
                         }
                         catch (Exception ex)
                         {
-                            intotebug(ex.Message.ToString() + StringLookup.ehFtIEaaTt(91950));
+                            intotebug(ex.Message.ToString() + StringLookup.GetString(91950));
                         }
                     }
 
@@ -186,11 +186,11 @@ namespace CORS_Server
                                     }
                                     else if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 1)
                                     {
-                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91958));
+                                        item.SubItems.Add(StringLookup.GetString(91958));
                                     }
                                     else if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 2)
                                     {
-                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(91968));
+                                        item.SubItems.Add(StringLookup.GetString(91968));
                                     }
                                     item.SubItems.Add("");
                                     item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.ecefx);
@@ -206,7 +206,7 @@ namespace CORS_Server
                                             {
                                                 for (int gsNum1 = 0; gsNum1 < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats.Length; gsNum1++)
                                                 {
-                                                    gsVal += StringLookup.ehFtIEaaTt(91984) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats[gsNum1] + StringLookup.ehFtIEaaTt(91990);
+                                                    gsVal += StringLookup.GetString(91984) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats[gsNum1] + StringLookup.GetString(91990);
                                                 }
                                             }
                                             catch
@@ -219,7 +219,7 @@ namespace CORS_Server
                                             {
                                                 for (int gsNum1 = 0; gsNum1 < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats.Length; gsNum1++)
                                                 {
-                                                    gsVal += StringLookup.ehFtIEaaTt(91996) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats[gsNum1] + StringLookup.ehFtIEaaTt(92002);
+                                                    gsVal += StringLookup.GetString(91996) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats[gsNum1] + StringLookup.GetString(92002);
                                                 }
                                             }
                                             catch
@@ -237,7 +237,7 @@ namespace CORS_Server
                                             {
                                                 for (int cmrNum = 0; cmrNum < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats.Count; cmrNum++)
                                                 {
-                                                    cmrVal += StringLookup.ehFtIEaaTt(92008) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats[cmrNum] + StringLookup.ehFtIEaaTt(92014);
+                                                    cmrVal += StringLookup.GetString(92008) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats[cmrNum] + StringLookup.GetString(92014);
                                                 }
                                             }
                                             catch
@@ -246,23 +246,23 @@ namespace CORS_Server
                                         }
                                         item.SubItems.Add(
                                            this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats.Count
-                                           + StringLookup.ehFtIEaaTt(92020)
+                                           + StringLookup.GetString(92020)
                                             + cmrVal
                                             );
                                     }
                                     item.SubItems.Add((DateTime.Now - this.SessionStore.eXgUSjcAnu[dzi].e34UsCIqjD).TotalHours.ToString());
                                     if (this.SessionStore.eXgUSjcAnu[dzi].eSRUZkjN1r == true)
                                     {
-                                        item.SubItems.Add(StringLookup.ehFtIEaaTt(92026));
+                                        item.SubItems.Add(StringLookup.GetString(92026));
                                     }
                                     else
                                     {
                                         item.SubItems.Add(
-                                             StringLookup.ehFtIEaaTt(92048)
+                                             StringLookup.GetString(92048)
                                             + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[0]
-                                            + StringLookup.ehFtIEaaTt(92078)
+                                            + StringLookup.GetString(92078)
                                             + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[1]
-                                            + StringLookup.ehFtIEaaTt(92084)
+                                            + StringLookup.GetString(92084)
                                             + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[2]
                                             );
                                     }
@@ -272,13 +272,13 @@ namespace CORS_Server
                                 }
                                 catch (Exception ex)
                                 {
-                                    intotebug(StringLookup.ehFtIEaaTt(92090) + ex.Message.ToString() + StringLookup.ehFtIEaaTt(92140));
+                                    intotebug(StringLookup.GetString(92090) + ex.Message.ToString() + StringLookup.GetString(92140));
                                 }
                             }
                         }
                         catch (Exception ex)
                         {
-                            intotebug(ex.Message.ToString() + StringLookup.ehFtIEaaTt(92148));
+                            intotebug(ex.Message.ToString() + StringLookup.GetString(92148));
                         }
                     }
 
@@ -287,52 +287,52 @@ namespace CORS_Server
         }
         private void ShowDatabaseEntries(object sender, ExecuteCommandEventArgs e)
         {
-            if (StringLookup.eXetBYWEKK(624))
+            if (StringLookup.IsFlagSet(624))
             {
-                this.currentView = StringLookup.ehFtIEaaTt(92156);
+                this.currentView = StringLookup.GetString(92156);
                 ShowListPane();
-                this.dockPane.Text = StringLookup.ehFtIEaaTt(92188);
+                this.dockPane.Text = StringLookup.GetString(92188);
                 this.resultsList.Clear();
                 this.resultsList.View = View.Details;
                 ColumnHeader header = new ColumnHeader();
-                header.Text = StringLookup.ehFtIEaaTt(92222);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92238), 50, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92248), 120, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92260), 130, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92286), 90, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92314), 60, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92334), 60, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92346), 80, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92352), 80, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92358), 80, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92364), 60, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92378), 60, HorizontalAlignment.Left);
-                this.resultsList.Columns.Add(StringLookup.ehFtIEaaTt(92406), 60, HorizontalAlignment.Left);
+                header.Text = StringLookup.GetString(92222);
+                this.resultsList.Columns.Add(StringLookup.GetString(92238), 50, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92248), 120, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92260), 130, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92286), 90, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92314), 60, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92334), 60, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92346), 80, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92352), 80, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92358), 80, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92364), 60, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92378), 60, HorizontalAlignment.Left);
+                this.resultsList.Columns.Add(StringLookup.GetString(92406), 60, HorizontalAlignment.Left);
                 if (this.OpenDatabaseConnection())
                 {
                     try
                     {
                         DataSet ds = new DataSet();
                         ds.Clear();
-                        string sql = StringLookup.ehFtIEaaTt(92422);
+                        string sql = StringLookup.GetString(92422);
                         FbDataAdapter fb = new FbDataAdapter(sql, connection);
                         fb.Fill(ds);
                         DataRowCollection rcollection = ds.Tables[0].Rows;
                         int num = 1;
                         foreach (DataRow rowItem in rcollection)
                         {
-                            if (ContainsSatelliteName(rowItem[StringLookup.ehFtIEaaTt(92472)].ToString()) == false)
+                            if (ContainsSatelliteName(rowItem[StringLookup.GetString(92472)].ToString()) == false)
                             {
                                 ListViewItem item = new ListViewItem(num.ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92496)].ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92516)].ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92540)].ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92566)].ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92586)].ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92598)].ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92612)].ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92626)].ToString());
-                                item.SubItems.Add(rowItem[StringLookup.ehFtIEaaTt(92640)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92496)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92516)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92540)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92566)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92586)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92598)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92612)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92626)].ToString());
+                                item.SubItems.Add(rowItem[StringLookup.GetString(92640)].ToString());
                                 this.resultsList.Items.Add(item);
                                 num += 1;
                             }
@@ -352,7 +352,7 @@ namespace CORS_Server
                 }
                 else
                 {
-                    System.Windows.Forms.MessageBox.Show(StringLookup.ehFtIEaaTt(92664));
+                    System.Windows.Forms.MessageBox.Show(StringLookup.GetString(92664));
                 }
             }
         }
@@ -371,7 +371,7 @@ namespace CORS_Server
                     }
                     catch (Exception ex)
                     {
-                        intotebug(ex.ToString() + StringLookup.ehFtIEaaTt(92716));
+                        intotebug(ex.ToString() + StringLookup.GetString(92716));
                         return false;
                     }
                 }

@@ -18,8 +18,8 @@ namespace CORS_Server
 
         private static string PathFile()
         {
-            string folder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(87028), "");
-            return folder + StringLookup.ehFtIEaaTt(87044);
+            string folder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.GetString(87028), "");
+            return folder + StringLookup.GetString(87044);
         }
 
         private void SystemPrefen_Load(object sender, EventArgs e)
@@ -28,7 +28,7 @@ namespace CORS_Server
             try
             {
                 string line = File.Exists(PathFile()) ? File.ReadAllLines(PathFile())[0] : "";
-                databaseTextBox.Text = line == StringLookup.ehFtIEaaTt(87072) ? AppDomain.CurrentDomain.BaseDirectory + StringLookup.ehFtIEaaTt(87084) : line;
+                databaseTextBox.Text = line == StringLookup.GetString(87072) ? AppDomain.CurrentDomain.BaseDirectory + StringLookup.GetString(87084) : line;
             }
             catch (Exception)
             {

@@ -22,8 +22,8 @@ namespace CORS_Server
 
         private void userlivechange_Load(object sender, EventArgs e)
         {
-            string[] serverSeparators = { StringLookup.ehFtIEaaTt(88154), StringLookup.ehFtIEaaTt(88166) };
-            string[] userSeparators = { StringLookup.ehFtIEaaTt(88160) };
+            string[] serverSeparators = { StringLookup.GetString(88154), StringLookup.GetString(88166) };
+            string[] userSeparators = { StringLookup.GetString(88160) };
             userComboBox.Items.Clear();
             userComboBox.Items.AddRange((userlist ?? "").Split(userSeparators, StringSplitOptions.RemoveEmptyEntries).Distinct().ToArray<object>());
             mountpointComboBox.Items.Clear();

@@ -1200,12 +1200,10 @@ namespace Resources2
         };
 
         public static string GetString(int offset) { return Table[offset]; }
-        public static string ehFtIEaaTt(int offset) { return Table[offset]; }
         public static string Get(int offset) { return Table[offset]; }
 
         public static bool CheckFlag(int offset) { return FlagsSet.Contains(offset); }
         public static bool IsFlagSet(int offset) { return FlagsSet.Contains(offset); }
         public static bool IsSet(int offset) { return FlagsSet.Contains(offset); }
-        public static bool eXetBYWEKK(int offset) { return FlagsSet.Contains(offset); }
     }
 }

@@ -22,8 +22,8 @@ namespace Geo
 				double latitudeDegrees = Convert.ToInt32(latitude.Substring(0, 2)) + Convert.ToDouble(latitude.Substring(2)) / 60.0;
 				double longitudeDegrees = Convert.ToInt32(longitude.Substring(0, 3)) + Convert.ToDouble(longitude.Substring(3)) / 60.0;
 				CoordinateSystemFactory coordinateSystemFactory = new CoordinateSystemFactory();
-				IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.ehFtIEaaTt(162562), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.ehFtIEaaTt(162598), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(162610), AxisOrientationEnum.North));
-				IGeocentricCoordinateSystem geocentricCoordinateSystem = coordinateSystemFactory.CreateGeocentricCoordinateSystem(StringLookup.ehFtIEaaTt(162624), HorizontalDatum.WGS84, LinearUnit.Metre, PrimeMeridian.Greenwich);
+				IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.GetString(162562), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.GetString(162598), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(162610), AxisOrientationEnum.North));
+				IGeocentricCoordinateSystem geocentricCoordinateSystem = coordinateSystemFactory.CreateGeocentricCoordinateSystem(StringLookup.GetString(162624), HorizontalDatum.WGS84, LinearUnit.Metre, PrimeMeridian.Greenwich);
 				CoordinateTransformationFactory coordinateTransformationFactory = new CoordinateTransformationFactory();
 				ICoordinateTransformation coordinateTransformation = coordinateTransformationFactory.CreateFromCoordinateSystems(geographicCoordinateSystem, geocentricCoordinateSystem);
 				double[] values = new double[3] { longitudeDegrees, latitudeDegrees, Convert.ToDouble(height) };
@@ -39,17 +39,17 @@ namespace Geo
 		public double[] DmsToUtm(string latitude, string longitude, string height)
 		{
 			CoordinateSystemFactory coordinateSystemFactory = new CoordinateSystemFactory();
-			IEllipsoid ellipsoid = coordinateSystemFactory.CreateFlattenedSphere(StringLookup.ehFtIEaaTt(162660), 6378137.0, 298.25722356300001, LinearUnit.Metre);
-			IHorizontalDatum datum = coordinateSystemFactory.CreateHorizontalDatum(StringLookup.ehFtIEaaTt(162674), DatumType.VD_Ellipsoidal, ellipsoid, null);
-			IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.ehFtIEaaTt(162684), AngularUnit.Degrees, datum, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.ehFtIEaaTt(162692), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(162702), AxisOrientationEnum.North));
+			IEllipsoid ellipsoid = coordinateSystemFactory.CreateFlattenedSphere(StringLookup.GetString(162660), 6378137.0, 298.25722356300001, LinearUnit.Metre);
+			IHorizontalDatum datum = coordinateSystemFactory.CreateHorizontalDatum(StringLookup.GetString(162674), DatumType.VD_Ellipsoidal, ellipsoid, null);
+			IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.GetString(162684), AngularUnit.Degrees, datum, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.GetString(162692), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(162702), AxisOrientationEnum.North));
 			List<ProjectionParameter> list = new List<ProjectionParameter>(5);
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(162712), 0.0));
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(162752), 0.0));
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(162788), 0.9996));
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(162816), 0.0));
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(162846), 0.0));
-			IProjection projection = coordinateSystemFactory.CreateProjection(StringLookup.ehFtIEaaTt(162878), StringLookup.ehFtIEaaTt(162920), list);
-			IProjectedCoordinateSystem projectedCoordinateSystem = coordinateSystemFactory.CreateProjectedCoordinateSystem(StringLookup.ehFtIEaaTt(162962), geographicCoordinateSystem, projection, LinearUnit.Metre, new AxisInfo(StringLookup.ehFtIEaaTt(163032), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(163044), AxisOrientationEnum.North));
+			list.Add(new ProjectionParameter(StringLookup.GetString(162712), 0.0));
+			list.Add(new ProjectionParameter(StringLookup.GetString(162752), 0.0));
+			list.Add(new ProjectionParameter(StringLookup.GetString(162788), 0.9996));
+			list.Add(new ProjectionParameter(StringLookup.GetString(162816), 0.0));
+			list.Add(new ProjectionParameter(StringLookup.GetString(162846), 0.0));
+			IProjection projection = coordinateSystemFactory.CreateProjection(StringLookup.GetString(162878), StringLookup.GetString(162920), list);
+			IProjectedCoordinateSystem projectedCoordinateSystem = coordinateSystemFactory.CreateProjectedCoordinateSystem(StringLookup.GetString(162962), geographicCoordinateSystem, projection, LinearUnit.Metre, new AxisInfo(StringLookup.GetString(163032), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(163044), AxisOrientationEnum.North));
 			CoordinateTransformationFactory coordinateTransformationFactory = new CoordinateTransformationFactory();
 			ICoordinateTransformation coordinateTransformation = coordinateTransformationFactory.CreateFromCoordinateSystems(geographicCoordinateSystem, projectedCoordinateSystem);
 			double latitudeDegrees = Convert.ToInt32(latitude.Substring(0, 2)) + Convert.ToDouble(latitude.Substring(2).Replace(',', '.'), CultureInfo.InvariantCulture) / 60.0;
@@ -65,8 +65,8 @@ namespace Geo
 				double latitudeDegrees = Convert.ToInt32(latitude.Substring(0, 2)) + Convert.ToDouble(latitude.Substring(2)) / 60.0;
 				double longitudeDegrees = Convert.ToInt32(longitude.Substring(0, 3)) + Convert.ToDouble(longitude.Substring(3)) / 60.0;
 				CoordinateSystemFactory coordinateSystemFactory = new CoordinateSystemFactory();
-				IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.ehFtIEaaTt(163058), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.ehFtIEaaTt(163094), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(163106), AxisOrientationEnum.North));
-				IGeocentricCoordinateSystem geocentricCoordinateSystem = coordinateSystemFactory.CreateGeocentricCoordinateSystem(StringLookup.ehFtIEaaTt(163120), HorizontalDatum.WGS84, LinearUnit.Metre, PrimeMeridian.Greenwich);
+				IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.GetString(163058), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.GetString(163094), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(163106), AxisOrientationEnum.North));
+				IGeocentricCoordinateSystem geocentricCoordinateSystem = coordinateSystemFactory.CreateGeocentricCoordinateSystem(StringLookup.GetString(163120), HorizontalDatum.WGS84, LinearUnit.Metre, PrimeMeridian.Greenwich);
 				CoordinateTransformationFactory coordinateTransformationFactory = new CoordinateTransformationFactory();
 				ICoordinateTransformation coordinateTransformation = coordinateTransformationFactory.CreateFromCoordinateSystems(geographicCoordinateSystem, geocentricCoordinateSystem);
 				double[] values = new double[3] { longitudeDegrees, latitudeDegrees, Convert.ToDouble(height) };
@@ -82,8 +82,8 @@ namespace Geo
 		public Point GeodeticToPoint(string x, string y, string z)
 		{
 			CoordinateSystemFactory coordinateSystemFactory = new CoordinateSystemFactory();
-			IGeographicCoordinateSystem sourceCS = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.ehFtIEaaTt(163156), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.ehFtIEaaTt(163192), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(163204), AxisOrientationEnum.North));
-			IGeocentricCoordinateSystem targetCS = coordinateSystemFactory.CreateGeocentricCoordinateSystem(StringLookup.ehFtIEaaTt(163218), HorizontalDatum.WGS84, LinearUnit.Metre, PrimeMeridian.Greenwich);
+			IGeographicCoordinateSystem sourceCS = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.GetString(163156), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.GetString(163192), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(163204), AxisOrientationEnum.North));
+			IGeocentricCoordinateSystem targetCS = coordinateSystemFactory.CreateGeocentricCoordinateSystem(StringLookup.GetString(163218), HorizontalDatum.WGS84, LinearUnit.Metre, PrimeMeridian.Greenwich);
 			CoordinateTransformationFactory coordinateTransformationFactory = new CoordinateTransformationFactory();
 			ICoordinateTransformation coordinateTransformation = coordinateTransformationFactory.CreateFromCoordinateSystems(targetCS, sourceCS);
 			double[] source = new double[3]
@@ -105,17 +105,17 @@ namespace Geo
 		public double[] ProjectToUtm(double longitude, double latitude)
 		{
 			CoordinateSystemFactory coordinateSystemFactory = new CoordinateSystemFactory();
-			IEllipsoid ellipsoid = coordinateSystemFactory.CreateFlattenedSphere(StringLookup.ehFtIEaaTt(163254), 6378137.0, 298.25722356300001, LinearUnit.Metre);
-			IHorizontalDatum datum = coordinateSystemFactory.CreateHorizontalDatum(StringLookup.ehFtIEaaTt(163268), DatumType.VD_Ellipsoidal, ellipsoid, null);
-			IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.ehFtIEaaTt(163278), AngularUnit.Degrees, datum, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.ehFtIEaaTt(163286), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(163296), AxisOrientationEnum.North));
+			IEllipsoid ellipsoid = coordinateSystemFactory.CreateFlattenedSphere(StringLookup.GetString(163254), 6378137.0, 298.25722356300001, LinearUnit.Metre);
+			IHorizontalDatum datum = coordinateSystemFactory.CreateHorizontalDatum(StringLookup.GetString(163268), DatumType.VD_Ellipsoidal, ellipsoid, null);
+			IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.GetString(163278), AngularUnit.Degrees, datum, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.GetString(163286), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(163296), AxisOrientationEnum.North));
 			List<ProjectionParameter> list = new List<ProjectionParameter>(5);
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(163306), 0.0));
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(163346), 0.0));
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(163382), 0.9996));
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(163410), 0.0));
-			list.Add(new ProjectionParameter(StringLookup.ehFtIEaaTt(163440), 0.0));
-			IProjection projection = coordinateSystemFactory.CreateProjection(StringLookup.ehFtIEaaTt(163472), StringLookup.ehFtIEaaTt(163514), list);
-			IProjectedCoordinateSystem projectedCoordinateSystem = coordinateSystemFactory.CreateProjectedCoordinateSystem(StringLookup.ehFtIEaaTt(163556), geographicCoordinateSystem, projection, LinearUnit.Metre, new AxisInfo(StringLookup.ehFtIEaaTt(163626), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(163638), AxisOrientationEnum.North));
+			list.Add(new ProjectionParameter(StringLookup.GetString(163306), 0.0));
+			list.Add(new ProjectionParameter(StringLookup.GetString(163346), 0.0));
+			list.Add(new ProjectionParameter(StringLookup.GetString(163382), 0.9996));
+			list.Add(new ProjectionParameter(StringLookup.GetString(163410), 0.0));
+			list.Add(new ProjectionParameter(StringLookup.GetString(163440), 0.0));
+			IProjection projection = coordinateSystemFactory.CreateProjection(StringLookup.GetString(163472), StringLookup.GetString(163514), list);
+			IProjectedCoordinateSystem projectedCoordinateSystem = coordinateSystemFactory.CreateProjectedCoordinateSystem(StringLookup.GetString(163556), geographicCoordinateSystem, projection, LinearUnit.Metre, new AxisInfo(StringLookup.GetString(163626), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(163638), AxisOrientationEnum.North));
 			CoordinateTransformationFactory coordinateTransformationFactory = new CoordinateTransformationFactory();
 			ICoordinateTransformation coordinateTransformation = coordinateTransformationFactory.CreateFromCoordinateSystems(geographicCoordinateSystem, projectedCoordinateSystem);
 			double[] values = new double[2] { longitude, latitude };
@@ -126,8 +126,8 @@ namespace Geo
 		public double[] ToGeocentric(string x, string y, string z)
 		{
 			CoordinateSystemFactory coordinateSystemFactory = new CoordinateSystemFactory();
-			IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.ehFtIEaaTt(163652), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.ehFtIEaaTt(163688), AxisOrientationEnum.East), new AxisInfo(StringLookup.ehFtIEaaTt(163700), AxisOrientationEnum.North));
-			IGeocentricCoordinateSystem geocentricCoordinateSystem = coordinateSystemFactory.CreateGeocentricCoordinateSystem(StringLookup.ehFtIEaaTt(163714), HorizontalDatum.WGS84, LinearUnit.Metre, PrimeMeridian.Greenwich);
+			IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.GetString(163652), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.GetString(163688), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(163700), AxisOrientationEnum.North));
+			IGeocentricCoordinateSystem geocentricCoordinateSystem = coordinateSystemFactory.CreateGeocentricCoordinateSystem(StringLookup.GetString(163714), HorizontalDatum.WGS84, LinearUnit.Metre, PrimeMeridian.Greenwich);
 			CoordinateTransformationFactory coordinateTransformationFactory = new CoordinateTransformationFactory();
 			ICoordinateTransformation coordinateTransformation = coordinateTransformationFactory.CreateFromCoordinateSystems(geocentricCoordinateSystem, geographicCoordinateSystem);
 			double[] point = new double[3]

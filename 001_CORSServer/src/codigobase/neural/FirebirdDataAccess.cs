@@ -47,7 +47,7 @@ namespace Configuration
 
                         queryData.Clear();
 
-                        string sql = StringLookup.ehFtIEaaTt(58930) + EscapeSql(account) + StringLookup.ehFtIEaaTt(59016);
+                        string sql = StringLookup.GetString(58930) + EscapeSql(account) + StringLookup.GetString(59016);
 
                         FbDataAdapter adapter;
                         if (skipQuery)
@@ -64,11 +64,11 @@ namespace Configuration
                         System.Data.DataRowCollection rows = queryData.Tables[0].Rows;
                         if (rows.Count > 0)
                         {
-                            if (Convert.ToInt16(rows[0][StringLookup.ehFtIEaaTt(59022)].ToString()) == 0)
+                            if (Convert.ToInt16(rows[0][StringLookup.GetString(59022)].ToString()) == 0)
                             {
                                 return false;
                             }
-                            if (Convert.ToInt16(rows[0][StringLookup.ehFtIEaaTt(59046)].ToString()) == 1)
+                            if (Convert.ToInt16(rows[0][StringLookup.GetString(59046)].ToString()) == 1)
                             {
                                 return true;
                             }
@@ -108,7 +108,7 @@ namespace Configuration
                         queryData.Clear();
 
 
-                        string sql = StringLookup.ehFtIEaaTt(59070) + EscapeSql(key) + StringLookup.ehFtIEaaTt(59156);
+                        string sql = StringLookup.GetString(59070) + EscapeSql(key) + StringLookup.GetString(59156);
 
 
                         FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
@@ -120,9 +120,9 @@ namespace Configuration
 
                         foreach (System.Data.DataRow row in rows)
                         {
-                            fields[0] = row[StringLookup.ehFtIEaaTt(59162)].ToString();
-                            fields[1] = row[StringLookup.ehFtIEaaTt(59176)].ToString();
-                            fields[2] = row[StringLookup.ehFtIEaaTt(59190)].ToString();
+                            fields[0] = row[StringLookup.GetString(59162)].ToString();
+                            fields[1] = row[StringLookup.GetString(59176)].ToString();
+                            fields[2] = row[StringLookup.GetString(59190)].ToString();
 
                             return fields;
                         }
@@ -162,11 +162,11 @@ namespace Configuration
                 try
                 {
 
-                    if (key != StringLookup.ehFtIEaaTt(59204) && key != "")
+                    if (key != StringLookup.GetString(59204) && key != "")
                     {
                         queryData.Clear();
 
-                        string sql = StringLookup.ehFtIEaaTt(59210) + EscapeSql(key) + StringLookup.ehFtIEaaTt(59284);
+                        string sql = StringLookup.GetString(59210) + EscapeSql(key) + StringLookup.GetString(59284);
 
                         FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                         adapter.Fill(queryData);
@@ -177,9 +177,9 @@ namespace Configuration
 
                         foreach (System.Data.DataRow row in rows)
                         {
-                            fields[0] = row[StringLookup.ehFtIEaaTt(59290)].ToString();
-                            fields[1] = row[StringLookup.ehFtIEaaTt(59302)].ToString();
-                            fields[2] = row[StringLookup.ehFtIEaaTt(59316)].ToString();
+                            fields[0] = row[StringLookup.GetString(59290)].ToString();
+                            fields[1] = row[StringLookup.GetString(59302)].ToString();
+                            fields[2] = row[StringLookup.GetString(59316)].ToString();
 
                             return fields;
                         }
@@ -212,7 +212,7 @@ namespace Configuration
             {
                 try
                 {
-                    string sql = StringLookup.ehFtIEaaTt(59326) + EscapeSql(firstValue) + StringLookup.ehFtIEaaTt(59480) + EscapeSql(secondValue) + StringLookup.ehFtIEaaTt(59490) + EscapeSql(thirdValue) + StringLookup.ehFtIEaaTt(59500) + EscapeSql(fourthValue) + StringLookup.ehFtIEaaTt(59510) + EscapeSql(fifthValue) + StringLookup.ehFtIEaaTt(59520);
+                    string sql = StringLookup.GetString(59326) + EscapeSql(firstValue) + StringLookup.GetString(59480) + EscapeSql(secondValue) + StringLookup.GetString(59490) + EscapeSql(thirdValue) + StringLookup.GetString(59500) + EscapeSql(fourthValue) + StringLookup.GetString(59510) + EscapeSql(fifthValue) + StringLookup.GetString(59520);
 
 
                     FbCommand command = new FbCommand(sql, MainConnection, Transaction);
@@ -222,7 +222,7 @@ namespace Configuration
                     {
                         Transaction.CommitRetaining();
                     }
-                    if (TransactionMode == StringLookup.ehFtIEaaTt(59528))
+                    if (TransactionMode == StringLookup.GetString(59528))
                     {
                         Transaction.CommitRetaining();
                     }
@@ -255,7 +255,7 @@ namespace Configuration
                 try
                 {
 
-                    string sql = StringLookup.ehFtIEaaTt(59538) + EscapeSql(firstValue) + StringLookup.ehFtIEaaTt(59598) + EscapeSql(secondValue) + StringLookup.ehFtIEaaTt(59620) + EscapeSql(thirdValue) + StringLookup.ehFtIEaaTt(59642) + EscapeSql(key) + StringLookup.ehFtIEaaTt(59686);
+                    string sql = StringLookup.GetString(59538) + EscapeSql(firstValue) + StringLookup.GetString(59598) + EscapeSql(secondValue) + StringLookup.GetString(59620) + EscapeSql(thirdValue) + StringLookup.GetString(59642) + EscapeSql(key) + StringLookup.GetString(59686);
 
 
 
@@ -266,7 +266,7 @@ namespace Configuration
                     {
                         Transaction.CommitRetaining();
                     }
-                    if (TransactionMode == StringLookup.ehFtIEaaTt(59692))
+                    if (TransactionMode == StringLookup.GetString(59692))
                     {
                         Transaction.CommitRetaining();
                     }
@@ -298,7 +298,7 @@ namespace Configuration
                 try
                 {
                     DataSet data = new DataSet();
-                    string sql = StringLookup.ehFtIEaaTt(59702) + EscapeSql(key) + StringLookup.ehFtIEaaTt(59788);
+                    string sql = StringLookup.GetString(59702) + EscapeSql(key) + StringLookup.GetString(59788);
 
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
@@ -341,7 +341,7 @@ namespace Configuration
                     queryData.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(59794) + EscapeSql(key) + StringLookup.ehFtIEaaTt(59868);
+                    string sql = StringLookup.GetString(59794) + EscapeSql(key) + StringLookup.GetString(59868);
 
 
 
@@ -351,11 +351,11 @@ namespace Configuration
                     System.Data.DataRowCollection rows = queryData.Tables[0].Rows;
                     if (rows.Count > 0)
                     {
-                        if (rows[0][StringLookup.ehFtIEaaTt(59874)].ToString() == expected)
+                        if (rows[0][StringLookup.GetString(59874)].ToString() == expected)
                         {
                             return true;
                         }
-                        if (rows[0][StringLookup.ehFtIEaaTt(59900)].ToString() == "?")
+                        if (rows[0][StringLookup.GetString(59900)].ToString() == "?")
                         {
                             return true;
                         }
@@ -395,7 +395,7 @@ namespace Configuration
                 try
                 {
                     DataSet data = new DataSet();
-                    string sql = StringLookup.ehFtIEaaTt(59926) + EscapeSql(key) + StringLookup.ehFtIEaaTt(60012);
+                    string sql = StringLookup.GetString(59926) + EscapeSql(key) + StringLookup.GetString(60012);
 
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
@@ -404,7 +404,7 @@ namespace Configuration
                     System.Data.DataRowCollection rows = data.Tables[0].Rows;
                     if (rows.Count > 0)
                     {
-                        if (rows[0][StringLookup.ehFtIEaaTt(60018)].ToString() == "?")
+                        if (rows[0][StringLookup.GetString(60018)].ToString() == "?")
                         {
                             data.Clear();
                             rows.Clear();
@@ -414,7 +414,7 @@ namespace Configuration
                         }
                         else
                         {
-                            string lines = rows[0][StringLookup.ehFtIEaaTt(60048)].ToString();
+                            string lines = rows[0][StringLookup.GetString(60048)].ToString();
 
                             data.Clear();
                             rows.Clear();
@@ -448,7 +448,7 @@ namespace Configuration
                 try
                 {
                     queryData.Clear();
-                    string sql = StringLookup.ehFtIEaaTt(60078) + EscapeSql(key) + StringLookup.ehFtIEaaTt(60164);
+                    string sql = StringLookup.GetString(60078) + EscapeSql(key) + StringLookup.GetString(60164);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
@@ -459,11 +459,11 @@ namespace Configuration
                     System.Data.DataRowCollection rows = queryData.Tables[0].Rows;
                     if (rows.Count > 0)
                     {
-                        if (rows[0][StringLookup.ehFtIEaaTt(60170)].ToString() == StringLookup.ehFtIEaaTt(60196))
+                        if (rows[0][StringLookup.GetString(60170)].ToString() == StringLookup.GetString(60196))
                         {
                             return true;
                         }
-                        if (rows[0][StringLookup.ehFtIEaaTt(60202)].ToString() == StringLookup.ehFtIEaaTt(60228))
+                        if (rows[0][StringLookup.GetString(60202)].ToString() == StringLookup.GetString(60228))
                         {
                             return false;
                         }
@@ -502,7 +502,7 @@ namespace Configuration
                 try
                 {
                     queryData.Clear();
-                    string sql = StringLookup.ehFtIEaaTt(60234) + EscapeSql(key) + StringLookup.ehFtIEaaTt(60320);
+                    string sql = StringLookup.GetString(60234) + EscapeSql(key) + StringLookup.GetString(60320);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
@@ -512,11 +512,11 @@ namespace Configuration
                     System.Data.DataRowCollection rows = queryData.Tables[0].Rows;
                     if (rows.Count > 0)
                     {
-                        if (rows[0][StringLookup.ehFtIEaaTt(60326)].ToString() == StringLookup.ehFtIEaaTt(60354))
+                        if (rows[0][StringLookup.GetString(60326)].ToString() == StringLookup.GetString(60354))
                         {
                             return true;
                         }
-                        if (rows[0][StringLookup.ehFtIEaaTt(60360)].ToString() == StringLookup.ehFtIEaaTt(60388))
+                        if (rows[0][StringLookup.GetString(60360)].ToString() == StringLookup.GetString(60388))
                         {
                             return false;
                         }
@@ -566,7 +566,7 @@ namespace Configuration
                     {
                     }
 
-                    sql = StringLookup.ehFtIEaaTt(60394) + DateTime.Now.ToString(StringLookup.ehFtIEaaTt(60484)) + StringLookup.ehFtIEaaTt(60490) + EscapeSql(description) + StringLookup.ehFtIEaaTt(60534);
+                    sql = StringLookup.GetString(60394) + DateTime.Now.ToString(StringLookup.GetString(60484)) + StringLookup.GetString(60490) + EscapeSql(description) + StringLookup.GetString(60534);
 
                     Transaction = MainConnection.BeginTransaction();
 
@@ -579,7 +579,7 @@ namespace Configuration
                 }
                 catch (FbException error)
                 {
-                    WriteErrorLog(StringLookup.ehFtIEaaTt(60540) + error.ToString());
+                    WriteErrorLog(StringLookup.GetString(60540) + error.ToString());
                 }
 
             }
@@ -606,7 +606,7 @@ namespace Configuration
                     {
                     }
 
-                    sql = StringLookup.ehFtIEaaTt(60588) + DateTime.Now.ToString(StringLookup.ehFtIEaaTt(60678)) + StringLookup.ehFtIEaaTt(60684) + EscapeSql(description) + StringLookup.ehFtIEaaTt(60728);
+                    sql = StringLookup.GetString(60588) + DateTime.Now.ToString(StringLookup.GetString(60678)) + StringLookup.GetString(60684) + EscapeSql(description) + StringLookup.GetString(60728);
 
                     Transaction = MainConnection.BeginTransaction();
 
@@ -619,7 +619,7 @@ namespace Configuration
                 }
                 catch (FbException error)
                 {
-                    WriteErrorLog(StringLookup.ehFtIEaaTt(60734) + error.ToString());
+                    WriteErrorLog(StringLookup.GetString(60734) + error.ToString());
                 }
 
             }
@@ -644,7 +644,7 @@ namespace Configuration
                     queryData.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(60784);
+                    string sql = StringLookup.GetString(60784);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
@@ -652,7 +652,7 @@ namespace Configuration
                     System.Data.DataRowCollection rows = queryData.Tables[0].Rows;
                     if (rows.Count == 1)
                     {
-                        if (rows[0][StringLookup.ehFtIEaaTt(60850)].ToString() == StringLookup.ehFtIEaaTt(60876))
+                        if (rows[0][StringLookup.GetString(60850)].ToString() == StringLookup.GetString(60876))
                         {
                             return true;
                         }
@@ -694,7 +694,7 @@ namespace Configuration
 
                         data.Clear();
 
-                        string sql = StringLookup.ehFtIEaaTt(60886) + EscapeSql(firstKey) + StringLookup.ehFtIEaaTt(60962) + EscapeSql(secondKey) + StringLookup.ehFtIEaaTt(61000);
+                        string sql = StringLookup.GetString(60886) + EscapeSql(firstKey) + StringLookup.GetString(60962) + EscapeSql(secondKey) + StringLookup.GetString(61000);
 
                         FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                         adapter.Fill(data);
@@ -717,7 +717,7 @@ namespace Configuration
                 }
                 catch (Exception error)
                 {
-                    WriteErrorLog(StringLookup.ehFtIEaaTt(61006) + error.ToString());
+                    WriteErrorLog(StringLookup.GetString(61006) + error.ToString());
 
                     return false;
                 }
@@ -743,7 +743,7 @@ namespace Configuration
                     {
                         DataSet data = new DataSet();
 
-                        string sql = StringLookup.ehFtIEaaTt(61060) + EscapeSql(key) + StringLookup.ehFtIEaaTt(61136) + EscapeSql(secondKey) + StringLookup.ehFtIEaaTt(61166);
+                        string sql = StringLookup.GetString(61060) + EscapeSql(key) + StringLookup.GetString(61136) + EscapeSql(secondKey) + StringLookup.GetString(61166);
 
                         FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                         adapter.Fill(data);
@@ -751,7 +751,7 @@ namespace Configuration
                         System.Data.DataRowCollection rows = data.Tables[0].Rows;
                         if (rows.Count > 0)
                         {
-                            DateTime expiry = DateTime.Parse(rows[0][StringLookup.ehFtIEaaTt(61172)].ToString());
+                            DateTime expiry = DateTime.Parse(rows[0][StringLookup.GetString(61172)].ToString());
 
                             if (expiry >= DateTime.Now)
                             {
@@ -765,18 +765,18 @@ namespace Configuration
                                     settings.readfiles();
 
                                     emailclass sender = new emailclass();
-                                    sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(61190) + key + StringLookup.ehFtIEaaTt(61226), settings.emailfrom, StringLookup.ehFtIEaaTt(61246) + key + StringLookup.ehFtIEaaTt(61292));
+                                    sender.sendemailtoaclient(StringLookup.GetString(61190) + key + StringLookup.GetString(61226), settings.emailfrom, StringLookup.GetString(61246) + key + StringLookup.GetString(61292));
 
-                                    if (rows[0][StringLookup.ehFtIEaaTt(61334)].ToString() != "?")
+                                    if (rows[0][StringLookup.GetString(61334)].ToString() != "?")
                                     {
-                                        sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(61348) + key + StringLookup.ehFtIEaaTt(61384), rows[0][StringLookup.ehFtIEaaTt(61404)].ToString(), StringLookup.ehFtIEaaTt(61418) + key + StringLookup.ehFtIEaaTt(61464));
+                                        sender.sendemailtoaclient(StringLookup.GetString(61348) + key + StringLookup.GetString(61384), rows[0][StringLookup.GetString(61404)].ToString(), StringLookup.GetString(61418) + key + StringLookup.GetString(61464));
                                     }
 
 
                                 }
                                 catch (Exception error)
                                 {
-                                    WriteErrorLog(StringLookup.ehFtIEaaTt(61506) + error.ToString());
+                                    WriteErrorLog(StringLookup.GetString(61506) + error.ToString());
                                 }
 
                                 return false;
@@ -790,18 +790,18 @@ namespace Configuration
 
                             emailclass sender = new emailclass();
 
-                            sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(61572) + key + StringLookup.ehFtIEaaTt(61608), settings.emailfrom, StringLookup.ehFtIEaaTt(61632) + key + StringLookup.ehFtIEaaTt(61682));
+                            sender.sendemailtoaclient(StringLookup.GetString(61572) + key + StringLookup.GetString(61608), settings.emailfrom, StringLookup.GetString(61632) + key + StringLookup.GetString(61682));
 
-                            if (rows.Count > 0 && rows[0][StringLookup.ehFtIEaaTt(61724)].ToString() != "?")
+                            if (rows.Count > 0 && rows[0][StringLookup.GetString(61724)].ToString() != "?")
                             {
-                                sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(61738) + key + StringLookup.ehFtIEaaTt(61774), rows[0][StringLookup.ehFtIEaaTt(61808)].ToString(), StringLookup.ehFtIEaaTt(61822) + key + StringLookup.ehFtIEaaTt(61868));
+                                sender.sendemailtoaclient(StringLookup.GetString(61738) + key + StringLookup.GetString(61774), rows[0][StringLookup.GetString(61808)].ToString(), StringLookup.GetString(61822) + key + StringLookup.GetString(61868));
 
                             }
 
                         }
                         catch (Exception error)
                         {
-                            WriteErrorLog(StringLookup.ehFtIEaaTt(61910) + error.ToString());
+                            WriteErrorLog(StringLookup.GetString(61910) + error.ToString());
                         }
 
 
@@ -814,12 +814,12 @@ namespace Configuration
                     }
                     catch (FbException error)
                     {
-                        WriteErrorLog(StringLookup.ehFtIEaaTt(61990) + error.Message);
+                        WriteErrorLog(StringLookup.GetString(61990) + error.Message);
                         return false;
                     }
                     catch (Exception error)
                     {
-                        WriteErrorLog(StringLookup.ehFtIEaaTt(62062) + error.Message);
+                        WriteErrorLog(StringLookup.GetString(62062) + error.Message);
                         return false;
                     }
 
@@ -856,7 +856,7 @@ namespace Configuration
                 {
                     DataSet data = new DataSet();
 
-                    string sql = StringLookup.ehFtIEaaTt(62122) + EscapeSql(key) + StringLookup.ehFtIEaaTt(62198);
+                    string sql = StringLookup.GetString(62122) + EscapeSql(key) + StringLookup.GetString(62198);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(data);
@@ -866,7 +866,7 @@ namespace Configuration
                     System.Data.DataRowCollection rows = data.Tables[0].Rows;
                     foreach (System.Data.DataRow row in rows)
                     {
-                        return row[StringLookup.ehFtIEaaTt(62204)].ToString();
+                        return row[StringLookup.GetString(62204)].ToString();
                     }
 
                     data.Clear();
@@ -898,7 +898,7 @@ namespace Configuration
                     DataSet data = new DataSet();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(62222) + EscapeSql(key) + StringLookup.ehFtIEaaTt(62298);
+                    string sql = StringLookup.GetString(62222) + EscapeSql(key) + StringLookup.GetString(62298);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(data);
@@ -908,9 +908,9 @@ namespace Configuration
                     System.Data.DataRowCollection rows = data.Tables[0].Rows;
                     foreach (System.Data.DataRow row in rows)
                     {
-                        result += row[StringLookup.ehFtIEaaTt(62304)].ToString() + StringLookup.ehFtIEaaTt(62316);
-                        result += row[StringLookup.ehFtIEaaTt(62322)].ToString() + StringLookup.ehFtIEaaTt(62340);
-                        result += row[StringLookup.ehFtIEaaTt(62346)].ToString() + StringLookup.ehFtIEaaTt(62360);
+                        result += row[StringLookup.GetString(62304)].ToString() + StringLookup.GetString(62316);
+                        result += row[StringLookup.GetString(62322)].ToString() + StringLookup.GetString(62340);
+                        result += row[StringLookup.GetString(62346)].ToString() + StringLookup.GetString(62360);
                     }
 
                     data.Clear();
@@ -947,14 +947,14 @@ namespace Configuration
                         queryData.Clear();
 
 
-                        string sql = StringLookup.ehFtIEaaTt(62366) + EscapeSql(key) + StringLookup.ehFtIEaaTt(62442);
+                        string sql = StringLookup.GetString(62366) + EscapeSql(key) + StringLookup.GetString(62442);
                         FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                         adapter.Fill(queryData);
 
                         System.Data.DataRowCollection rows = queryData.Tables[0].Rows;
                         foreach (System.Data.DataRow row in rows)
                         {
-                            if (row[StringLookup.ehFtIEaaTt(62448)].ToString() == expected)
+                            if (row[StringLookup.GetString(62448)].ToString() == expected)
                             {
                                 return true;
                             }
@@ -967,7 +967,7 @@ namespace Configuration
                     }
                     catch (Exception error)
                     {
-                        WriteErrorLog(StringLookup.ehFtIEaaTt(62460) + error.ToString());
+                        WriteErrorLog(StringLookup.GetString(62460) + error.ToString());
                     }
 
                 }
@@ -988,7 +988,7 @@ namespace Configuration
                 try
                 {
                     DataSet data = new DataSet();
-                    string sql = StringLookup.ehFtIEaaTt(62500) + EscapeSql(key) + StringLookup.ehFtIEaaTt(62576);
+                    string sql = StringLookup.GetString(62500) + EscapeSql(key) + StringLookup.GetString(62576);
 
 
 
@@ -1010,7 +1010,7 @@ namespace Configuration
                 }
                 catch (FbException error)
                 {
-                    WriteErrorLog(StringLookup.ehFtIEaaTt(62582) + error.ToString());
+                    WriteErrorLog(StringLookup.GetString(62582) + error.ToString());
                     return false;
                 }
             }
@@ -1046,30 +1046,30 @@ namespace Configuration
                     if (HasAnyRecord(key))
                     {
 
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62608), first, key);
+                        UpdateFieldValue(StringLookup.GetString(62608), first, key);
 
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62630), second, key);
+                        UpdateFieldValue(StringLookup.GetString(62630), second, key);
 
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62654), third, key);
+                        UpdateFieldValue(StringLookup.GetString(62654), third, key);
 
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62668), fourth, key);
+                        UpdateFieldValue(StringLookup.GetString(62668), fourth, key);
 
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62684), fifth, key);
+                        UpdateFieldValue(StringLookup.GetString(62684), fifth, key);
 
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62694), key, key);
+                        UpdateFieldValue(StringLookup.GetString(62694), key, key);
 
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62714), seventh, key);
+                        UpdateFieldValue(StringLookup.GetString(62714), seventh, key);
 
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62726), eighth.Replace(StringLookup.ehFtIEaaTt(62748), StringLookup.ehFtIEaaTt(62758)), key);
+                        UpdateFieldValue(StringLookup.GetString(62726), eighth.Replace(StringLookup.GetString(62748), StringLookup.GetString(62758)), key);
 
-                        TransactionMode = StringLookup.ehFtIEaaTt(62764);
-                        UpdateFieldValue(StringLookup.ehFtIEaaTt(62774), ninth.Replace(StringLookup.ehFtIEaaTt(62792), StringLookup.ehFtIEaaTt(62802)), key);
+                        TransactionMode = StringLookup.GetString(62764);
+                        UpdateFieldValue(StringLookup.GetString(62774), ninth.Replace(StringLookup.GetString(62792), StringLookup.GetString(62802)), key);
 
                         return true;
                     }
 
 
-                    string sql = StringLookup.ehFtIEaaTt(62808) + EscapeSql(first) + StringLookup.ehFtIEaaTt(63030) + EscapeSql(second) + StringLookup.ehFtIEaaTt(63040) + EscapeSql(third) + StringLookup.ehFtIEaaTt(63050) + EscapeSql(fourth) + StringLookup.ehFtIEaaTt(63060) + EscapeSql(fifth) + StringLookup.ehFtIEaaTt(63070) + EscapeSql(key) + StringLookup.ehFtIEaaTt(63080) + EscapeSql(seventh) + StringLookup.ehFtIEaaTt(63090) + EscapeSql(eighth) + StringLookup.ehFtIEaaTt(63100) + EscapeSql(ninth) + StringLookup.ehFtIEaaTt(63110);
+                    string sql = StringLookup.GetString(62808) + EscapeSql(first) + StringLookup.GetString(63030) + EscapeSql(second) + StringLookup.GetString(63040) + EscapeSql(third) + StringLookup.GetString(63050) + EscapeSql(fourth) + StringLookup.GetString(63060) + EscapeSql(fifth) + StringLookup.GetString(63070) + EscapeSql(key) + StringLookup.GetString(63080) + EscapeSql(seventh) + StringLookup.GetString(63090) + EscapeSql(eighth) + StringLookup.GetString(63100) + EscapeSql(ninth) + StringLookup.GetString(63110);
 
 
                     FbCommand command = new FbCommand(sql, MainConnection, Transaction);
@@ -1093,11 +1093,11 @@ namespace Configuration
             }
             catch (FbException error)
             {
-                WriteErrorLog(StringLookup.ehFtIEaaTt(63118) + error.ToString());
+                WriteErrorLog(StringLookup.GetString(63118) + error.ToString());
             }
             catch (Exception error)
             {
-                InsertErrorRecord(StringLookup.ehFtIEaaTt(63158), error.ToString(), "", DateTime.Now.ToString(StringLookup.ehFtIEaaTt(63186)));
+                InsertErrorRecord(StringLookup.GetString(63158), error.ToString(), "", DateTime.Now.ToString(StringLookup.GetString(63186)));
                 return false;
             }
 
@@ -1107,7 +1107,7 @@ namespace Configuration
 
         private void UpdateFieldValue(string column, string value, string key)
         {
-            if (StringLookup.eXetBYWEKK(364))
+            if (StringLookup.IsFlagSet(364))
             {
                 return;
             }
@@ -1116,7 +1116,7 @@ namespace Configuration
             {
                 if (EnsureConnected())
                 {
-                    string sql = StringLookup.ehFtIEaaTt(63192) + column + StringLookup.ehFtIEaaTt(63230) + EscapeSql(value) + StringLookup.ehFtIEaaTt(63238) + EscapeSql(key) + StringLookup.ehFtIEaaTt(63278);
+                    string sql = StringLookup.GetString(63192) + column + StringLookup.GetString(63230) + EscapeSql(value) + StringLookup.GetString(63238) + EscapeSql(key) + StringLookup.GetString(63278);
 
                     FbCommand command = new FbCommand(sql, MainConnection, Transaction);
                     command.ExecuteNonQuery();
@@ -1125,11 +1125,11 @@ namespace Configuration
                     {
                         Transaction.CommitRetaining();
                     }
-                    else if (TransactionMode == StringLookup.ehFtIEaaTt(63284))
+                    else if (TransactionMode == StringLookup.GetString(63284))
                     {
                         Transaction.Commit();
                     }
-                    else if (TransactionMode == StringLookup.ehFtIEaaTt(63294))
+                    else if (TransactionMode == StringLookup.GetString(63294))
                     {
                         Transaction.CommitRetaining();
                     }
@@ -1146,7 +1146,7 @@ namespace Configuration
             }
             catch (FbException error)
             {
-                WriteErrorLog(StringLookup.ehFtIEaaTt(63304) + error.ToString());
+                WriteErrorLog(StringLookup.GetString(63304) + error.ToString());
                 throw;
             }
         }
@@ -1163,7 +1163,7 @@ namespace Configuration
 
                     contactData.Clear();
 
-                    string sql = StringLookup.ehFtIEaaTt(63330) + EscapeSql(key) + StringLookup.ehFtIEaaTt(63406);
+                    string sql = StringLookup.GetString(63330) + EscapeSql(key) + StringLookup.GetString(63406);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(contactData);
@@ -1171,19 +1171,19 @@ namespace Configuration
                     System.Data.DataRowCollection rows = contactData.Tables[0].Rows;
                     if (rows.Count > 0)
                     {
-                        return rows[0][StringLookup.ehFtIEaaTt(63412)].ToString();
+                        return rows[0][StringLookup.GetString(63412)].ToString();
                     }
                     return "";
                 }
                 catch (FbException error)
                 {
-                    WriteErrorLog(StringLookup.ehFtIEaaTt(63426) + error.ToString());
-                    return StringLookup.ehFtIEaaTt(63452);
+                    WriteErrorLog(StringLookup.GetString(63426) + error.ToString());
+                    return StringLookup.GetString(63452);
                 }
             }
             else
             {
-                return StringLookup.ehFtIEaaTt(63466);
+                return StringLookup.GetString(63466);
             }
         }
 
@@ -1196,8 +1196,8 @@ namespace Configuration
 
             try
             {
-                result += StringLookup.ehFtIEaaTt(63486) + MainConnection.State + StringLookup.ehFtIEaaTt(63528);
-                result += StringLookup.ehFtIEaaTt(63536) + ReadConnection.State + StringLookup.ehFtIEaaTt(63576);
+                result += StringLookup.GetString(63486) + MainConnection.State + StringLookup.GetString(63528);
+                result += StringLookup.GetString(63536) + ReadConnection.State + StringLookup.GetString(63576);
             }
             catch (Exception error)
             {
@@ -1235,27 +1235,27 @@ namespace Configuration
 
                     if (TransactionMode == "")
                     {
-                        MainConnection.ConnectionString = StringLookup.ehFtIEaaTt(63584) + servidor + StringLookup.ehFtIEaaTt(63694);
+                        MainConnection.ConnectionString = StringLookup.GetString(63584) + servidor + StringLookup.GetString(63694);
                     }
                     else
                     {
-                        MainConnection.ConnectionString = StringLookup.ehFtIEaaTt(63806) + servidor + StringLookup.ehFtIEaaTt(63916);
+                        MainConnection.ConnectionString = StringLookup.GetString(63806) + servidor + StringLookup.GetString(63916);
                     }
 
 
-                    if (ReadConnection.State.ToString() != StringLookup.ehFtIEaaTt(64074) && ReadConnection.State == ConnectionState.Closed)
+                    if (ReadConnection.State.ToString() != StringLookup.GetString(64074) && ReadConnection.State == ConnectionState.Closed)
                     {
                         if (TransactionMode == "")
                         {
-                            ReadConnection.ConnectionString = StringLookup.ehFtIEaaTt(64086) + servidor + StringLookup.ehFtIEaaTt(64196);
+                            ReadConnection.ConnectionString = StringLookup.GetString(64086) + servidor + StringLookup.GetString(64196);
                         }
-                        else if (TransactionMode == StringLookup.ehFtIEaaTt(64276))
+                        else if (TransactionMode == StringLookup.GetString(64276))
                         {
-                            ReadConnection.ConnectionString = StringLookup.ehFtIEaaTt(64286) + servidor + StringLookup.ehFtIEaaTt(64396);
+                            ReadConnection.ConnectionString = StringLookup.GetString(64286) + servidor + StringLookup.GetString(64396);
                         }
                         else
                         {
-                            ReadConnection.ConnectionString = StringLookup.ehFtIEaaTt(64526) + servidor + StringLookup.ehFtIEaaTt(64636);
+                            ReadConnection.ConnectionString = StringLookup.GetString(64526) + servidor + StringLookup.GetString(64636);
 
                         }
 
@@ -1263,7 +1263,7 @@ namespace Configuration
                     }
 
 
-                    if (MainConnection.State.ToString() != StringLookup.ehFtIEaaTt(64762))
+                    if (MainConnection.State.ToString() != StringLookup.GetString(64762))
                     {
                         if (MainConnection.State == ConnectionState.Broken)
                         {
@@ -1274,11 +1274,11 @@ namespace Configuration
 
                                 if (TransactionMode == "")
                                 {
-                                    MainConnection.ConnectionString = StringLookup.ehFtIEaaTt(64774) + servidor + StringLookup.ehFtIEaaTt(64884);
+                                    MainConnection.ConnectionString = StringLookup.GetString(64774) + servidor + StringLookup.GetString(64884);
                                 }
                                 else
                                 {
-                                    MainConnection.ConnectionString = StringLookup.ehFtIEaaTt(64996) + servidor + StringLookup.ehFtIEaaTt(65106);
+                                    MainConnection.ConnectionString = StringLookup.GetString(64996) + servidor + StringLookup.GetString(65106);
                                 }
                                 MainConnection.Open();
 
@@ -1315,11 +1315,11 @@ namespace Configuration
 
         private string ReadServerPath()
         {
-            string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(65264), "");
+            string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.GetString(65264), "");
 
             try
             {
-                StreamReader reader = File.OpenText(folder + StringLookup.ehFtIEaaTt(65280));
+                StreamReader reader = File.OpenText(folder + StringLookup.GetString(65280));
 
                 string servidor = null;
                 servidor = reader.ReadLine();
@@ -1352,7 +1352,7 @@ namespace Configuration
                     queryData.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(65308);
+                    string sql = StringLookup.GetString(65308);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
@@ -1364,8 +1364,8 @@ namespace Configuration
 
                     foreach (System.Data.DataRow row in rows)
                     {
-                        values[0] = row[StringLookup.ehFtIEaaTt(65372)].ToString();
-                        values[1] = row[StringLookup.ehFtIEaaTt(65392)].ToString();
+                        values[0] = row[StringLookup.GetString(65372)].ToString();
+                        values[1] = row[StringLookup.GetString(65392)].ToString();
 
                         return values;
                     }
@@ -1402,7 +1402,7 @@ namespace Configuration
 
 
 
-                    string sql = StringLookup.ehFtIEaaTt(65404);
+                    string sql = StringLookup.GetString(65404);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
@@ -1412,8 +1412,8 @@ namespace Configuration
 
                     foreach (System.Data.DataRow row in rows)
                     {
-                        values[0] = row[StringLookup.ehFtIEaaTt(65476)].ToString();
-                        values[1] = row[StringLookup.ehFtIEaaTt(65496)].ToString();
+                        values[0] = row[StringLookup.GetString(65476)].ToString();
+                        values[1] = row[StringLookup.GetString(65496)].ToString();
 
                         return values;
                     }
@@ -1445,7 +1445,7 @@ namespace Configuration
 
                     try
                     {
-                        string sql = StringLookup.ehFtIEaaTt(65508) + EscapeSql(source) + StringLookup.ehFtIEaaTt(65652) + EscapeSql(detail) + StringLookup.ehFtIEaaTt(65662) + EscapeSql(extra) + StringLookup.ehFtIEaaTt(65672) + EscapeSql(date) + StringLookup.ehFtIEaaTt(65682);
+                        string sql = StringLookup.GetString(65508) + EscapeSql(source) + StringLookup.GetString(65652) + EscapeSql(detail) + StringLookup.GetString(65662) + EscapeSql(extra) + StringLookup.GetString(65672) + EscapeSql(date) + StringLookup.GetString(65682);
 
 
 
@@ -1476,7 +1476,7 @@ namespace Configuration
             }
             catch (FbException error)
             {
-                WriteErrorLog(StringLookup.ehFtIEaaTt(65690) + error.ToString());
+                WriteErrorLog(StringLookup.GetString(65690) + error.ToString());
                 return false;
             }
         }
@@ -1508,7 +1508,7 @@ namespace Configuration
             }
             catch (FbException error)
             {
-                WriteErrorLog(StringLookup.ehFtIEaaTt(65744) + error.ToString());
+                WriteErrorLog(StringLookup.GetString(65744) + error.ToString());
             }
 
         }
@@ -1526,7 +1526,7 @@ namespace Configuration
             }
             catch
             {
-                WriteErrorLog(StringLookup.ehFtIEaaTt(65768));
+                WriteErrorLog(StringLookup.GetString(65768));
             }
 
             try
@@ -1568,7 +1568,7 @@ namespace Configuration
             }
             catch (FbException error)
             {
-                WriteErrorLog(StringLookup.ehFtIEaaTt(65816) + error.ToString());
+                WriteErrorLog(StringLookup.GetString(65816) + error.ToString());
                 return false;
             }
 
@@ -1579,11 +1579,11 @@ namespace Configuration
         {
 
 
-            if (StringLookup.eXetBYWEKK(368))
+            if (StringLookup.IsFlagSet(368))
             {
-                string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(65846), "");
+                string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.GetString(65846), "");
 
-                string logPath = folder + StringLookup.ehFtIEaaTt(65862);
+                string logPath = folder + StringLookup.GetString(65862);
 
                 try
                 {
@@ -1592,14 +1592,14 @@ namespace Configuration
                     {
                         using (StreamWriter writer = File.CreateText(logPath))
                         {
-                            writer.WriteLine(StringLookup.ehFtIEaaTt(65900));
+                            writer.WriteLine(StringLookup.GetString(65900));
                         }
                     }
 
                     using (StreamWriter writer = File.AppendText(logPath))
                     {
-                        writer.Write(DateTime.Now.ToString() + StringLookup.ehFtIEaaTt(65918));
-                        writer.Write(message + StringLookup.ehFtIEaaTt(65926));
+                        writer.Write(DateTime.Now.ToString() + StringLookup.GetString(65918));
+                        writer.Write(message + StringLookup.GetString(65926));
 
                     }
                 }
@@ -1616,10 +1616,10 @@ namespace Configuration
         {
             string result = "";
 
-            string vendedor = StringLookup.ehFtIEaaTt(65934);
-            string clave = StringLookup.ehFtIEaaTt(65940);
-            string empresa = StringLookup.ehFtIEaaTt(65946);
-            string sesionVendedor = StringLookup.ehFtIEaaTt(65954);
+            string vendedor = StringLookup.GetString(65934);
+            string clave = StringLookup.GetString(65940);
+            string empresa = StringLookup.GetString(65946);
+            string sesionVendedor = StringLookup.GetString(65954);
 
             try
             {
@@ -1628,7 +1628,7 @@ namespace Configuration
                     try
                     {
 
-                        string sql = StringLookup.ehFtIEaaTt(65960) + vendedor + StringLookup.ehFtIEaaTt(66104) + clave + StringLookup.ehFtIEaaTt(66114) + empresa + StringLookup.ehFtIEaaTt(66124) + sesionVendedor + StringLookup.ehFtIEaaTt(66134);
+                        string sql = StringLookup.GetString(65960) + vendedor + StringLookup.GetString(66104) + clave + StringLookup.GetString(66114) + empresa + StringLookup.GetString(66124) + sesionVendedor + StringLookup.GetString(66134);
 
 
 
@@ -1679,7 +1679,7 @@ namespace Configuration
                     data.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(66142);
+                    string sql = StringLookup.GetString(66142);
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(data);
 
@@ -1695,26 +1695,26 @@ namespace Configuration
                         System.Threading.Thread.Sleep(1000);
 
                         DateTime yesterday = DateTime.Now.AddDays(-1);
-                        string dateFormat = StringLookup.ehFtIEaaTt(66184);
+                        string dateFormat = StringLookup.GetString(66184);
                         string dateText = yesterday.ToString(dateFormat);
 
 
-                        if (sync.ExportToFile(row[StringLookup.ehFtIEaaTt(66208)].ToString(), dateText))
+                        if (sync.ExportToFile(row[StringLookup.GetString(66208)].ToString(), dateText))
                         {
-                            string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(66228), "");
+                            string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.GetString(66228), "");
 
-                            string filePath = folder + StringLookup.ehFtIEaaTt(66244) + row[StringLookup.ehFtIEaaTt(66272)].ToString() + StringLookup.ehFtIEaaTt(66292);
+                            string filePath = folder + StringLookup.GetString(66244) + row[StringLookup.GetString(66272)].ToString() + StringLookup.GetString(66292);
 
 
                             emailclass sender = new emailclass();
-                            string applicationName = StringLookup.ehFtIEaaTt(66304);
+                            string applicationName = StringLookup.GetString(66304);
 
-                            string sesionVendedor = LookupContact(row[StringLookup.ehFtIEaaTt(66456)].ToString());
+                            string sesionVendedor = LookupContact(row[StringLookup.GetString(66456)].ToString());
 
 
                             if (sesionVendedor != "")
                             {
-                                sender.sendmymailattach(StringLookup.ehFtIEaaTt(66476), sesionVendedor, applicationName, filePath);
+                                sender.sendmymailattach(StringLookup.GetString(66476), sesionVendedor, applicationName, filePath);
                             }
 
 
@@ -1728,17 +1728,17 @@ namespace Configuration
 
                     adapter.Dispose();
 
-                    return StringLookup.ehFtIEaaTt(66540);
+                    return StringLookup.GetString(66540);
                 }
                 catch (Exception error)
                 {
-                    WriteSecondaryLog(StringLookup.ehFtIEaaTt(66548) + error.ToString());
+                    WriteSecondaryLog(StringLookup.GetString(66548) + error.ToString());
                     return error.ToString();
                 }
             }
             else
             {
-                return StringLookup.ehFtIEaaTt(66588);
+                return StringLookup.GetString(66588);
             }
         }
 
@@ -1753,7 +1753,7 @@ namespace Configuration
                     queryData.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(66600);
+                    string sql = StringLookup.GetString(66600);
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
 
@@ -1763,7 +1763,7 @@ namespace Configuration
                     {
                         DateTime now = DateTime.Now;
                         DateTime dueDate;
-                        if (!DateTime.TryParse(row[StringLookup.ehFtIEaaTt(66642)].ToString(), out dueDate)) continue;
+                        if (!DateTime.TryParse(row[StringLookup.GetString(66642)].ToString(), out dueDate)) continue;
 
                         TimeSpan remaining = dueDate - now;
 
@@ -1771,19 +1771,19 @@ namespace Configuration
                         {
                             emailclass sender = new emailclass();
 
-                            string message = StringLookup.ehFtIEaaTt(66660) + row[StringLookup.ehFtIEaaTt(66764)].ToString() + StringLookup.ehFtIEaaTt(66782) + row[StringLookup.ehFtIEaaTt(67068)].ToString();
-                            string contact = LookupContact(row[StringLookup.ehFtIEaaTt(67088)].ToString());
+                            string message = StringLookup.GetString(66660) + row[StringLookup.GetString(66764)].ToString() + StringLookup.GetString(66782) + row[StringLookup.GetString(67068)].ToString();
+                            string contact = LookupContact(row[StringLookup.GetString(67088)].ToString());
 
                             if (contact != "")
                             {
-                                sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(67108), contact, message);
+                                sender.sendemailtoaclient(StringLookup.GetString(67108), contact, message);
 
 
                                 inifiles settings = new inifiles();
                                 settings.readfiles();
 
 
-                                sender.sendemailtoaclient(StringLookup.ehFtIEaaTt(67152), settings.emailfrom, message);
+                                sender.sendemailtoaclient(StringLookup.GetString(67152), settings.emailfrom, message);
 
                             }
                         }
@@ -1799,7 +1799,7 @@ namespace Configuration
 
 
 
-                    return StringLookup.ehFtIEaaTt(67196);
+                    return StringLookup.GetString(67196);
                 }
                 catch (Exception error)
                 {
@@ -1808,7 +1808,7 @@ namespace Configuration
             }
             else
             {
-                return StringLookup.ehFtIEaaTt(67204);
+                return StringLookup.GetString(67204);
             }
         }
 
@@ -1822,7 +1822,7 @@ namespace Configuration
                     queryData.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(67216) + EscapeSql(key) + StringLookup.ehFtIEaaTt(67358);
+                    string sql = StringLookup.GetString(67216) + EscapeSql(key) + StringLookup.GetString(67358);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
@@ -1853,11 +1853,11 @@ namespace Configuration
             string sql;
             FbCommand command = null;
 
-            if (!StringLookup.eXetBYWEKK(372))
+            if (!StringLookup.IsFlagSet(372))
             {
                 if (EnsureConnected())
                 {
-                    sql = StringLookup.ehFtIEaaTt(67364);
+                    sql = StringLookup.GetString(67364);
 
 
                     Transaction = MainConnection.BeginTransaction();
@@ -1867,7 +1867,7 @@ namespace Configuration
 
                     Transaction.Commit();
 
-                    sql = StringLookup.ehFtIEaaTt(67596);
+                    sql = StringLookup.GetString(67596);
 
                     Transaction = MainConnection.BeginTransaction();
                     command = new FbCommand(sql, MainConnection, Transaction);
@@ -1882,7 +1882,7 @@ namespace Configuration
 
             Transaction.Commit();
 
-            sql = StringLookup.ehFtIEaaTt(67734);
+            sql = StringLookup.GetString(67734);
 
             Transaction = MainConnection.BeginTransaction();
             command = new FbCommand(sql, MainConnection, Transaction);
@@ -1899,11 +1899,11 @@ namespace Configuration
             string sql;
             FbCommand command = null;
 
-            if (!StringLookup.eXetBYWEKK(376))
+            if (!StringLookup.IsFlagSet(376))
             {
                 if (EnsureConnected())
                 {
-                    sql = StringLookup.ehFtIEaaTt(67876);
+                    sql = StringLookup.GetString(67876);
 
 
                     Transaction = MainConnection.BeginTransaction();
@@ -1913,7 +1913,7 @@ namespace Configuration
 
                     Transaction.Commit();
 
-                    sql = StringLookup.ehFtIEaaTt(68018);
+                    sql = StringLookup.GetString(68018);
                     Transaction = MainConnection.BeginTransaction();
                     command = new FbCommand(sql, MainConnection, Transaction);
                 }
@@ -1928,7 +1928,7 @@ namespace Configuration
             Transaction.Commit();
 
 
-            sql = StringLookup.ehFtIEaaTt(68156);
+            sql = StringLookup.GetString(68156);
 
             Transaction = MainConnection.BeginTransaction();
             command = new FbCommand(sql, MainConnection, Transaction);
@@ -1952,7 +1952,7 @@ namespace Configuration
                     queryData.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(68346);
+                    string sql = StringLookup.GetString(68346);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
@@ -1963,7 +1963,7 @@ namespace Configuration
                     System.Data.DataRowCollection rows = queryData.Tables[0].Rows;
                     if (rows.Count == 1)
                     {
-                        if (rows[0][StringLookup.ehFtIEaaTt(68456)].ToString() == StringLookup.ehFtIEaaTt(68468))
+                        if (rows[0][StringLookup.GetString(68456)].ToString() == StringLookup.GetString(68468))
                         {
                             return true;
                         }
@@ -1998,7 +1998,7 @@ namespace Configuration
                 try
                 {
                     DataSet data = new DataSet();
-                    string sql = StringLookup.ehFtIEaaTt(68478) + EscapeSql(firstKey) + StringLookup.ehFtIEaaTt(68554) + EscapeSql(secondKey) + StringLookup.ehFtIEaaTt(68584);
+                    string sql = StringLookup.GetString(68478) + EscapeSql(firstKey) + StringLookup.GetString(68554) + EscapeSql(secondKey) + StringLookup.GetString(68584);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(data);
@@ -2039,7 +2039,7 @@ namespace Configuration
                     queryData.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(68590);
+                    string sql = StringLookup.GetString(68590);
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
 
@@ -2073,7 +2073,7 @@ namespace Configuration
                     queryData.Clear();
 
 
-                    string sql = StringLookup.ehFtIEaaTt(68670) + EscapeSql(key) + StringLookup.ehFtIEaaTt(68746);
+                    string sql = StringLookup.GetString(68670) + EscapeSql(key) + StringLookup.GetString(68746);
 
                     FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                     adapter.Fill(queryData);
@@ -2109,11 +2109,11 @@ namespace Configuration
 
                     if (enabled)
                     {
-                        sql = StringLookup.ehFtIEaaTt(68786);
+                        sql = StringLookup.GetString(68786);
                     }
                     else
                     {
-                        sql = StringLookup.ehFtIEaaTt(68914);
+                        sql = StringLookup.GetString(68914);
                     }
 
 
@@ -2125,7 +2125,7 @@ namespace Configuration
                     {
                         Transaction.CommitRetaining();
                     }
-                    if (TransactionMode == StringLookup.ehFtIEaaTt(69040))
+                    if (TransactionMode == StringLookup.GetString(69040))
                     {
                         Transaction.CommitRetaining();
                     }
@@ -2157,12 +2157,12 @@ namespace Configuration
             {
                 try
                 {
-                    if (key != StringLookup.ehFtIEaaTt(69050) && key != "")
+                    if (key != StringLookup.GetString(69050) && key != "")
                     {
                         queryData.Clear();
 
 
-                        string sql = StringLookup.ehFtIEaaTt(69056) + EscapeSql(key) + StringLookup.ehFtIEaaTt(69130);
+                        string sql = StringLookup.GetString(69056) + EscapeSql(key) + StringLookup.GetString(69130);
 
                         FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                         adapter.Fill(queryData);
@@ -2172,7 +2172,7 @@ namespace Configuration
                         System.Data.DataRowCollection rows = queryData.Tables[0].Rows;
                         if (rows.Count == 1)
                         {
-                            return rows[0][StringLookup.ehFtIEaaTt(69136)].ToString();
+                            return rows[0][StringLookup.GetString(69136)].ToString();
                         }
                         else
                         {
@@ -2216,12 +2216,12 @@ namespace Configuration
             {
                 try
                 {
-                    if (key != StringLookup.ehFtIEaaTt(69156) && key != "")
+                    if (key != StringLookup.GetString(69156) && key != "")
                     {
                         queryData.Clear();
 
 
-                        string sql = StringLookup.ehFtIEaaTt(69162) + EscapeSql(key) + StringLookup.ehFtIEaaTt(69236);
+                        string sql = StringLookup.GetString(69162) + EscapeSql(key) + StringLookup.GetString(69236);
 
                         FbDataAdapter adapter = new FbDataAdapter(sql, ReadConnection);
                         adapter.Fill(queryData);
@@ -2232,7 +2232,7 @@ namespace Configuration
                         if (rows.Count == 1)
                         {
 
-                            return rows[0][StringLookup.ehFtIEaaTt(69242)].ToString();
+                            return rows[0][StringLookup.GetString(69242)].ToString();
                         }
                         else
                         {
@@ -2274,9 +2274,9 @@ namespace Configuration
             string sql = null;
             FbCommand command;
 
-            if (!StringLookup.eXetBYWEKK(380))
+            if (!StringLookup.IsFlagSet(380))
             {
-                if (CommitAndCheckExists(StringLookup.ehFtIEaaTt(69272)))
+                if (CommitAndCheckExists(StringLookup.GetString(69272)))
                 {
                     return true;
                 }
@@ -2284,14 +2284,14 @@ namespace Configuration
                 if (EnsureConnected())
                 {
 
-                    sql = StringLookup.ehFtIEaaTt(69292);
+                    sql = StringLookup.GetString(69292);
 
                     Transaction = MainConnection.BeginTransaction();
                     command = new FbCommand(sql, MainConnection, Transaction);
                     command.ExecuteNonQuery();
                     Transaction.Commit();
 
-                    sql = StringLookup.ehFtIEaaTt(69430);
+                    sql = StringLookup.GetString(69430);
 
                     Transaction = MainConnection.BeginTransaction();
                     command = new FbCommand(sql, MainConnection, Transaction);
@@ -2299,7 +2299,7 @@ namespace Configuration
 
                     Transaction.Commit();
 
-                    sql = StringLookup.ehFtIEaaTt(69586);
+                    sql = StringLookup.GetString(69586);
 
                     Transaction = MainConnection.BeginTransaction();
                 }
@@ -2313,7 +2313,7 @@ namespace Configuration
             command.ExecuteNonQuery();
             Transaction.Commit();
 
-            sql = StringLookup.ehFtIEaaTt(69720);
+            sql = StringLookup.GetString(69720);
 
             Transaction = MainConnection.BeginTransaction();
             command = new FbCommand(sql, MainConnection, Transaction);
@@ -2321,7 +2321,7 @@ namespace Configuration
 
             Transaction.Commit();
 
-            sql = StringLookup.ehFtIEaaTt(69844);
+            sql = StringLookup.GetString(69844);
 
             Transaction = MainConnection.BeginTransaction();
             command = new FbCommand(sql, MainConnection, Transaction);
@@ -2355,12 +2355,12 @@ namespace Configuration
 
 
 
-            if (StringLookup.eXetBYWEKK(384))
+            if (StringLookup.IsFlagSet(384))
             {
 
-                string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.ehFtIEaaTt(70064), "");
+                string folder = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(StringLookup.GetString(70064), "");
 
-                string logPath = folder + StringLookup.ehFtIEaaTt(70080);
+                string logPath = folder + StringLookup.GetString(70080);
 
                 try
                 {
@@ -2369,14 +2369,14 @@ namespace Configuration
                     {
                         using (StreamWriter writer = File.CreateText(logPath))
                         {
-                            writer.WriteLine(StringLookup.ehFtIEaaTt(70112));
+                            writer.WriteLine(StringLookup.GetString(70112));
                         }
                     }
 
                     using (StreamWriter writer = File.AppendText(logPath))
                     {
-                        writer.Write(DateTime.Now.ToString() + StringLookup.ehFtIEaaTt(70130));
-                        writer.Write(message + StringLookup.ehFtIEaaTt(70138));
+                        writer.Write(DateTime.Now.ToString() + StringLookup.GetString(70130));
+                        writer.Write(message + StringLookup.GetString(70138));
                     }
                 }
                 catch (Exception)

@@ -183,7 +183,7 @@ namespace CORS_Server
 
         private void OnInsertCorsExecute(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e)
         {
-            if (AuthStatus == Resources2.StringLookup.ehFtIEaaTt(87922) || AuthStatus == Resources2.StringLookup.ehFtIEaaTt(87936))
+            if (AuthStatus == Resources2.StringLookup.GetString(87922) || AuthStatus == Resources2.StringLookup.GetString(87936))
             {
                 try
                 {

@@ -11,10 +11,10 @@ namespace CORS_Server {
                this.connection = new FirebirdSql.Data.FirebirdClient.FbConnection();
             }
             try {
-               System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(Resources2.StringLookup.ehFtIEaaTt(86748));
+               System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(Resources2.StringLookup.GetString(86748));
                if ((this.connection.State == System.Data.ConnectionState.Closed)) {
-                  this.connection.ConnectionString = (((Resources2.StringLookup.ehFtIEaaTt(86762) 
-                              + (this.GetDatabasePath() + Resources2.StringLookup.ehFtIEaaTt(86872)))));
+                  this.connection.ConnectionString = (((Resources2.StringLookup.GetString(86762) 
+                              + (this.GetDatabasePath() + Resources2.StringLookup.GetString(86872)))));
                   this.connection.Open();
                }
                return true;
@@ -24,20 +24,20 @@ namespace CORS_Server {
             }
          }
          else {
-            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(86946));
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(86946));
             return false;
          }
       }
       
       private string GetDatabasePath() {
-         string basePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.ehFtIEaaTt(87028), "");
+         string basePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString(87028), "");
          try {
-            System.IO.StreamReader reader = System.IO.File.OpenText(basePath + Resources2.StringLookup.ehFtIEaaTt(87044));
+            System.IO.StreamReader reader = System.IO.File.OpenText(basePath + Resources2.StringLookup.GetString(87044));
             string line = null;
             line = reader.ReadLine();
             reader.Close();
-            if ((line == Resources2.StringLookup.ehFtIEaaTt(87072))) {
-               return (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.ehFtIEaaTt(87084));
+            if ((line == Resources2.StringLookup.GetString(87072))) {
+               return (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.GetString(87084));
             }
             else {
                return line;
@@ -49,19 +49,19 @@ namespace CORS_Server {
       }
       
       private void LoadServerSettings() {
-         if (Resources2.StringLookup.eXetBYWEKK(568)) {
+         if (Resources2.StringLookup.IsFlagSet(568)) {
             try {
                if (this.OpenDatabaseConnection()) {
-                  string querystring = Resources2.StringLookup.ehFtIEaaTt(87118);
+                  string querystring = Resources2.StringLookup.GetString(87118);
                   FirebirdSql.Data.FirebirdClient.FbDataAdapter adapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(querystring, this.connection);
                   System.Data.DataSet ds = new System.Data.DataSet();
                   adapter.Fill(ds);
                   System.Data.DataRowCollection thisdao = ds.Tables[0].Rows;
                   foreach (System.Data.DataRow word in thisdao) {
-                     this.SessionStore.egIUwA9cSg = word[Resources2.StringLookup.ehFtIEaaTt(87184)].ToString();
-                     this.LastStatusMessage = word[Resources2.StringLookup.ehFtIEaaTt(87204)].ToString();
-                     this.SessionStore.eiYUPZ3Imw = System.Convert.ToInt16(word[Resources2.StringLookup.ehFtIEaaTt(87224)].ToString());
-                     word[Resources2.StringLookup.ehFtIEaaTt(87236)].ToString();
+                     this.SessionStore.egIUwA9cSg = word[Resources2.StringLookup.GetString(87184)].ToString();
+                     this.LastStatusMessage = word[Resources2.StringLookup.GetString(87204)].ToString();
+                     this.SessionStore.eiYUPZ3Imw = System.Convert.ToInt16(word[Resources2.StringLookup.GetString(87224)].ToString());
+                     word[Resources2.StringLookup.GetString(87236)].ToString();
                   }
                   adapter.Dispose();
                   ds.Clear();
@@ -77,7 +77,7 @@ namespace CORS_Server {
       }
       
       private void RestoreDockingPanes() {
-         if (Resources2.StringLookup.eXetBYWEKK(572)) {
+         if (Resources2.StringLookup.IsFlagSet(572)) {
             return;
          }
          for (int i = 0; (i < this.dockManager.AllDockingPanes.Count); i = (i + 1)) {
@@ -183,7 +183,7 @@ namespace CORS_Server {
       }
 
       private void OnRefreshTimerElapsed(object source, System.Timers.ElapsedEventArgs e) {
-         if (Resources2.StringLookup.eXetBYWEKK(576)) {
+         if (Resources2.StringLookup.IsFlagSet(576)) {
             Config.DispatchWorker.ProcessQueue();
             try {
                if ((this.SessionStore != null)) {
@@ -250,7 +250,7 @@ namespace CORS_Server {
             }
             catch {
             }
-            this.intotebug(Resources2.StringLookup.ehFtIEaaTt(87256));
+            this.intotebug(Resources2.StringLookup.GetString(87256));
             try {
                this.SessionStore.e4bXQaDNjw();
             }
@@ -326,8 +326,8 @@ namespace CORS_Server {
             }
          }
          catch (System.Exception exc) {
-            this.intotebug((Resources2.StringLookup.ehFtIEaaTt(87332) 
-                        + (exc.ToString() + Resources2.StringLookup.ehFtIEaaTt(87416))));
+            this.intotebug((Resources2.StringLookup.GetString(87332) 
+                        + (exc.ToString() + Resources2.StringLookup.GetString(87416))));
          }
       }
       
@@ -350,7 +350,7 @@ namespace CORS_Server {
             this.StartListenerThread();
             this.ToolbarButton17.Enabled = false;
             this.ToolbarButton16.Enabled = true;
-            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87424));
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(87424));
          }
          catch {
          }
@@ -363,10 +363,10 @@ namespace CORS_Server {
             this.GpsThread = null;
             this.ToolbarButton17.Enabled = true;
             this.ToolbarButton16.Enabled = false;
-            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87464));
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(87464));
          }
          catch {
-            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87502));
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(87502));
          }
       }
       
@@ -388,20 +388,20 @@ namespace CORS_Server {
       private void StartListenerThread() {
          try {
             if ((this.GpsThread == null)) {
-               this.intotebug(Resources2.StringLookup.ehFtIEaaTt(87554));
+               this.intotebug(Resources2.StringLookup.GetString(87554));
                this.GpsThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.RunListener));
-               this.GpsThread.Name = Resources2.StringLookup.ehFtIEaaTt(87608);
+               this.GpsThread.Name = Resources2.StringLookup.GetString(87608);
                this.GpsThread.Start();
             }
          }
          catch {
-            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87630));
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(87630));
          }
       }
 
       private void RunListener() {
          try {
-            this.intotebug(Resources2.StringLookup.ehFtIEaaTt(87686));
+            this.intotebug(Resources2.StringLookup.GetString(87686));
             this.GpsTracker = new Networking.TcpServer();
             this.GpsTracker.HostForm = this;
             this.GpsTracker.Port = 80;
@@ -429,7 +429,7 @@ namespace CORS_Server {
             }
          }
          catch {
-            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87732));
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(87732));
          }
       }
 
@@ -437,13 +437,13 @@ namespace CORS_Server {
       }
       
       private void OnFormResize(object sender, System.EventArgs e) {
-         if (Resources2.StringLookup.eXetBYWEKK(580)) {
+         if (Resources2.StringLookup.IsFlagSet(580)) {
             try {
                if ((System.Windows.Forms.FormWindowState.Minimized == this.WindowState)) {
                   string path = System.AppDomain.CurrentDomain.BaseDirectory;
-                  System.Drawing.Bitmap icons = new System.Drawing.Bitmap((path + Resources2.StringLookup.ehFtIEaaTt(87784)));
+                  System.Drawing.Bitmap icons = new System.Drawing.Bitmap((path + Resources2.StringLookup.GetString(87784)));
                   System.IntPtr curropacity = icons.GetHicon();
-                  string currpanelname = (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.ehFtIEaaTt(87842));
+                  string currpanelname = (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.GetString(87842));
                   if (System.IO.File.Exists(currpanelname)) {
                      try {
                         System.IO.TextReader tr = new System.IO.StreamReader(currpanelname);
@@ -454,7 +454,7 @@ namespace CORS_Server {
                      }
                   }
                   else {
-                     this.TrayIcon.BalloonTipText = Resources2.StringLookup.ehFtIEaaTt(87872);
+                     this.TrayIcon.BalloonTipText = Resources2.StringLookup.GetString(87872);
                   }
                   this.TrayIcon.Icon = System.Drawing.Icon.FromHandle(curropacity);
                   this.TrayIcon.Visible = true;
@@ -484,8 +484,8 @@ namespace CORS_Server {
       }
 
       private void OpenInsertCors(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
-         if (((this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(87922)) 
-                     || (this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(87936)))) {
+         if (((this.AuthStatus == Resources2.StringLookup.GetString(87922)) 
+                     || (this.AuthStatus == Resources2.StringLookup.GetString(87936)))) {
             try {
                InsertCors server1 = new InsertCors();
                server1.ShowDialog();
@@ -494,7 +494,7 @@ namespace CORS_Server {
             }
          }
          else {
-            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(87944));
+            System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(87944));
          }
       }
       
@@ -507,16 +507,16 @@ namespace CORS_Server {
       }
       
       private void OnPaintSplash(object sender, System.Windows.Forms.PaintEventArgs e) {
-         if (Resources2.StringLookup.eXetBYWEKK(584)) {
+         if (Resources2.StringLookup.IsFlagSet(584)) {
             try {
                System.Drawing.Graphics g = this.CreateGraphics();
-               System.Drawing.Font drawFont = new System.Drawing.Font(Resources2.StringLookup.ehFtIEaaTt(88062), 16);
+               System.Drawing.Font drawFont = new System.Drawing.Font(Resources2.StringLookup.GetString(88062), 16);
                System.Drawing.SolidBrush drawBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                float x;
                float y;
                System.Drawing.StringFormat drawFormat = new System.Drawing.StringFormat();
                string selectednode = "";
-               string path = (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.ehFtIEaaTt(87990));
+               string path = (System.AppDomain.CurrentDomain.BaseDirectory + Resources2.StringLookup.GetString(87990));
                if (System.IO.File.Exists(path)) {
                   try {
                      System.IO.TextReader tr = new System.IO.StreamReader(path);
@@ -527,7 +527,7 @@ namespace CORS_Server {
                   }
                }
                else {
-                  selectednode = Resources2.StringLookup.ehFtIEaaTt(88020);
+                  selectednode = Resources2.StringLookup.GetString(88020);
                }
                x = (this.Size.Width / 2);
                y = (this.Size.Height / 2);
@@ -543,11 +543,11 @@ namespace CORS_Server {
       }
       
       private void OpenUsers(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
-         if (Resources2.StringLookup.eXetBYWEKK(588)) {
+         if (Resources2.StringLookup.IsFlagSet(588)) {
          }
          else {
-            if (((this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(88076)) 
-                        || (this.AuthStatus == Resources2.StringLookup.ehFtIEaaTt(88090)))) {
+            if (((this.AuthStatus == Resources2.StringLookup.GetString(88076)) 
+                        || (this.AuthStatus == Resources2.StringLookup.GetString(88090)))) {
                try {
                   long b1 = System.GC.GetTotalMemory(true);
                   users dgroups = new users();
@@ -566,7 +566,7 @@ namespace CORS_Server {
                }
             }
             else {
-               System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.ehFtIEaaTt(88098));
+               System.Windows.Forms.MessageBox.Show(Resources2.StringLookup.GetString(88098));
             }
          }
       }
@@ -577,7 +577,7 @@ namespace CORS_Server {
       }
       
       private void EditLiveUsers(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
-         if (Resources2.StringLookup.eXetBYWEKK(592)) {
+         if (Resources2.StringLookup.IsFlagSet(592)) {
             try {
                userlivechange usrlivechange = new userlivechange();
                string serverlist = "";
@@ -590,13 +590,13 @@ namespace CORS_Server {
                                        == true) 
                                        && (this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == true))) {
                               serverlist = (serverlist 
-                                          + (this.SessionStore.ew9XziJ8lZ[i].e4IUy9ee15 + Resources2.StringLookup.ehFtIEaaTt(88154)));
+                                          + (this.SessionStore.ew9XziJ8lZ[i].e4IUy9ee15 + Resources2.StringLookup.GetString(88154)));
                            }
                            if (((this.SessionStore.ew9XziJ8lZ[i].eh7UCGPrYS 
                                        == true) 
                                        && (this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == false))) {
                               userlist = (userlist 
-                                          + (this.SessionStore.ew9XziJ8lZ[i].e95UDcDrVN + Resources2.StringLookup.ehFtIEaaTt(88160)));
+                                          + (this.SessionStore.ew9XziJ8lZ[i].e95UDcDrVN + Resources2.StringLookup.GetString(88160)));
                            }
                         }
                      }
@@ -611,7 +611,7 @@ namespace CORS_Server {
                                        == true) 
                                     && (this.SessionStore.eXgUSjcAnu[i].eSZUmMQ8U3 == true)))) {
                            serverlist = (serverlist 
-                                       + (this.SessionStore.eXgUSjcAnu[i].e4IUy9ee15 + Resources2.StringLookup.ehFtIEaaTt(88166)));
+                                       + (this.SessionStore.eXgUSjcAnu[i].e4IUy9ee15 + Resources2.StringLookup.GetString(88166)));
                         }
                      }
                      catch {
