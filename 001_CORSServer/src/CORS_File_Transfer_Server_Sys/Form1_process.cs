@@ -54,58 +54,58 @@ namespace CORS_Server
                 resultsList.Columns.Add(StringLookup.GetString(91754), 60, HorizontalAlignment.Left);
                 if (this.SessionStore != null)
                 {
-                    for (int dzi = 0; dzi < SessionStore.ew9XziJ8lZ.Length; dzi++)
+                    for (int dzi = 0; dzi < SessionStore.PrimarySessions.Length; dzi++)
                     {
                         try
                         {
-                            if (SessionStore.ew9XziJ8lZ[dzi] != null && SessionStore.ew9XziJ8lZ[dzi].eh7UCGPrYS && SessionStore.ew9XziJ8lZ[dzi].eSZUmMQ8U3)
+                            if (SessionStore.PrimarySessions[dzi] != null && SessionStore.PrimarySessions[dzi].IsConnected && SessionStore.PrimarySessions[dzi].IsBase)
                             {
                                 try
                                 {
                                     ListViewItem item = new ListViewItem(dzi.ToString());
                                     item.SubItems.Add("");
-                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].e4IUy9ee15);
+                                    item.SubItems.Add(this.SessionStore.PrimarySessions[dzi].Mount);
                                     item.SubItems.Add("");
-                                    if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 0)
+                                    if (SessionStore.PrimarySessions[dzi].Info.protocoltype == 0)
                                     {
-                                        item.SubItems.Add(SessionStore.ew9XziJ8lZ[dzi].euAUKCBxma);
+                                        item.SubItems.Add(SessionStore.PrimarySessions[dzi].Format);
                                     }
-                                    else if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 1)
+                                    else if (SessionStore.PrimarySessions[dzi].Info.protocoltype == 1)
                                     {
                                         item.SubItems.Add(StringLookup.GetString(91760));
                                     }
-                                    else if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 2)
+                                    else if (SessionStore.PrimarySessions[dzi].Info.protocoltype == 2)
                                     {
                                         item.SubItems.Add(StringLookup.GetString(91770));
                                     }
                                     item.SubItems.Add("");
-                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.ecefx);
-                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.ecefy);
-                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.ecefz);
+                                    item.SubItems.Add(this.SessionStore.PrimarySessions[dzi].Info.ecefx);
+                                    item.SubItems.Add(this.SessionStore.PrimarySessions[dzi].Info.ecefy);
+                                    item.SubItems.Add(this.SessionStore.PrimarySessions[dzi].Info.ecefz);
 
-                                    if (SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.protocoltype == 2)
+                                    if (SessionStore.PrimarySessions[dzi].Info.protocoltype == 2)
                                     {
                                         string gsVal = "";
-                                        if (this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats != null)
+                                        if (this.SessionStore.PrimarySessions[dzi].Info.sats != null)
                                         {
                                             try
                                             {
-                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats.Length; gsNum1++)
+                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.PrimarySessions[dzi].Info.sats.Length; gsNum1++)
                                                 {
-                                                    gsVal += StringLookup.GetString(91786) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.sats[gsNum1] + StringLookup.GetString(91792);
+                                                    gsVal += StringLookup.GetString(91786) + this.SessionStore.PrimarySessions[dzi].Info.sats[gsNum1] + StringLookup.GetString(91792);
                                                 }
                                             }
                                             catch
                                             {
                                             }
                                         }
-                                        if (this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats != null)
+                                        if (this.SessionStore.PrimarySessions[dzi].Info.gsats != null)
                                         {
                                             try
                                             {
-                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats.Length; gsNum1++)
+                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.PrimarySessions[dzi].Info.gsats.Length; gsNum1++)
                                                 {
-                                                    gsVal += StringLookup.GetString(91798) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.gsats[gsNum1] + StringLookup.GetString(91804);
+                                                    gsVal += StringLookup.GetString(91798) + this.SessionStore.PrimarySessions[dzi].Info.gsats[gsNum1] + StringLookup.GetString(91804);
                                                 }
                                             }
                                             catch
@@ -117,13 +117,13 @@ namespace CORS_Server
                                     else
                                     {
                                         string cmrVal = "";
-                                        if (this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats != null)
+                                        if (this.SessionStore.PrimarySessions[dzi].Info.cmrsats != null)
                                         {
                                             try
                                             {
-                                                for (int cmrNum = 0; cmrNum < this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats.Count; cmrNum++)
+                                                for (int cmrNum = 0; cmrNum < this.SessionStore.PrimarySessions[dzi].Info.cmrsats.Count; cmrNum++)
                                                 {
-                                                    cmrVal += StringLookup.GetString(91810) + this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats[cmrNum] + StringLookup.GetString(91816);
+                                                    cmrVal += StringLookup.GetString(91810) + this.SessionStore.PrimarySessions[dzi].Info.cmrsats[cmrNum] + StringLookup.GetString(91816);
                                                 }
                                             }
                                             catch
@@ -131,13 +131,13 @@ namespace CORS_Server
                                             }
                                         }
                                         item.SubItems.Add(
-                                           this.SessionStore.ew9XziJ8lZ[dzi].epnvTbW31k.cmrsats.Count
+                                           this.SessionStore.PrimarySessions[dzi].Info.cmrsats.Count
                                            + StringLookup.GetString(91822)
                                             + cmrVal
                                             );
                                     }
-                                    item.SubItems.Add((DateTime.Now - this.SessionStore.ew9XziJ8lZ[dzi].e34UsCIqjD).TotalHours.ToString());
-                                    if (this.SessionStore.ew9XziJ8lZ[dzi].eSRUZkjN1r == true)
+                                    item.SubItems.Add((DateTime.Now - this.SessionStore.PrimarySessions[dzi].LoginTime).TotalHours.ToString());
+                                    if (this.SessionStore.PrimarySessions[dzi].AutomaticCoordinates == true)
                                     {
                                         item.SubItems.Add(StringLookup.GetString(91828));
                                     }
@@ -145,14 +145,14 @@ namespace CORS_Server
                                     {
                                         item.SubItems.Add(
                                             StringLookup.GetString(91850)
-                                            + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[0]
+                                            + this.SessionStore.PrimarySessions[dzi].PresetCoordinates[0]
                                             + StringLookup.GetString(91880)
-                                            + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[1]
+                                            + this.SessionStore.PrimarySessions[dzi].PresetCoordinates[1]
                                             + StringLookup.GetString(91886)
-                                            + this.SessionStore.ew9XziJ8lZ[dzi].erUUJV801j[2]
+                                            + this.SessionStore.PrimarySessions[dzi].PresetCoordinates[2]
                                             );
                                     }
-                                    item.SubItems.Add(this.SessionStore.ew9XziJ8lZ[dzi].eoaUgIGWAQ.ThreadState.ToString());
+                                    item.SubItems.Add(this.SessionStore.PrimarySessions[dzi].Worker.ThreadState.ToString());
 
                                     this.resultsList.Items.Add(item);
                                 }
@@ -168,58 +168,58 @@ namespace CORS_Server
                         }
                     }
 
-                    for (int dzi = 0; dzi < SessionStore.eXgUSjcAnu.Length; dzi++)
+                    for (int dzi = 0; dzi < SessionStore.SecondarySessions.Length; dzi++)
                     {
                         try
                         {
-                            if (SessionStore.eXgUSjcAnu[dzi] != null && SessionStore.eXgUSjcAnu[dzi].eh7UCGPrYS && SessionStore.eXgUSjcAnu[dzi].eSZUmMQ8U3)
+                            if (SessionStore.SecondarySessions[dzi] != null && SessionStore.SecondarySessions[dzi].IsConnected && SessionStore.SecondarySessions[dzi].IsBase)
                             {
                                 try
                                 {
                                     ListViewItem item = new ListViewItem(dzi.ToString());
                                     item.SubItems.Add("");
-                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].e4IUy9ee15);
+                                    item.SubItems.Add(this.SessionStore.SecondarySessions[dzi].Mount);
                                     item.SubItems.Add("");
-                                    if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 0)
+                                    if (SessionStore.SecondarySessions[dzi].Info.protocoltype == 0)
                                     {
-                                        item.SubItems.Add(SessionStore.eXgUSjcAnu[dzi].euAUKCBxma);
+                                        item.SubItems.Add(SessionStore.SecondarySessions[dzi].Format);
                                     }
-                                    else if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 1)
+                                    else if (SessionStore.SecondarySessions[dzi].Info.protocoltype == 1)
                                     {
                                         item.SubItems.Add(StringLookup.GetString(91958));
                                     }
-                                    else if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 2)
+                                    else if (SessionStore.SecondarySessions[dzi].Info.protocoltype == 2)
                                     {
                                         item.SubItems.Add(StringLookup.GetString(91968));
                                     }
                                     item.SubItems.Add("");
-                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.ecefx);
-                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.ecefy);
-                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.ecefz);
+                                    item.SubItems.Add(this.SessionStore.SecondarySessions[dzi].Info.ecefx);
+                                    item.SubItems.Add(this.SessionStore.SecondarySessions[dzi].Info.ecefy);
+                                    item.SubItems.Add(this.SessionStore.SecondarySessions[dzi].Info.ecefz);
 
-                                    if (SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.protocoltype == 2)
+                                    if (SessionStore.SecondarySessions[dzi].Info.protocoltype == 2)
                                     {
                                         string gsVal = "";
-                                        if (this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats != null)
+                                        if (this.SessionStore.SecondarySessions[dzi].Info.sats != null)
                                         {
                                             try
                                             {
-                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats.Length; gsNum1++)
+                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.SecondarySessions[dzi].Info.sats.Length; gsNum1++)
                                                 {
-                                                    gsVal += StringLookup.GetString(91984) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.sats[gsNum1] + StringLookup.GetString(91990);
+                                                    gsVal += StringLookup.GetString(91984) + this.SessionStore.SecondarySessions[dzi].Info.sats[gsNum1] + StringLookup.GetString(91990);
                                                 }
                                             }
                                             catch
                                             {
                                             }
                                         }
-                                        if (this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats != null)
+                                        if (this.SessionStore.SecondarySessions[dzi].Info.gsats != null)
                                         {
                                             try
                                             {
-                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats.Length; gsNum1++)
+                                                for (int gsNum1 = 0; gsNum1 < this.SessionStore.SecondarySessions[dzi].Info.gsats.Length; gsNum1++)
                                                 {
-                                                    gsVal += StringLookup.GetString(91996) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.gsats[gsNum1] + StringLookup.GetString(92002);
+                                                    gsVal += StringLookup.GetString(91996) + this.SessionStore.SecondarySessions[dzi].Info.gsats[gsNum1] + StringLookup.GetString(92002);
                                                 }
                                             }
                                             catch
@@ -231,13 +231,13 @@ namespace CORS_Server
                                     else
                                     {
                                         string cmrVal = "";
-                                        if (this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats != null)
+                                        if (this.SessionStore.SecondarySessions[dzi].Info.cmrsats != null)
                                         {
                                             try
                                             {
-                                                for (int cmrNum = 0; cmrNum < this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats.Count; cmrNum++)
+                                                for (int cmrNum = 0; cmrNum < this.SessionStore.SecondarySessions[dzi].Info.cmrsats.Count; cmrNum++)
                                                 {
-                                                    cmrVal += StringLookup.GetString(92008) + this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats[cmrNum] + StringLookup.GetString(92014);
+                                                    cmrVal += StringLookup.GetString(92008) + this.SessionStore.SecondarySessions[dzi].Info.cmrsats[cmrNum] + StringLookup.GetString(92014);
                                                 }
                                             }
                                             catch
@@ -245,13 +245,13 @@ namespace CORS_Server
                                             }
                                         }
                                         item.SubItems.Add(
-                                           this.SessionStore.eXgUSjcAnu[dzi].epnvTbW31k.cmrsats.Count
+                                           this.SessionStore.SecondarySessions[dzi].Info.cmrsats.Count
                                            + StringLookup.GetString(92020)
                                             + cmrVal
                                             );
                                     }
-                                    item.SubItems.Add((DateTime.Now - this.SessionStore.eXgUSjcAnu[dzi].e34UsCIqjD).TotalHours.ToString());
-                                    if (this.SessionStore.eXgUSjcAnu[dzi].eSRUZkjN1r == true)
+                                    item.SubItems.Add((DateTime.Now - this.SessionStore.SecondarySessions[dzi].LoginTime).TotalHours.ToString());
+                                    if (this.SessionStore.SecondarySessions[dzi].AutomaticCoordinates == true)
                                     {
                                         item.SubItems.Add(StringLookup.GetString(92026));
                                     }
@@ -259,14 +259,14 @@ namespace CORS_Server
                                     {
                                         item.SubItems.Add(
                                              StringLookup.GetString(92048)
-                                            + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[0]
+                                            + this.SessionStore.SecondarySessions[dzi].PresetCoordinates[0]
                                             + StringLookup.GetString(92078)
-                                            + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[1]
+                                            + this.SessionStore.SecondarySessions[dzi].PresetCoordinates[1]
                                             + StringLookup.GetString(92084)
-                                            + this.SessionStore.eXgUSjcAnu[dzi].erUUJV801j[2]
+                                            + this.SessionStore.SecondarySessions[dzi].PresetCoordinates[2]
                                             );
                                     }
-                                    item.SubItems.Add(this.SessionStore.eXgUSjcAnu[dzi].eoaUgIGWAQ.ThreadState.ToString());
+                                    item.SubItems.Add(this.SessionStore.SecondarySessions[dzi].Worker.ThreadState.ToString());
 
                                     this.resultsList.Items.Add(item);
                                 }
@@ -360,11 +360,11 @@ namespace CORS_Server
         {
             if (SessionStore != null)
             {
-                for (int dzi = 0; dzi < SessionStore.ew9XziJ8lZ.Length; dzi++)
+                for (int dzi = 0; dzi < SessionStore.PrimarySessions.Length; dzi++)
                 {
                     try
                     {
-                        if (SessionStore.ew9XziJ8lZ[dzi] != null && SessionStore.ew9XziJ8lZ[dzi].eh7UCGPrYS && SessionStore.ew9XziJ8lZ[dzi].eSZUmMQ8U3 && e == SessionStore.ew9XziJ8lZ[dzi].e4IUy9ee15)
+                        if (SessionStore.PrimarySessions[dzi] != null && SessionStore.PrimarySessions[dzi].IsConnected && SessionStore.PrimarySessions[dzi].IsBase && e == SessionStore.PrimarySessions[dzi].Mount)
                         {
                             return true;
                         }
@@ -377,9 +377,9 @@ namespace CORS_Server
                 }
                 try
                 {
-                    for (int dzi = 0; dzi < SessionStore.eXgUSjcAnu.Length; dzi++)
+                    for (int dzi = 0; dzi < SessionStore.SecondarySessions.Length; dzi++)
                     {
-                        if (SessionStore.eXgUSjcAnu[dzi] != null && SessionStore.eXgUSjcAnu[dzi].eh7UCGPrYS && SessionStore.eXgUSjcAnu[dzi].eSZUmMQ8U3 && e == SessionStore.eXgUSjcAnu[dzi].e4IUy9ee15)
+                        if (SessionStore.SecondarySessions[dzi] != null && SessionStore.SecondarySessions[dzi].IsConnected && SessionStore.SecondarySessions[dzi].IsBase && e == SessionStore.SecondarySessions[dzi].Mount)
                         {
                             return true;
                         }

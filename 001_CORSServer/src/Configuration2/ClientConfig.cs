@@ -236,17 +236,15 @@ namespace Configuration2
     {
         public bool fbconn;                            // log sessions to the database
         public Form1 mainform;
-        public string egIUwA9cSg = "127.0.0.1";        // listen address
-        public int eiYUPZ3Imw = 2101;                  // listen port
+        public string ListenAddress = "127.0.0.1";
+        public int ListenPort = 2101;
         public bool usepassword;                       // CORSIP usepassword 'YES': rovers must log in
 
         public NtripClient[] PrimarySessions = new NtripClient[100];     // NTRIP connections (sources and rovers)
         public NtripClient[] SecondarySessions = new NtripClient[100];   // raw TCP feeds (DatafromClientAct)
-        public NtripClient[] ew9XziJ8lZ { get { return PrimarySessions; } }
         public NtripClient[] ClientsSTD { get { return PrimarySessions; } }
         public NtripClient[] stationlistGPS { get { return PrimarySessions; } }
         public NtripClient[] stations { get { return PrimarySessions; } }
-        public NtripClient[] eXgUSjcAnu { get { return SecondarySessions; } }
         public NtripClient[] ClientsAdmin { get { return SecondarySessions; } }
         public NtripClient[] stationlist { get { return SecondarySessions; } }
         public NtripClient[] bases { get { return SecondarySessions; } }
@@ -297,23 +295,23 @@ namespace Configuration2
         public void StartListening()
         {
             IPAddress ip;
-            if (!IPAddress.TryParse(egIUwA9cSg, out ip)) ip = IPAddress.Any;
+            if (!IPAddress.TryParse(ListenAddress, out ip)) ip = IPAddress.Any;
             TcpListener l;
             lock (slotLock)
             {
                 if (stopping) return;
                 try
                 {
-                    l = listener = new TcpListener(ip, eiYUPZ3Imw);
+                    l = listener = new TcpListener(ip, ListenPort);
                     l.Start();
                 }
                 catch (Exception ex)
                 {
-                    Debug("NTRIP caster cannot listen on " + ip + ":" + eiYUPZ3Imw + " " + ex.Message);
+                    Debug("NTRIP caster cannot listen on " + ip + ":" + ListenPort + " " + ex.Message);
                     return;
                 }
             }
-            Debug("NTRIP caster listening on " + ip + ":" + eiYUPZ3Imw);
+            Debug("NTRIP caster listening on " + ip + ":" + ListenPort);
             PrimaryTimer.Start();
             try
             {
@@ -383,10 +381,8 @@ namespace Configuration2
             LogClose(s);
         }
 
-        public void ecJXVB9qhM(int i) { ReleaseSlot(i); }
-
         // 5-minute housekeeping: drop dead sessions, refresh the fixed coordinates of live bases from CORSLIST.
-        public void e4bXQaDNjw()
+        public void RefreshSessions()
         {
             foreach (NtripClient[] arr in new[] { PrimarySessions, SecondarySessions })
                 for (int i = 0; i < arr.Length; i++)
@@ -621,7 +617,7 @@ namespace Configuration2
             }
             if (xyz != null && !string.IsNullOrEmpty(xyz[0]))
             {
-                s.erUUJV801j = new[] { xyz[0], xyz[1] ?? "", xyz[2] ?? "" };
+                s.PresetCoordinates = new[] { xyz[0], xyz[1] ?? "", xyz[2] ?? "" };
                 s.custom_coords = true;
             }
             else
@@ -839,7 +835,7 @@ namespace Configuration2
         {
             xyz = new double[3];
             if (!b.iscors) { xyz = new[] { b.Latitude, b.Longitude, b.Height }; return b.Latitude != 0 || b.Longitude != 0; }
-            string[] t = b.custom_coords ? b.erUUJV801j : new[] { b.Info.ecefx, b.Info.ecefy, b.Info.ecefz };
+            string[] t = b.custom_coords ? b.PresetCoordinates : new[] { b.Info.ecefx, b.Info.ecefy, b.Info.ecefz };
             return ParseNumber(t[0], out xyz[0]) && ParseNumber(t[1], out xyz[1]) && ParseNumber(t[2], out xyz[2]);
         }
 

@@ -22,10 +22,10 @@ namespace CORS_Server
         public TcpClient Client;
         public NetworkStream Stream;
         public long BytesIn, BytesOut, totalbytesProcessRTCM;
-        public long emOUFvatlY, eMmUNXAWYT, eU7U4BThVq, eHhUoRCdu2;   // snapshots and rates of Form1's 5-minute housekeeping
+        public long LastBytesIn, LastBytesOut, BytesOutRate, BytesInRate;   // snapshots and rates of Form1's 5-minute housekeeping
         public StreamInfo Info = new StreamInfo();
-        public bool custom_coords;               // fixed coordinates from CORSLIST in erUUJV801j
-        public string[] erUUJV801j = { "", "", "" };
+        public bool custom_coords;               // fixed coordinates from CORSLIST in PresetCoordinates
+        public string[] PresetCoordinates = { "", "", "" };
         public bool iscors = true;               // false: position is Latitude/Longitude/Height (raw feed, CORSLIST)
         public double Latitude, Longitude, Height, precision, rtkLength;   // ECEF X, Y, Z: the readers pass them to ToGeocentric
         public string latitude = "", longitude = "";   // a rover's NMEA ddmm.mmm / dddmm.mmm
@@ -73,45 +73,33 @@ namespace CORS_Server
             get { try { return Client != null && Client.Client != null && Client.Connected; } catch { return false; } }
         }
 
-        public bool eh7UCGPrYS { get { return IsConnected; } set { IsConnected = value; } }
         public bool isConnectedSTD { get { return IsConnected && settings.protocoltype != Configuration2.PROTOCOLTYPE.TCPIP; } }
         public bool online { get { return IsConnected; } }
         public bool isActive { get { return IsConnected; } }
-        public bool eSZUmMQ8U3 { get { return IsBase; } }
         public bool isRTCMstream { get { return IsBase; } }
         public bool isBase { get { return IsBase; } }
-        public bool efPUeZcoQm { get { return IsActive; } set { IsActive = value; } }
         public bool sendok { get { return IsActive; } }
-        public string e4IUy9ee15 { get { return Mount; } set { Mount = value ?? ""; } }
         public string mymountpoint { get { return Mount; } }
         public string stationid { get { return Mount; } }
         public string name { get { return Mount; } }
         public string siteShortName { get { return Mount; } }
         public string siteLongName { get { return Mount; } }
         public string stationname { get { return Mount; } }
-        public string e95UDcDrVN { get { return User; } }
         public string id { get { return User; } }
-        public string euAUKCBxma { get { return Format; } }
         public string streamformat { get { return Format; } }
         public string protocolname { get { return Format; } }
-        public DateTime e34UsCIqjD { get { return LoginTime; } }
         public DateTime logintime { get { return LoginTime; } }
         public DateTime lastSeen { get { return LoginTime; } }
-        public Thread eoaUgIGWAQ { get { return Worker; } }
-        public TcpClient eQXUtCnAYI { get { return Client; } }
         public TcpClient SERVER_CLIENT { get { return Client; } }
-        public long eGZUYrEptF { get { return BytesIn; } }
         public long totalbytesProcessed { get { return BytesIn; } }
-        public long eYBUx3ocSl { get { return BytesOut; } }
         public long bytessent { get { return BytesOut; } }
-        public StreamInfo epnvTbW31k { get { return Info; } }
         public StreamInfo ntripresultObject { get { return Info; } }
         public StreamInfo atcan { get { return Info; } }
         public StreamInfo ecef { get { return Info; } }
-        public bool eSRUZkjN1r { get { return !custom_coords; } }
-        public string presetx { get { return erUUJV801j[0]; } }
-        public string presety { get { return erUUJV801j[1]; } }
-        public string presetz { get { return erUUJV801j[2]; } }
+        public bool AutomaticCoordinates { get { return !custom_coords; } }
+        public string presetx { get { return PresetCoordinates[0]; } }
+        public string presety { get { return PresetCoordinates[1]; } }
+        public string presetz { get { return PresetCoordinates[2]; } }
         public double lon { get { return Latitude; } }    // roversonline writes lon:lat:alt, which rovers_send passes to ToGeocentric as X, Y, Z
         public double lat { get { return Longitude; } }
         public double alt { get { return Height; } }
@@ -134,9 +122,9 @@ namespace CORS_Server
             {
                 StationSettings s = new StationSettings();
                 s.protocoltype = Connection;
-                s.ecefx = custom_coords ? erUUJV801j[0] : Info.ecefx;
-                s.ecefy = custom_coords ? erUUJV801j[1] : Info.ecefy;
-                s.ecefz = custom_coords ? erUUJV801j[2] : Info.ecefz;
+                s.ecefx = custom_coords ? PresetCoordinates[0] : Info.ecefx;
+                s.ecefy = custom_coords ? PresetCoordinates[1] : Info.ecefy;
+                s.ecefz = custom_coords ? PresetCoordinates[2] : Info.ecefz;
                 return s;
             }
         }
@@ -153,7 +141,6 @@ namespace CORS_Server
             return true;
         }
 
-        public void enlUcGymvd() { Close(); }
 
         internal void CloseSocket()
         {

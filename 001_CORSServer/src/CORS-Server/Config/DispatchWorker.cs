@@ -13,7 +13,7 @@ namespace Config
         public static string AppDirectory;
         public static FirebirdDataAccess ServerConfig;
         public static FirebirdDataSync RequestProcessor;
-        public static etJEZHnFVjkqVoehVJ.ServerRunner ServerRunner;
+        public static ServerRunner ServerRunner;
         public static Thread workerThread;
         public static List<eSPW5QYheuNmv0X6FCK.PendingRequest> pendingRequests;
         public static List<string> logEntries;
@@ -59,7 +59,7 @@ namespace Config
 
         public static void RunServer()
         {
-            ServerRunner = new etJEZHnFVjkqVoehVJ.ServerRunner();
+            ServerRunner = new ServerRunner();
             ServerRunner.Run();
         }
     }

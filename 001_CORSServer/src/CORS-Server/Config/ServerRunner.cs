@@ -2,7 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using jabber.client;
 
-namespace etJEZHnFVjkqVoehVJ
+namespace Config
 {
     // Instant-message notifier: an XMPP client logged in with the mail account of cors.ini on its mail server. Execute queues a
     // message; Run, on the dispatch worker's thread, delivers the queue.

@@ -58,9 +58,9 @@ namespace CORS_Server {
                   adapter.Fill(ds);
                   System.Data.DataRowCollection thisdao = ds.Tables[0].Rows;
                   foreach (System.Data.DataRow word in thisdao) {
-                     this.SessionStore.egIUwA9cSg = word[Resources2.StringLookup.GetString(87184)].ToString();
+                     this.SessionStore.ListenAddress = word[Resources2.StringLookup.GetString(87184)].ToString();
                      this.LastStatusMessage = word[Resources2.StringLookup.GetString(87204)].ToString();
-                     this.SessionStore.eiYUPZ3Imw = System.Convert.ToInt16(word[Resources2.StringLookup.GetString(87224)].ToString());
+                     this.SessionStore.ListenPort = System.Convert.ToInt16(word[Resources2.StringLookup.GetString(87224)].ToString());
                      word[Resources2.StringLookup.GetString(87236)].ToString();
                   }
                   adapter.Dispose();
@@ -188,27 +188,27 @@ namespace CORS_Server {
             try {
                if ((this.SessionStore != null)) {
                   for (int i = 0; (i 
-                              < this.SessionStore.ew9XziJ8lZ.Length); i = (i + 1)) {
-                     if ((this.SessionStore.ew9XziJ8lZ[i] != null)) {
-                        this.SessionStore.ew9XziJ8lZ[i].eU7U4BThVq = ((this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl 
-                                    - this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT) / 300);
-                        this.SessionStore.ew9XziJ8lZ[i].eHhUoRCdu2 = ((this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF 
-                                    - this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY) / 300);
-                        if ((((this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY == this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF) 
-                                    && (this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT == this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl)))) {
+                              < this.SessionStore.PrimarySessions.Length); i = (i + 1)) {
+                     if ((this.SessionStore.PrimarySessions[i] != null)) {
+                        this.SessionStore.PrimarySessions[i].BytesOutRate = ((this.SessionStore.PrimarySessions[i].BytesOut 
+                                    - this.SessionStore.PrimarySessions[i].LastBytesOut) / 300);
+                        this.SessionStore.PrimarySessions[i].BytesInRate = ((this.SessionStore.PrimarySessions[i].BytesIn 
+                                    - this.SessionStore.PrimarySessions[i].LastBytesIn) / 300);
+                        if ((((this.SessionStore.PrimarySessions[i].LastBytesIn == this.SessionStore.PrimarySessions[i].BytesIn) 
+                                    && (this.SessionStore.PrimarySessions[i].LastBytesOut == this.SessionStore.PrimarySessions[i].BytesOut)))) {
                            try {
-                              if (((this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == false) 
-                                          && (this.SessionStore.ew9XziJ8lZ[i].eQXUtCnAYI.Connected == false))) {
-                                 this.SessionStore.ecJXVB9qhM(i);
-                                 this.SessionStore.ew9XziJ8lZ[i].eh7UCGPrYS = false;
-                                 this.SessionStore.ew9XziJ8lZ[i].efPUeZcoQm = false;
-                                 this.SessionStore.ew9XziJ8lZ[i].enlUcGymvd();
-                                 this.SessionStore.ew9XziJ8lZ[i] = null;
+                              if (((this.SessionStore.PrimarySessions[i].IsBase == false) 
+                                          && (this.SessionStore.PrimarySessions[i].Client.Connected == false))) {
+                                 this.SessionStore.ReleaseSlot(i);
+                                 this.SessionStore.PrimarySessions[i].IsConnected = false;
+                                 this.SessionStore.PrimarySessions[i].IsActive = false;
+                                 this.SessionStore.PrimarySessions[i].Close();
+                                 this.SessionStore.PrimarySessions[i] = null;
                               }
                               else {
-                                 if ((this.SessionStore.ew9XziJ8lZ[i] != null)) {
-                                    this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY = this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF;
-                                    this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT = this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl;
+                                 if ((this.SessionStore.PrimarySessions[i] != null)) {
+                                    this.SessionStore.PrimarySessions[i].LastBytesIn = this.SessionStore.PrimarySessions[i].BytesIn;
+                                    this.SessionStore.PrimarySessions[i].LastBytesOut = this.SessionStore.PrimarySessions[i].BytesOut;
                                  }
                               }
                            }
@@ -224,25 +224,25 @@ namespace CORS_Server {
             try {
                if ((this.SessionStore != null)) {
                   for (int i = 0; (i 
-                              < this.SessionStore.eXgUSjcAnu.Length); i = (i + 1)) {
-                     if ((this.SessionStore.eXgUSjcAnu[i] != null)) {
-                        this.SessionStore.eXgUSjcAnu[i].eU7U4BThVq = ((this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl 
-                                    - this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT) / 300);
-                        this.SessionStore.eXgUSjcAnu[i].eHhUoRCdu2 = ((this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF 
-                                    - this.SessionStore.eXgUSjcAnu[i].emOUFvatlY) / 300);
-                        if ((((this.SessionStore.eXgUSjcAnu[i].emOUFvatlY == this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF) 
-                                    && (this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT == this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl)))) {
-                           this.SessionStore.eXgUSjcAnu[i].eh7UCGPrYS = false;
+                              < this.SessionStore.SecondarySessions.Length); i = (i + 1)) {
+                     if ((this.SessionStore.SecondarySessions[i] != null)) {
+                        this.SessionStore.SecondarySessions[i].BytesOutRate = ((this.SessionStore.SecondarySessions[i].BytesOut 
+                                    - this.SessionStore.SecondarySessions[i].LastBytesOut) / 300);
+                        this.SessionStore.SecondarySessions[i].BytesInRate = ((this.SessionStore.SecondarySessions[i].BytesIn 
+                                    - this.SessionStore.SecondarySessions[i].LastBytesIn) / 300);
+                        if ((((this.SessionStore.SecondarySessions[i].LastBytesIn == this.SessionStore.SecondarySessions[i].BytesIn) 
+                                    && (this.SessionStore.SecondarySessions[i].LastBytesOut == this.SessionStore.SecondarySessions[i].BytesOut)))) {
+                           this.SessionStore.SecondarySessions[i].IsConnected = false;
                            try {
-                              this.SessionStore.eXgUSjcAnu[i].enlUcGymvd();
-                              this.SessionStore.eXgUSjcAnu[i] = null;
+                              this.SessionStore.SecondarySessions[i].Close();
+                              this.SessionStore.SecondarySessions[i] = null;
                            }
                            catch {
                            }
                         }
-                        if ((this.SessionStore.eXgUSjcAnu[i] != null)) {
-                           this.SessionStore.eXgUSjcAnu[i].emOUFvatlY = this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF;
-                           this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT = this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl;
+                        if ((this.SessionStore.SecondarySessions[i] != null)) {
+                           this.SessionStore.SecondarySessions[i].LastBytesIn = this.SessionStore.SecondarySessions[i].BytesIn;
+                           this.SessionStore.SecondarySessions[i].LastBytesOut = this.SessionStore.SecondarySessions[i].BytesOut;
                         }
                      }
                   }
@@ -252,7 +252,7 @@ namespace CORS_Server {
             }
             this.intotebug(Resources2.StringLookup.GetString(87256));
             try {
-               this.SessionStore.e4bXQaDNjw();
+               this.SessionStore.RefreshSessions();
             }
             catch {
             }
@@ -270,23 +270,23 @@ namespace CORS_Server {
          try {
             if ((this.SessionStore != null)) {
                for (int i = 0; (i 
-                           < this.SessionStore.ew9XziJ8lZ.Length); i = (i + 1)) {
-                  if ((this.SessionStore.ew9XziJ8lZ[i] != null)) {
-                     if (((this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY 
-                                 == this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF) 
-                                 && (this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT 
-                                    == this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl))) {
+                           < this.SessionStore.PrimarySessions.Length); i = (i + 1)) {
+                  if ((this.SessionStore.PrimarySessions[i] != null)) {
+                     if (((this.SessionStore.PrimarySessions[i].LastBytesIn 
+                                 == this.SessionStore.PrimarySessions[i].BytesIn) 
+                                 && (this.SessionStore.PrimarySessions[i].LastBytesOut 
+                                    == this.SessionStore.PrimarySessions[i].BytesOut))) {
                         try {
-                           if ((this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == true)) {
-                              Config.DispatchWorker.logEntries.Add(this.SessionStore.ew9XziJ8lZ[i].e4IUy9ee15);
+                           if ((this.SessionStore.PrimarySessions[i].IsBase == true)) {
+                              Config.DispatchWorker.logEntries.Add(this.SessionStore.PrimarySessions[i].Mount);
                            }
                         }
                         catch {
                         }
                      }
-                     if ((this.SessionStore.ew9XziJ8lZ[i] != null)) {
-                        this.SessionStore.ew9XziJ8lZ[i].emOUFvatlY = this.SessionStore.ew9XziJ8lZ[i].eGZUYrEptF;
-                        this.SessionStore.ew9XziJ8lZ[i].eMmUNXAWYT = this.SessionStore.ew9XziJ8lZ[i].eYBUx3ocSl;
+                     if ((this.SessionStore.PrimarySessions[i] != null)) {
+                        this.SessionStore.PrimarySessions[i].LastBytesIn = this.SessionStore.PrimarySessions[i].BytesIn;
+                        this.SessionStore.PrimarySessions[i].LastBytesOut = this.SessionStore.PrimarySessions[i].BytesOut;
                      }
                   }
                }
@@ -297,17 +297,17 @@ namespace CORS_Server {
          try {
             if ((this.SessionStore != null)) {
                for (int i = 0; (i 
-                           < this.SessionStore.eXgUSjcAnu.Length); i = (i + 1)) {
-                  if ((this.SessionStore.eXgUSjcAnu[i] != null)) {
-                     if (((this.SessionStore.eXgUSjcAnu[i].emOUFvatlY 
-                                 == this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF) 
-                                 && (this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT 
-                                    == this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl))) {
-                        Config.DispatchWorker.logEntries.Add(this.SessionStore.eXgUSjcAnu[i].e4IUy9ee15);
+                           < this.SessionStore.SecondarySessions.Length); i = (i + 1)) {
+                  if ((this.SessionStore.SecondarySessions[i] != null)) {
+                     if (((this.SessionStore.SecondarySessions[i].LastBytesIn 
+                                 == this.SessionStore.SecondarySessions[i].BytesIn) 
+                                 && (this.SessionStore.SecondarySessions[i].LastBytesOut 
+                                    == this.SessionStore.SecondarySessions[i].BytesOut))) {
+                        Config.DispatchWorker.logEntries.Add(this.SessionStore.SecondarySessions[i].Mount);
                      }
-                     if ((this.SessionStore.eXgUSjcAnu[i] != null)) {
-                        this.SessionStore.eXgUSjcAnu[i].emOUFvatlY = this.SessionStore.eXgUSjcAnu[i].eGZUYrEptF;
-                        this.SessionStore.eXgUSjcAnu[i].eMmUNXAWYT = this.SessionStore.eXgUSjcAnu[i].eYBUx3ocSl;
+                     if ((this.SessionStore.SecondarySessions[i] != null)) {
+                        this.SessionStore.SecondarySessions[i].LastBytesIn = this.SessionStore.SecondarySessions[i].BytesIn;
+                        this.SessionStore.SecondarySessions[i].LastBytesOut = this.SessionStore.SecondarySessions[i].BytesOut;
                      }
                   }
                }
@@ -583,20 +583,20 @@ namespace CORS_Server {
                string serverlist = "";
                string userlist = "";
                if ((this.SessionStore != null)) {
-                  for (int i = 0; (i < this.SessionStore.ew9XziJ8lZ.Length); i = (i + 1)) {
+                  for (int i = 0; (i < this.SessionStore.PrimarySessions.Length); i = (i + 1)) {
                      try {
-                        if ((this.SessionStore.ew9XziJ8lZ != null)) {
-                           if (((this.SessionStore.ew9XziJ8lZ[i].eh7UCGPrYS 
+                        if ((this.SessionStore.PrimarySessions != null)) {
+                           if (((this.SessionStore.PrimarySessions[i].IsConnected 
                                        == true) 
-                                       && (this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == true))) {
+                                       && (this.SessionStore.PrimarySessions[i].IsBase == true))) {
                               serverlist = (serverlist 
-                                          + (this.SessionStore.ew9XziJ8lZ[i].e4IUy9ee15 + Resources2.StringLookup.GetString(88154)));
+                                          + (this.SessionStore.PrimarySessions[i].Mount + Resources2.StringLookup.GetString(88154)));
                            }
-                           if (((this.SessionStore.ew9XziJ8lZ[i].eh7UCGPrYS 
+                           if (((this.SessionStore.PrimarySessions[i].IsConnected 
                                        == true) 
-                                       && (this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == false))) {
+                                       && (this.SessionStore.PrimarySessions[i].IsBase == false))) {
                               userlist = (userlist 
-                                          + (this.SessionStore.ew9XziJ8lZ[i].e95UDcDrVN + Resources2.StringLookup.GetString(88160)));
+                                          + (this.SessionStore.PrimarySessions[i].User + Resources2.StringLookup.GetString(88160)));
                            }
                         }
                      }
@@ -604,14 +604,14 @@ namespace CORS_Server {
                      }
                   }
                   for (int i = 0; (i 
-                              < this.SessionStore.eXgUSjcAnu.Length); i = (i + 1)) {
+                              < this.SessionStore.SecondarySessions.Length); i = (i + 1)) {
                      try {
-                        if (((this.SessionStore.eXgUSjcAnu != null) 
-                                    && ((this.SessionStore.eXgUSjcAnu[i].eh7UCGPrYS 
+                        if (((this.SessionStore.SecondarySessions != null) 
+                                    && ((this.SessionStore.SecondarySessions[i].IsConnected 
                                        == true) 
-                                    && (this.SessionStore.eXgUSjcAnu[i].eSZUmMQ8U3 == true)))) {
+                                    && (this.SessionStore.SecondarySessions[i].IsBase == true)))) {
                            serverlist = (serverlist 
-                                       + (this.SessionStore.eXgUSjcAnu[i].e4IUy9ee15 + Resources2.StringLookup.GetString(88166)));
+                                       + (this.SessionStore.SecondarySessions[i].Mount + Resources2.StringLookup.GetString(88166)));
                         }
                      }
                      catch {
@@ -625,13 +625,13 @@ namespace CORS_Server {
                   if (((usrlivechange.clienttochange != "") 
                               && (usrlivechange.newcosrs != ""))) {
                      for (int i = 0; (i 
-                                 < this.SessionStore.ew9XziJ8lZ.Length); i = (i + 1)) {
+                                 < this.SessionStore.PrimarySessions.Length); i = (i + 1)) {
                         try {
-                           if (((this.SessionStore.ew9XziJ8lZ[i] != null) 
-                                       && ((this.SessionStore.ew9XziJ8lZ[i].eSZUmMQ8U3 == false) 
-                                       && (this.SessionStore.ew9XziJ8lZ[i].e95UDcDrVN 
+                           if (((this.SessionStore.PrimarySessions[i] != null) 
+                                       && ((this.SessionStore.PrimarySessions[i].IsBase == false) 
+                                       && (this.SessionStore.PrimarySessions[i].User 
                                           == usrlivechange.clienttochange)))) {
-                              this.SessionStore.ew9XziJ8lZ[i].e4IUy9ee15 = usrlivechange.newcosrs;
+                              this.SessionStore.PrimarySessions[i].Mount = usrlivechange.newcosrs;
                            }
                         }
                         catch {
