@@ -698,7 +698,7 @@ namespace Configuration2
             try
             {
                 DateTime now = DateTime.Now;
-                eSPW5QYheuNmv0X6FCK.PendingRequest r = new eSPW5QYheuNmv0X6FCK.PendingRequest();
+                Config.PendingRequest r = new Config.PendingRequest();
                 r.Date = now.ToString("MM-dd-yyyy", Inv);
                 r.Time = now.ToString("HH:mm:ss", Inv);
                 r.Station = station;

@@ -15,7 +15,7 @@ namespace Config
         public static FirebirdDataSync RequestProcessor;
         public static ServerRunner ServerRunner;
         public static Thread workerThread;
-        public static List<eSPW5QYheuNmv0X6FCK.PendingRequest> pendingRequests;
+        public static List<PendingRequest> pendingRequests;
         public static List<string> logEntries;
 
         static DispatchWorker()
@@ -23,7 +23,7 @@ namespace Config
             AppDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace(StringLookup.Get(126242), "");
             ServerConfig = new FirebirdDataAccess();
             RequestProcessor = new FirebirdDataSync();
-            pendingRequests = new List<eSPW5QYheuNmv0X6FCK.PendingRequest>();
+            pendingRequests = new List<PendingRequest>();
             logEntries = new List<string>();
         }
 
@@ -34,7 +34,7 @@ namespace Config
             {
                 while (pendingRequests.Count > 0)
                 {
-                    eSPW5QYheuNmv0X6FCK.PendingRequest request;
+                    PendingRequest request;
                     lock (pendingRequests)
                     {
                         request = pendingRequests[0];

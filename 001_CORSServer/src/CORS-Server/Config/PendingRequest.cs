@@ -1,4 +1,4 @@
-namespace eSPW5QYheuNmv0X6FCK
+namespace Config
 {
     // An event of the caster waiting in DispatchWorker.pendingRequests; ProcessQueue writes it to CORSMESSAGEPST.
     internal class PendingRequest
