@@ -30,7 +30,7 @@ namespace CORS_Server.Tests
             finally { timer.Interval = period; }
         }
 
-        // Housekeeping (J18) with the event flush (J21): each pass writes the caster's queued events to CORSMESSAGEPST and closes a
+        // Housekeeping with the event flush: each pass writes the caster's queued events to CORSMESSAGEPST and closes a
         // direct-port feed that has sent nothing since the previous pass.
         [Fact]
         public void HousekeepingFlushesEventsAndClosesFeedsSilentSinceTheLastPass()
@@ -76,7 +76,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // Station monitor (J19) and the instant-message notifier (J22): a CORSLIST station marked online that is not live is set
+        // Station monitor and the instant-message notifier: a CORSLIST station marked online that is not live is set
         // offline, each of its contacts gets a mail, a gmail.com contact also an XMPP message through the dispatch worker's
         // ServerRunner (the mail server of cors.ini, 127.0.0.1:5222, SASL PLAIN with its mail account); a live station marked offline
         // comes back online.
@@ -143,7 +143,7 @@ namespace CORS_Server.Tests
             return text.ToString();
         }
 
-        // Daily report (J20): with cors.ini line 14 (senddailyreport) YES the start-up starts the daily timer; when it fires, each
+        // Daily report: with cors.ini line 14 (senddailyreport) YES the start-up starts the daily timer; when it fires, each
         // subscriber gets an HTML report of yesterday's caster events (userslog/<user>.txt) mailed as an attachment, an account
         // expiring in 5 days is warned, and the run is logged in Report.txt.
         [Fact]

@@ -9,13 +9,13 @@ using Xunit;
 
 namespace CORS_Server.Tests
 {
-    // The settings dialogs of the main window (J37-J39), each opened with its ribbon button; what they save is read back where
+    // The settings dialogs of the main window, each opened with its ribbon button; what they save is read back where
     // the program reads it: the web server's settings rows, cors.ini at the next start, the caster's address row when the caster
     // starts, the password-protection flag at the next start's login, the database path file when the main window opens its
     // database.
     public class DialogTests
     {
-        // J37 Web server settings: OK saves the user name, the password and the authentication flag in the three FSE20_SETTINGS rows.
+        // Web server settings: OK saves the user name, the password and the authentication flag in the three FSE20_SETTINGS rows.
         [Fact]
         public void WebServerSettingsOkUpdatesTheThreeRows()
         {
@@ -180,7 +180,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // System preferences (issue 15: the database path saved there did not reach the main window): the database saved in
+        // System preferences: the database saved in
         // myfile.ini is the one the main window opens from its next start: the caster starts on the port of that database's
         // CORSIP row.
         [Fact]

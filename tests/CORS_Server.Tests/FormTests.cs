@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CORS_Server.Tests
 {
-    // The forms of the main window (J31-J36), each opened with its ribbon button and used as a user uses it. Users, CORS stations
+    // The forms of the main window, each opened with its ribbon button and used as a user uses it. Users, CORS stations
     // and Add a CORS station need the operator's rights: the start-up login (CORSIP password protection on, admin/admin).
     public class FormTests
     {
@@ -37,7 +37,7 @@ namespace CORS_Server.Tests
             finally { TestDb.Execute("UPDATE CORSIP SET USEPASSWORD = 'NO' WHERE ID = 1"); }
         }
 
-        // J31 Select database: a new database with its tables, a backup of it, the backup restored into another file; "Set default"
+        // Select database: a new database with its tables, a backup of it, the backup restored into another file; "Set default"
         // keeps the path in defaultdb, where the next dialog finds it.
         [Fact]
         public void SelectDatabaseCreatesBacksUpRestoresAndSetsTheDefault()
@@ -94,7 +94,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J32 Coordinate tools: latitude DDMM.mmmm and longitude DDDMM.mmmm, typed with a point, to transverse Mercator (central
+        // Coordinate tools: latitude DDMM.mmmm and longitude DDDMM.mmmm, typed with a point, to transverse Mercator (central
         // meridian 0) easting and northing, shown in the program's culture; the same in a culture with decimal points.
         [Fact]
         public void CoordinateToolsConvertToEastingAndNorthing()
@@ -124,7 +124,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J33 CORS stations: Submit before New does nothing; New, the station's fields, Submit: the station is added and listed;
+        // CORS stations: Submit before New does nothing; New, the station's fields, Submit: the station is added and listed;
         // selected, it fills the tabs; Delete removes it and leaves the other stations.
         [Fact]
         public void CorsStationsAddListSelectAndDeleteAStation()
@@ -177,7 +177,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J33 Statistics of a station (issue 14: the Single share was never shown): the shares of its EPOCHS by fix quality.
+        // Statistics of a station: the shares of its EPOCHS by fix quality, the Single share among them.
         [Fact]
         public void CorsStatisticsShowTheShareOfEachFixQuality()
         {
@@ -217,10 +217,10 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J34 Users: a subscriber added with "Save / Update" (her surname with an apostrophe; Save pressed twice adds her once) is
+        // Users: a subscriber added with "Save / Update" (her surname with an apostrophe; Save pressed twice adds her once) is
         // listed and gets the welcome mail (mails/welcome.txt filled in).
-        // Issue 10: Close (btExit) closes the dialog without an exception and keeps the change; the main window stays usable, and
-        // Users opened again lists the subscriber. Issue 18: her update (WHERE USERNO) leaves the operator's row as it was, and the
+        // Close (btExit) closes the dialog without an exception and keeps the change; the main window stays usable, and
+        // Users opened again lists the subscriber. Her update (WHERE USERNO) leaves the operator's row as it was, and the
         // operator logs in again.
         [Fact]
         public void UsersAddsASubscriberMailsTheWelcomeAndCloseKeepsIt()
@@ -285,7 +285,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J34 Users, issue 11: the positions the caster logs for a rover (ROVERMOVE, queued on its rover timer) are shown in the rover
+        // Users: the positions the caster logs for a rover (ROVERMOVE, queued on its rover timer) are shown in the rover
         // logs and exported as KML, one Placemark a row at the rover's position (written in the program's culture).
         [Fact]
         public void UsersExportTheRoverPositionsTheCasterLoggedAsKml()
@@ -342,7 +342,7 @@ namespace CORS_Server.Tests
             Assert.Contains("<description><![CDATA[KMLB | Sats = 08]]></description>", text);
         }
 
-        // J35 Administrators (issue 12: the lists showed only their ID column): the three lists have their columns; a user of the
+        // Administrators: the three lists have all their columns; a user of the
         // "S Users" list gets a service assigned: one AIRPORTDUTIES row, listed among the user's duties; removed, it goes, and
         // another user's duty of the same service stays.
         [Fact]
@@ -383,8 +383,8 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J36 Mass e-mail: All lists the subscribers, Send Email mails each listed address once; Expired lists the accounts past
-        // their end date (issue 13: it stopped with a date error at an account without one).
+        // Mass e-mail: All lists the subscribers, Send Email mails each listed address once; Expired lists the accounts past
+        // their end date, past an account without one.
         [Fact]
         public void MassEmailMailsTheListedSubscribersAndListsTheExpired()
         {

@@ -19,7 +19,7 @@ namespace CORS_Server.Tests
 
         static TcpClient Base(string mount) { return Ntrip.Base(Port, mount, 4608954.080, 2025655.587, 3903012.224); }
 
-        // J1, J2: the splash shows during the start and closes itself; then the main window shows with its ribbon.
+        // The splash shows during the start and closes itself; then the main window shows with its ribbon.
         [Fact]
         public void StartShowsTheSplashThenTheMainWindowWithItsRibbon()
         {
@@ -48,7 +48,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J3: with CORSIP.USEPASSWORD = 'YES' the start-up login asks again after a wrong password until an account matches; the
+        // With CORSIP.USEPASSWORD = 'YES' the start-up login asks again after a wrong password until an account matches; the
         // operator (USERS.PASSWORD) may then open Users, a subscriber (USERS.PASS) is told that admin rights are required.
         [Fact]
         public void LoginAsksUntilAnAccountMatchesAndOnlyTheOperatorOpensUsers()
@@ -93,7 +93,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J4, J21: closing the main window asks for confirmation, stops the caster (its port is free again), writes the events the
+        // Closing the main window asks for confirmation, stops the caster (its port is free again), writes the events the
         // caster queued to CORSMESSAGEPST, and leaves no thread of the program that keeps the process alive (the dispatch worker).
         [Fact]
         public void CloseStopsTheCasterAndSavesItsQueuedEvents()
@@ -141,7 +141,7 @@ namespace CORS_Server.Tests
             return columns;
         }
 
-        // J6: the main window draws the first line of titletext.txt (program folder) in its middle, black Arial 16 on AliceBlue.
+        // The main window draws the first line of titletext.txt (program folder) in its middle, black Arial 16 on AliceBlue.
         // The program reads AppDomain.BaseDirectory + "titletext.txt": the test host's BaseDirectory has no closing separator, so the
         // file the test writes is where the program looks for it (put back in finally).
         [Fact]
@@ -194,7 +194,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J7: "Debug messages" opens the pane; what the caster's threads write appears in it, always set on the UI thread.
+        // "Debug messages" opens the pane; what the caster's threads write appears in it, always set on the UI thread.
         [Fact]
         public void DebugPaneShowsTheWorkersMessagesOnTheUiThread()
         {
@@ -223,7 +223,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J8: the "CORS" button opens the Customize window listing the ribbon's commands; "Save host name" writes the host name to
+        // The "CORS" button opens the Customize window listing the ribbon's commands; "Save host name" writes the host name to
         // hostname.txt in the program's working folder.
         [Fact]
         public void CorsButtonListsTheCommandsAndSaveHostNameWritesIt()

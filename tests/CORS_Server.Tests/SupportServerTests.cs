@@ -63,7 +63,7 @@ namespace CORS_Server.Tests
 
         static double Number(string text) { return double.Parse(text.Trim(), CultureInfo.CurrentCulture); }
 
-        // J12 and issue item 7: Start while another program holds the port tells why it does not listen and can be pressed again;
+        // Start while another program holds the port tells why it does not listen and can be pressed again;
         // Start, Stop (the port is free, "Web server halted"), Start again: it listens again.
         [Fact]
         public void StartStopStartServesClientsEachTime()
@@ -102,9 +102,9 @@ namespace CORS_Server.Tests
             }
         }
 
-        // J14 with the caster running (it starts the support server), a live base and a rover sending its GGA: a base account logs
-        // in; PING, BASES (the live base, its position), ROVERS (the rover at its latitude and longitude: issue item 4), INBOX (no
-        // transaction error: issue item 9) and POS (the rover's last ROVERMOVE position, NMEA in the program's number format).
+        // With the caster running (it starts the support server), a live base and a rover sending its GGA: a base account logs
+        // in; PING, BASES (the live base, its position), ROVERS (the rover at its latitude and longitude), INBOX (no
+        // transaction error) and POS (the rover's last ROVERMOVE position, NMEA in the program's number format).
         [Fact]
         public void BaseAccountGetsTheLiveBasesRoversAndPositions()
         {
@@ -201,7 +201,7 @@ namespace CORS_Server.Tests
             }
         }
 
-        // Issue item 8: clients logging in at the same moment all get in, round after round, and a later login too.
+        // Clients logging in at the same moment all get in, round after round, and a later login too.
         [Fact]
         public void SimultaneousLoginsAllSucceed()
         {
