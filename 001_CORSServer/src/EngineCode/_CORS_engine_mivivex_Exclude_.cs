@@ -10,26 +10,26 @@ namespace CORS_Server
   {
     private void LoadRecordsCommand(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs args)
     {
-      if (Resources2.StringLookup.IsSet((int)596))
+      if (Resources2.StringLookup.IsSet(596))
       {
         try
         {
-          currentView = Resources2.StringLookup.GetString((int)88172);
+          currentView = Resources2.StringLookup.GetString(88172);
           ShowListPane();
-          ((Control)dockPane).Text = Resources2.StringLookup.GetString((int)88192);
+          ((Control)dockPane).Text = Resources2.StringLookup.GetString(88192);
           resultsList.Clear();
           resultsList.View = View.Details;
           ColumnHeader header = new ColumnHeader();
-          header.Text = Resources2.StringLookup.GetString((int)88240);
-          resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88258), (int)50, HorizontalAlignment.Left);
-          resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88268), (int)120, HorizontalAlignment.Left);
-          resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88290), (int)130, HorizontalAlignment.Left);
-          resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88308), (int)80, HorizontalAlignment.Left);
-          resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88326), (int)130, HorizontalAlignment.Left);
-          resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88346), (int)80, HorizontalAlignment.Left);
-          string appDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString((int)88366), "");
+          header.Text = Resources2.StringLookup.GetString(88240);
+          resultsList.Columns.Add(Resources2.StringLookup.GetString(88258), 50, HorizontalAlignment.Left);
+          resultsList.Columns.Add(Resources2.StringLookup.GetString(88268), 120, HorizontalAlignment.Left);
+          resultsList.Columns.Add(Resources2.StringLookup.GetString(88290), 130, HorizontalAlignment.Left);
+          resultsList.Columns.Add(Resources2.StringLookup.GetString(88308), 80, HorizontalAlignment.Left);
+          resultsList.Columns.Add(Resources2.StringLookup.GetString(88326), 130, HorizontalAlignment.Left);
+          resultsList.Columns.Add(Resources2.StringLookup.GetString(88346), 80, HorizontalAlignment.Left);
+          string appDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString(88366), "");
 
-          string dbPath = appDir + Resources2.StringLookup.GetString((int)88382);
+          string dbPath = appDir + Resources2.StringLookup.GetString(88382);
           try
           {
             if (BackupConnection == null)
@@ -37,7 +37,7 @@ namespace CORS_Server
               BackupConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
             }
 
-            BackupConnection.ConnectionString = Resources2.StringLookup.GetString((int)88410) + dbPath + Resources2.StringLookup.GetString((int)88520);
+            BackupConnection.ConnectionString = Resources2.StringLookup.GetString(88410) + dbPath + Resources2.StringLookup.GetString(88520);
             if (BackupConnection.State != ConnectionState.Open)
             {
               BackupConnection.Open();
@@ -45,9 +45,9 @@ namespace CORS_Server
 
             ReferenceData.Clear();
             DateTime now = DateTime.Now;
-            string format = Resources2.StringLookup.GetString((int)88650);
+            string format = Resources2.StringLookup.GetString(88650);
             string stamp = now.ToString(format);
-            string query = Resources2.StringLookup.GetString((int)88674) + stamp + Resources2.StringLookup.GetString((int)88750);
+            string query = Resources2.StringLookup.GetString(88674) + stamp + Resources2.StringLookup.GetString(88750);
             FirebirdSql.Data.FirebirdClient.FbDataAdapter adapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(query, BackupConnection);
             ((System.Data.Common.DataAdapter)adapter).Fill(ReferenceData);
             DataRowCollection rows = ReferenceData.Tables[0].Rows;
@@ -58,17 +58,17 @@ namespace CORS_Server
             {
               count++;
               item = new ListViewItem(count.ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)88756)].ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)88780)].ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)88796)].ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)88812)].ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)88830)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(88756)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(88780)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(88796)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(88812)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(88830)].ToString());
               resultsList.Items.Add(item);
             }
 
             if (rows.Count == 0)
             {
-              MessageBox.Show(Resources2.StringLookup.GetString((int)88848));
+              MessageBox.Show(Resources2.StringLookup.GetString(88848));
             }
 
             BackupConnection.Close();
@@ -91,36 +91,36 @@ namespace CORS_Server
 
     private void LoadFilteredRecords(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs args)
     {
-      if (Resources2.StringLookup.IsSet((int)600))
+      if (Resources2.StringLookup.IsSet(600))
       {
         return;
       }
 
-      currentView = Resources2.StringLookup.GetString((int)88890);
+      currentView = Resources2.StringLookup.GetString(88890);
       ShowListPane();
-      ((Control)dockPane).Text = Resources2.StringLookup.GetString((int)88912);
+      ((Control)dockPane).Text = Resources2.StringLookup.GetString(88912);
       resultsList.Clear();
       resultsList.View = View.Details;
       ColumnHeader header = new ColumnHeader();
-      header.Text = Resources2.StringLookup.GetString((int)88948);
-      resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88966), (int)50, HorizontalAlignment.Left);
-      resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88976), (int)120, HorizontalAlignment.Left);
-      resultsList.Columns.Add(Resources2.StringLookup.GetString((int)88998), (int)130, HorizontalAlignment.Left);
-      resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89016), (int)80, HorizontalAlignment.Left);
-      resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89034), (int)130, HorizontalAlignment.Left);
-      resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89054), (int)80, HorizontalAlignment.Left);
-      resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89074), (int)80, HorizontalAlignment.Left);
-      string appDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString((int)89090), "");
+      header.Text = Resources2.StringLookup.GetString(88948);
+      resultsList.Columns.Add(Resources2.StringLookup.GetString(88966), 50, HorizontalAlignment.Left);
+      resultsList.Columns.Add(Resources2.StringLookup.GetString(88976), 120, HorizontalAlignment.Left);
+      resultsList.Columns.Add(Resources2.StringLookup.GetString(88998), 130, HorizontalAlignment.Left);
+      resultsList.Columns.Add(Resources2.StringLookup.GetString(89016), 80, HorizontalAlignment.Left);
+      resultsList.Columns.Add(Resources2.StringLookup.GetString(89034), 130, HorizontalAlignment.Left);
+      resultsList.Columns.Add(Resources2.StringLookup.GetString(89054), 80, HorizontalAlignment.Left);
+      resultsList.Columns.Add(Resources2.StringLookup.GetString(89074), 80, HorizontalAlignment.Left);
+      string appDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location).Replace(Resources2.StringLookup.GetString(89090), "");
 
-      string dbPath = appDir + Resources2.StringLookup.GetString((int)89106);
+      string dbPath = appDir + Resources2.StringLookup.GetString(89106);
       FirebirdSql.Data.FirebirdClient.FbConnection conn = new FirebirdSql.Data.FirebirdClient.FbConnection();
       try
       {
-        conn.ConnectionString = Resources2.StringLookup.GetString((int)89134) + dbPath + Resources2.StringLookup.GetString((int)89244);
+        conn.ConnectionString = Resources2.StringLookup.GetString(89134) + dbPath + Resources2.StringLookup.GetString(89244);
         DateTime now = DateTime.Now;
-        string format = Resources2.StringLookup.GetString((int)89374);
+        string format = Resources2.StringLookup.GetString(89374);
         string stamp = now.ToString(format);
-        string query = Resources2.StringLookup.GetString((int)89398) + stamp + Resources2.StringLookup.GetString((int)89476);
+        string query = Resources2.StringLookup.GetString(89398) + stamp + Resources2.StringLookup.GetString(89476);
         FirebirdSql.Data.FirebirdClient.FbDataAdapter adapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(query, conn);
         DataSet data = new DataSet();
         ((System.Data.Common.DataAdapter)adapter).Fill(data);
@@ -129,25 +129,25 @@ namespace CORS_Server
         ListViewItem item;
         foreach (DataRow row in rows)
         {
-          if (row[Resources2.StringLookup.GetString((int)89482)] != null && row[Resources2.StringLookup.GetString((int)89498)] != null && row[Resources2.StringLookup.GetString((int)89516)] != null)
+          if (row[Resources2.StringLookup.GetString(89482)] != null && row[Resources2.StringLookup.GetString(89498)] != null && row[Resources2.StringLookup.GetString(89516)] != null)
           {
             count++;
             item = new ListViewItem(count.ToString());
-            item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89534)].ToString());
-            item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89556)].ToString());
-            item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89572)].ToString());
-            item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89588)].ToString());
-            item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89606)].ToString());
-            item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89624)].ToString());
+            item.SubItems.Add(row[Resources2.StringLookup.GetString(89534)].ToString());
+            item.SubItems.Add(row[Resources2.StringLookup.GetString(89556)].ToString());
+            item.SubItems.Add(row[Resources2.StringLookup.GetString(89572)].ToString());
+            item.SubItems.Add(row[Resources2.StringLookup.GetString(89588)].ToString());
+            item.SubItems.Add(row[Resources2.StringLookup.GetString(89606)].ToString());
+            item.SubItems.Add(row[Resources2.StringLookup.GetString(89624)].ToString());
             resultsList.Items.Add(item);
           }
         }
 
-        MessageBox.Show(Resources2.StringLookup.GetString((int)89640) + stamp + Resources2.StringLookup.GetString((int)89672) + rows.Count.ToString());
+        MessageBox.Show(Resources2.StringLookup.GetString(89640) + stamp + Resources2.StringLookup.GetString(89672) + rows.Count.ToString());
       }
       catch (FirebirdSql.Data.FirebirdClient.FbException fbEx)
       {
-        MessageBox.Show(Resources2.StringLookup.GetString((int)89686) + fbEx.ToString());
+        MessageBox.Show(Resources2.StringLookup.GetString(89686) + fbEx.ToString());
       }
       catch (Exception ex)
       {
@@ -175,25 +175,25 @@ namespace CORS_Server
 
     private void LoadStoredRecords(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs args)
     {
-      if (Resources2.StringLookup.IsSet((int)604))
+      if (Resources2.StringLookup.IsSet(604))
       {
         return;
       }
 
       try
       {
-        currentView = Resources2.StringLookup.GetString((int)89710);
+        currentView = Resources2.StringLookup.GetString(89710);
         ShowListPane();
-        ((Control)dockPane).Text = Resources2.StringLookup.GetString((int)89732);
+        ((Control)dockPane).Text = Resources2.StringLookup.GetString(89732);
         resultsList.Clear();
         resultsList.View = View.Details;
         ColumnHeader header = new ColumnHeader();
-        header.Text = Resources2.StringLookup.GetString((int)89770);
-        resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89796), (int)50, HorizontalAlignment.Left);
-        resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89806), (int)120, HorizontalAlignment.Left);
-        resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89818), (int)130, HorizontalAlignment.Left);
-        resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89830), (int)80, HorizontalAlignment.Left);
-        resultsList.Columns.Add(Resources2.StringLookup.GetString((int)89844), (int)130, HorizontalAlignment.Left);
+        header.Text = Resources2.StringLookup.GetString(89770);
+        resultsList.Columns.Add(Resources2.StringLookup.GetString(89796), 50, HorizontalAlignment.Left);
+        resultsList.Columns.Add(Resources2.StringLookup.GetString(89806), 120, HorizontalAlignment.Left);
+        resultsList.Columns.Add(Resources2.StringLookup.GetString(89818), 130, HorizontalAlignment.Left);
+        resultsList.Columns.Add(Resources2.StringLookup.GetString(89830), 80, HorizontalAlignment.Left);
+        resultsList.Columns.Add(Resources2.StringLookup.GetString(89844), 130, HorizontalAlignment.Left);
         if (OpenDatabaseConnection())
         {
           DataSet data = new DataSet();
@@ -203,9 +203,9 @@ namespace CORS_Server
           }
 
           DateTime now = DateTime.Now;
-          string format = Resources2.StringLookup.GetString((int)89856);
+          string format = Resources2.StringLookup.GetString(89856);
           now.ToString(format);
-          string query = Resources2.StringLookup.GetString((int)89880);
+          string query = Resources2.StringLookup.GetString(89880);
           FirebirdSql.Data.FirebirdClient.FbDataAdapter adapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(query, connection);
           ((System.Data.Common.DataAdapter)adapter).Fill(data);
           DataRowCollection rows = data.Tables[0].Rows;
@@ -216,10 +216,10 @@ namespace CORS_Server
             foreach (DataRow row in rows)
             {
               item = new ListViewItem(count.ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89930)].ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89942)].ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89974)].ToString());
-              item.SubItems.Add(row[Resources2.StringLookup.GetString((int)89988)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(89930)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(89942)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(89974)].ToString());
+              item.SubItems.Add(row[Resources2.StringLookup.GetString(89988)].ToString());
               resultsList.Items.Add(item);
               count++;
             }
@@ -232,11 +232,11 @@ namespace CORS_Server
       }
       catch (FirebirdSql.Data.FirebirdClient.FbException fbEx)
       {
-        MessageBox.Show(Resources2.StringLookup.GetString((int)90008) + fbEx.Message.ToString() + Resources2.StringLookup.GetString((int)90032) + fbEx.ErrorCode.ToString());
+        MessageBox.Show(Resources2.StringLookup.GetString(90008) + fbEx.Message.ToString() + Resources2.StringLookup.GetString(90032) + fbEx.ErrorCode.ToString());
       }
       catch (Exception ex)
       {
-        MessageBox.Show(Resources2.StringLookup.GetString((int)90046) + ex.Message.ToString());
+        MessageBox.Show(Resources2.StringLookup.GetString(90046) + ex.Message.ToString());
       }
     }
     public string baseslist()
@@ -252,24 +252,24 @@ namespace CORS_Server
           {
             if (SessionStore.stations[i] != null && SessionStore.stations[i].online && SessionStore.stations[i].isBase)
             {
-              info = info + SessionStore.stations[i].name + Resources2.StringLookup.GetString((int)90074);
+              info = info + SessionStore.stations[i].name + Resources2.StringLookup.GetString(90074);
               if (SessionStore.stations[i].settings.protocoltype == Configuration2.PROTOCOLTYPE.TCPIP)
               {
-                info = info + SessionStore.stations[i].address + Resources2.StringLookup.GetString((int)90080);
+                info = info + SessionStore.stations[i].address + Resources2.StringLookup.GetString(90080);
               }
               else if (SessionStore.stations[i].settings.protocoltype == Configuration2.PROTOCOLTYPE.SOCK5)
               {
-                info = info + Resources2.StringLookup.GetString((int)90086);
+                info = info + Resources2.StringLookup.GetString(90086);
               }
               else if (SessionStore.stations[i].settings.protocoltype == Configuration2.PROTOCOLTYPE.HTTPD)
               {
-                info = info + Resources2.StringLookup.GetString((int)90098);
+                info = info + Resources2.StringLookup.GetString(90098);
               }
 
-              info = info + SessionStore.stations[i].settings.ecefx + Resources2.StringLookup.GetString((int)90116);
-              info = info + SessionStore.stations[i].settings.ecefy + Resources2.StringLookup.GetString((int)90122);
-              info = info + SessionStore.stations[i].settings.ecefz + Resources2.StringLookup.GetString((int)90128);
-              info = info + (DateTime.Now - SessionStore.stations[i].lastSeen).TotalHours.ToString() + Resources2.StringLookup.GetString((int)90134);
+              info = info + SessionStore.stations[i].settings.ecefx + Resources2.StringLookup.GetString(90116);
+              info = info + SessionStore.stations[i].settings.ecefy + Resources2.StringLookup.GetString(90122);
+              info = info + SessionStore.stations[i].settings.ecefz + Resources2.StringLookup.GetString(90128);
+              info = info + (DateTime.Now - SessionStore.stations[i].lastSeen).TotalHours.ToString() + Resources2.StringLookup.GetString(90134);
             }
           }
           catch (Exception)
@@ -285,24 +285,24 @@ namespace CORS_Server
         {
           if (SessionStore.bases[i] != null && SessionStore.bases[i].online && SessionStore.bases[i].isBase && SessionStore.bases[i].online && SessionStore.bases[i].isBase)
           {
-            info = info + SessionStore.bases[i].name + Resources2.StringLookup.GetString((int)90140);
+            info = info + SessionStore.bases[i].name + Resources2.StringLookup.GetString(90140);
             if (SessionStore.bases[i].settings.protocoltype == Configuration2.PROTOCOLTYPE.TCPIP)
             {
-              info = info + SessionStore.bases[i].address + Resources2.StringLookup.GetString((int)90146);
+              info = info + SessionStore.bases[i].address + Resources2.StringLookup.GetString(90146);
             }
             else if (SessionStore.bases[i].settings.protocoltype == Configuration2.PROTOCOLTYPE.SOCK5)
             {
-              info = info + Resources2.StringLookup.GetString((int)90152);
+              info = info + Resources2.StringLookup.GetString(90152);
             }
             else if (SessionStore.bases[i].settings.protocoltype == Configuration2.PROTOCOLTYPE.HTTPD)
             {
-              info = info + Resources2.StringLookup.GetString((int)90164);
+              info = info + Resources2.StringLookup.GetString(90164);
             }
 
-            info = info + SessionStore.bases[i].settings.ecefx + Resources2.StringLookup.GetString((int)90182);
-            info = info + SessionStore.bases[i].settings.ecefy + Resources2.StringLookup.GetString((int)90188);
-            info = info + SessionStore.bases[i].settings.ecefz + Resources2.StringLookup.GetString((int)90194);
-            info = info + (DateTime.Now - SessionStore.bases[i].lastSeen).TotalHours.ToString() + Resources2.StringLookup.GetString((int)90200);
+            info = info + SessionStore.bases[i].settings.ecefx + Resources2.StringLookup.GetString(90182);
+            info = info + SessionStore.bases[i].settings.ecefy + Resources2.StringLookup.GetString(90188);
+            info = info + SessionStore.bases[i].settings.ecefz + Resources2.StringLookup.GetString(90194);
+            info = info + (DateTime.Now - SessionStore.bases[i].lastSeen).TotalHours.ToString() + Resources2.StringLookup.GetString(90200);
           }
         }
       }
@@ -327,40 +327,40 @@ namespace CORS_Server
           {
             if (SessionStore.stations[i] != null && SessionStore.stations[i].online && !SessionStore.stations[i].isBase)
             {
-              image = image + SessionStore.stations[i].id + Resources2.StringLookup.GetString((int)90208);
-              image = image + SessionStore.stations[i].name + Resources2.StringLookup.GetString((int)90214);
-              image = image + SessionStore.stations[i].lon.ToString() + Resources2.StringLookup.GetString((int)90220);
-              image = image + SessionStore.stations[i].lat.ToString() + Resources2.StringLookup.GetString((int)90226);
-              image = image + SessionStore.stations[i].alt.ToString() + Resources2.StringLookup.GetString((int)90232);
+              image = image + SessionStore.stations[i].id + Resources2.StringLookup.GetString(90208);
+              image = image + SessionStore.stations[i].name + Resources2.StringLookup.GetString(90214);
+              image = image + SessionStore.stations[i].lon.ToString() + Resources2.StringLookup.GetString(90220);
+              image = image + SessionStore.stations[i].lat.ToString() + Resources2.StringLookup.GetString(90226);
+              image = image + SessionStore.stations[i].alt.ToString() + Resources2.StringLookup.GetString(90232);
               if (SessionStore.stations[i].fixStatus == 4 && !SessionStore.stations[i].isBase)
               {
-                image = image + Resources2.StringLookup.GetString((int)90238);
+                image = image + Resources2.StringLookup.GetString(90238);
               }
               else if (SessionStore.stations[i].fixStatus == 5 && !SessionStore.stations[i].isBase)
               {
-                image = image + Resources2.StringLookup.GetString((int)90250);
+                image = image + Resources2.StringLookup.GetString(90250);
               }
               else if (SessionStore.stations[i].fixStatus == 2 && !SessionStore.stations[i].isBase)
               {
-                image = image + Resources2.StringLookup.GetString((int)90266);
+                image = image + Resources2.StringLookup.GetString(90266);
               }
               else if (SessionStore.stations[i].fixStatus == 0 && !SessionStore.stations[i].isBase)
               {
-                image = image + Resources2.StringLookup.GetString((int)90280);
+                image = image + Resources2.StringLookup.GetString(90280);
               }
               else if (SessionStore.stations[i].fixStatus == 6 && !SessionStore.stations[i].isBase)
               {
-                image = image + Resources2.StringLookup.GetString((int)90294);
+                image = image + Resources2.StringLookup.GetString(90294);
               }
               else
               {
-                image = image + Resources2.StringLookup.GetString((int)90318);
+                image = image + Resources2.StringLookup.GetString(90318);
               }
 
-              image = image + SessionStore.stations[i].precision.ToString() + Resources2.StringLookup.GetString((int)90324);
-              image = image + SessionStore.stations[i].rtkLength.ToString() + Resources2.StringLookup.GetString((int)90330);
-              image = image + (DateTime.Now - SessionStore.stations[i].lastSeen).TotalHours.ToString() + Resources2.StringLookup.GetString((int)90336);
-              if (what == Resources2.StringLookup.GetString((int)90344))
+              image = image + SessionStore.stations[i].precision.ToString() + Resources2.StringLookup.GetString(90324);
+              image = image + SessionStore.stations[i].rtkLength.ToString() + Resources2.StringLookup.GetString(90330);
+              image = image + (DateTime.Now - SessionStore.stations[i].lastSeen).TotalHours.ToString() + Resources2.StringLookup.GetString(90336);
+              if (what == Resources2.StringLookup.GetString(90344))
               {
                 info += image;
                 image = "";
