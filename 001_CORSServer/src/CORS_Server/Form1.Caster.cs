@@ -266,7 +266,7 @@ namespace CORS_Server
                 if (RightDockPane != null && RightDockPane.Visible)
                 {
 
-                    DrawSkyPlot();
+                    DrawStationPlot();
                 }
 
             }

@@ -128,7 +128,7 @@ namespace CORS_Server
                                         SessionStore.basestations[i].isActive)
                                     {
                                         CoordinateConverter xx = new CoordinateConverter();
-                                        double[] latlon = xx.ToGeocentric(SessionStore.basestations[i].ecef.ecefx,
+                                        double[] latlon = xx.ToGeographic(SessionStore.basestations[i].ecef.ecefx,
                                                 SessionStore.basestations[i].ecef.ecefy,
                                                 SessionStore.basestations[i].ecef.ecefz);
 
@@ -143,7 +143,7 @@ namespace CORS_Server
                                     if (SessionStore.basestations[i].Longitude > 0 && SessionStore.basestations[i].Latitude > 0)
                                     {
                                         CoordinateConverter xx = new CoordinateConverter();
-                                        double[] latlon = xx.ToGeocentric(SessionStore.basestations[i].Latitude.ToString(),
+                                        double[] latlon = xx.ToGeographic(SessionStore.basestations[i].Latitude.ToString(),
                                                 SessionStore.basestations[i].Longitude.ToString(),
                                                 SessionStore.basestations[i].Height.ToString());
 
@@ -261,7 +261,7 @@ namespace CORS_Server
                                             SessionStore.basestations[i].isActive)
                                         {
                                             CoordinateConverter xx = new CoordinateConverter();
-                                            double[] latlon = xx.ToGeocentric(SessionStore.basestations[i].ecef.ecefx,
+                                            double[] latlon = xx.ToGeographic(SessionStore.basestations[i].ecef.ecefx,
                                                     SessionStore.basestations[i].ecef.ecefy,
                                                     SessionStore.basestations[i].ecef.ecefz);
 
@@ -277,7 +277,7 @@ namespace CORS_Server
                                             SessionStore.basestations[i].Latitude > 0)
                                         {
                                             CoordinateConverter xx = new CoordinateConverter();
-                                            double[] latlon = xx.ToGeocentric(SessionStore.basestations[i].Latitude.ToString(),
+                                            double[] latlon = xx.ToGeographic(SessionStore.basestations[i].Latitude.ToString(),
                                                     SessionStore.basestations[i].Longitude.ToString(),
                                                     SessionStore.basestations[i].Height.ToString());
 

@@ -500,7 +500,7 @@ namespace CORS_Server {
       
       private void OnRefreshCommand(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e) {
          try {
-            this.DrawSkyPlot();
+            this.DrawStationPlot();
          }
          catch {
          }

@@ -257,7 +257,7 @@ namespace CORS_Server
                             stationItem.SubItems.Add(station.atcan.ecefx);
                             stationItem.SubItems.Add(station.atcan.ecefy);
                             stationItem.SubItems.Add(station.atcan.ecefz);
-                            Point position = new CoordinateConverter().GeodeticToPoint(station.atcan.ecefx, station.atcan.ecefy, station.atcan.ecefz);
+                            Point position = new CoordinateConverter().GeocentricToPoint(station.atcan.ecefx, station.atcan.ecefy, station.atcan.ecefz);
                             if (station.atcan.protocoltype == 2)
                             {
                                 string satellites = "";
@@ -310,7 +310,7 @@ namespace CORS_Server
         /// <summary>
         /// 站点分布图
         /// </summary>
-        private void DrawSkyPlot()
+        private void DrawStationPlot()
         {
             try
             {
@@ -374,7 +374,7 @@ namespace CORS_Server
                             {
                                 if (station.atcan.ecefx != "" && station.atcan.ecefy != "")
                                 {
-                                    Point markerPoint = new CoordinateConverter().GeodeticToPoint(station.atcan.ecefx, station.atcan.ecefy, station.atcan.ecefz);
+                                    Point markerPoint = new CoordinateConverter().GeocentricToPoint(station.atcan.ecefx, station.atcan.ecefy, station.atcan.ecefz);
                                     MapLayer.AddMarker(station.stationid, markerPoint);
                                     if (station.online)
                                     {
@@ -388,7 +388,7 @@ namespace CORS_Server
                             }
                             else if (station.presetx.ToString() != "" && station.presety.ToString() != "")
                             {
-                                Point labelPoint = new CoordinateConverter().GeodeticToPoint(station.presetx.ToString(), station.presety.ToString(), station.presetz.ToString());
+                                Point labelPoint = new CoordinateConverter().GeocentricToPoint(station.presetx.ToString(), station.presety.ToString(), station.presetz.ToString());
                                 MapLayer.AddLabel(station.stationname, labelPoint);
                             }
                         }
@@ -405,7 +405,7 @@ namespace CORS_Server
                         if (SessionStore.stationlist != null && SessionStore.stationlist[j].atcan.ecefx != "" && SessionStore.stationlist[j].atcan.ecefy != "")
                         {
                             var station = SessionStore.stationlist[j];
-                            Point markerPoint = new CoordinateConverter().GeodeticToPoint(station.atcan.ecefx, station.atcan.ecefy, station.atcan.ecefz);
+                            Point markerPoint = new CoordinateConverter().GeocentricToPoint(station.atcan.ecefx, station.atcan.ecefy, station.atcan.ecefz);
                             MapLayer.AddMarker(station.stationid, markerPoint);
                             if (station.online)
                             {

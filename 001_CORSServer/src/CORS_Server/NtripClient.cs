@@ -27,7 +27,7 @@ namespace CORS_Server
         public bool custom_coords;               // fixed coordinates from CORSLIST in PresetCoordinates
         public string[] PresetCoordinates = { "", "", "" };
         public bool iscors = true;               // false: position is Latitude/Longitude/Height (raw feed, CORSLIST)
-        public double Latitude, Longitude, Height, precision, rtkLength;   // ECEF X, Y, Z: the readers pass them to ToGeocentric
+        public double Latitude, Longitude, Height, precision, rtkLength;   // ECEF X, Y, Z: the readers pass them to ToGeographic
         public string latitude = "", longitude = "";   // a rover's NMEA ddmm.mmm / dddmm.mmm
         public int rovermode;                    // GGA fix quality
         internal string Satellites = "";         // GGA satellites in use
@@ -100,7 +100,7 @@ namespace CORS_Server
         public string presetx { get { return PresetCoordinates[0]; } }
         public string presety { get { return PresetCoordinates[1]; } }
         public string presetz { get { return PresetCoordinates[2]; } }
-        public double lon { get { return Latitude; } }    // roversonline writes lon:lat:alt, which rovers_send passes to ToGeocentric as X, Y, Z
+        public double lon { get { return Latitude; } }    // roversonline writes lon:lat:alt, which rovers_send passes to ToGeographic as X, Y, Z
         public double lat { get { return Longitude; } }
         public double alt { get { return Height; } }
         public int fixStatus { get { return rovermode; } }

@@ -217,7 +217,7 @@ namespace CORS_Server
                             try
                             {
                                 Geo.CoordinateConverter converter = new Geo.CoordinateConverter();
-                                double[] varDispResult = converter.ToGeocentric(spl[2], spl[3], spl[4]);
+                                double[] varDispResult = converter.ToGeographic(spl[2], spl[3], spl[4]);
                                 povider = povider + splittocken[number] + CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_29, true) + varDispResult[0] + CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_30, true) + varDispResult[1] + CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_31, true) + varDispResult[2] + CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_32, true);
                             }
                             catch { }
@@ -268,7 +268,7 @@ namespace CORS_Server
                         if (spl != null && spl.Length > 1)
                         {
                             Geo.CoordinateConverter converter = new Geo.CoordinateConverter();
-                            double[] varDispResult = converter.ToGeocentric(spl[2], spl[3], spl[4]);
+                            double[] varDispResult = converter.ToGeographic(spl[2], spl[3], spl[4]);
                             strr = strr + splittocken[number] + CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_41, true) + varDispResult[1] + CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_42, true) + varDispResult[0] + CORS_Server.enc.instance.Decrypt(CORS_Server.enc.instance.str_43, true);
                         }
                     }

@@ -79,7 +79,7 @@ namespace Geo
 			}
 		}
 
-		public Point GeodeticToPoint(string x, string y, string z)
+		public Point GeocentricToPoint(string x, string y, string z)
 		{
 			CoordinateSystemFactory coordinateSystemFactory = new CoordinateSystemFactory();
 			IGeographicCoordinateSystem sourceCS = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.GetString(163156), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.GetString(163192), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(163204), AxisOrientationEnum.North));
@@ -123,7 +123,7 @@ namespace Geo
 			return result;
 		}
 
-		public double[] ToGeocentric(string x, string y, string z)
+		public double[] ToGeographic(string x, string y, string z)
 		{
 			CoordinateSystemFactory coordinateSystemFactory = new CoordinateSystemFactory();
 			IGeographicCoordinateSystem geographicCoordinateSystem = coordinateSystemFactory.CreateGeographicCoordinateSystem(StringLookup.GetString(163652), AngularUnit.Degrees, HorizontalDatum.WGS84, PrimeMeridian.Greenwich, new AxisInfo(StringLookup.GetString(163688), AxisOrientationEnum.East), new AxisInfo(StringLookup.GetString(163700), AxisOrientationEnum.North));
