@@ -306,14 +306,14 @@ namespace CORS_Server
             catch { }
             Config.DispatchWorker.ProcessQueue();
             intotebug(Resources2.StringLookup.GetString(80546));
-            StopRefreshTimer3();
+            StopReconnectTimer();
             try
             {
                 Config.DispatchWorker.RequestProcessor.Shutdown();
             }
             catch { }
             intotebug(Resources2.StringLookup.GetString(80588));
-            StopRefreshTimer2();
+            StopHousekeepingTimer();
             intotebug(Resources2.StringLookup.GetString(80650));
             StopStationThreads();
             intotebug(Resources2.StringLookup.GetString(80710));

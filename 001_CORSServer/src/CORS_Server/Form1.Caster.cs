@@ -81,8 +81,8 @@ namespace CORS_Server
                     intotebug("Not running firebird data is not stored");
                 }
 
-                StartRefreshTimer();
-                StartRefreshTimer2();
+                StartHeartbeatTimer();
+                StartReconnectTimer();
 
 
 
@@ -135,7 +135,7 @@ namespace CORS_Server
                 {
 
                     SessionStore.PrimaryTimer.Stop();
-                    StopRefreshTimer3();
+                    StopReconnectTimer();
 
                     intotebug("Close  all sockets");
                     SessionStore.CloseAllClients();
@@ -151,11 +151,11 @@ namespace CORS_Server
 
 
                 intotebug("close all threads");
-                StopRefreshTimer2();
+                StopHousekeepingTimer();
                 intotebug("closed all threads");
 
 
-                StopRefreshTimer();
+                StopHeartbeatTimer();
                 SessionStore = null;
                 NtripThread = null;
                 return true;
@@ -208,7 +208,7 @@ namespace CORS_Server
 
 
 
-        private void StartRefreshTimer2()
+        private void StartReconnectTimer()
         {
             try
             {
@@ -218,7 +218,7 @@ namespace CORS_Server
 
                 ReconnectTimer = new System.Timers.Timer(3000);
                 // Hook up the Elapsed event for the timer.
-                ReconnectTimer.Elapsed += new ElapsedEventHandler(OnRefreshTimerElapsed2);
+                ReconnectTimer.Elapsed += new ElapsedEventHandler(OnReconnectTimerElapsed);
                 ReconnectTimer.Enabled = true;
                 ReconnectTimer.Start();
 
@@ -239,7 +239,7 @@ namespace CORS_Server
 
 
 
-        private void StopRefreshTimer3()
+        private void StopReconnectTimer()
         {
 
             try
@@ -288,7 +288,7 @@ namespace CORS_Server
         }
 
 
-        private void OnRefreshTimerElapsed2(Object source, ElapsedEventArgs e)
+        private void OnReconnectTimerElapsed(Object source, ElapsedEventArgs e)
         {
             try
             {

@@ -318,7 +318,7 @@ namespace CORS_Server {
          return Config.DispatchWorker.logEntries;
       }
 
-      private void StopRefreshTimer2() {
+      private void StopHousekeepingTimer() {
          try {
             if ((RefreshTimer != null)) {
                RefreshTimer.Stop();

@@ -393,12 +393,12 @@ namespace CORS_Server
             return false;
         }
 
-        private void StartRefreshTimer()
+        private void StartHeartbeatTimer()
         {
             try
             {
                 HeartbeatTimer = new System.Timers.Timer(600000);
-                HeartbeatTimer.Elapsed += new System.Timers.ElapsedEventHandler(OnRefreshTimerElapsed3);
+                HeartbeatTimer.Elapsed += new System.Timers.ElapsedEventHandler(OnHeartbeatTimerElapsed);
                 HeartbeatTimer.Enabled = true;
                 HeartbeatTimer.Start();
             }
@@ -407,7 +407,7 @@ namespace CORS_Server
             }
         }
 
-        private void StopRefreshTimer()
+        private void StopHeartbeatTimer()
         {
             try
             {
@@ -422,7 +422,7 @@ namespace CORS_Server
             }
         }
 
-        private void OnRefreshTimerElapsed3(object sender, ElapsedEventArgs e)
+        private void OnHeartbeatTimerElapsed(object sender, ElapsedEventArgs e)
         {
             try
             {
