@@ -501,7 +501,7 @@ namespace CORS_Server
             }
         }
         
-#if DUPLICATE_OPENDATABASECONNECTION // declared again, and kept, in sourcecode/CORS-Server-sourcecode/CORS-Server/Form1.cs
+#if DUPLICATE_OPENDATABASECONNECTION // declared again, and kept, in CORS_Server/Form1.Services.cs
         public bool OpenDatabaseConnection()
         {
 

@@ -23,7 +23,7 @@ namespace Resources2
             { 174, "$this.Icon" },
             { 198, "WebServerSettigns" },
             { 236, "Web Server Settings" },
-            // CORS_Server_Source_Code_Full_Original_Design/CORS_Server/CORS_Server/masemailform.Designer.cs
+            // CORS_Server/masemailform.Designer.cs
             { 19346, "E-mail sending completed." },
             { 19400, "No" },
             { 19408, "User name" },
@@ -398,7 +398,7 @@ namespace Resources2
             { 58878, "$this.Icon" },
             { 58902, "users" },
             { 58916, "Users" },
-            // codigobase/neural/FirebirdDataAccess.cs
+            // Configuration/FirebirdDataAccess.cs
             { 58930, "SELECT * FROM CORSLIST where mountpoint='" },
             { 59016, "'" },
             { 59022, "USEFIXCORD" },
@@ -667,7 +667,7 @@ namespace Resources2
             { 70112, "Start \n" },
             { 70130, "\r\n" },
             { 70138, "\r\n" },
-            // Sistem/Reporting/Reporter.cs
+            // Reporting/Reporter.cs
             { 75700, "Daily report task failed" },
             { 75752, "Daily report and health check ended" },
             { 75826, "CORS Server daily health report for the machine running the NTRIP caster --" },
@@ -823,7 +823,7 @@ namespace Resources2
             { 84350, "Other" },
             { 84364, "skyPlotPane" },
             { 84390, "Station network plot" },
-            // sourcecode/CORS-Server-sourcecode/CORS-Server/Form1.cs
+            // CORS_Server/Form1.Services.cs
             { 86748, "el-GR" },
             { 86762, "User ID=SYSDBA;Password=masterkey;Database=localhost:" },
             { 86872, ";DataSource=localhost;Charset=UTF8;" },
@@ -963,7 +963,7 @@ namespace Resources2
             { 90330, ":" },
             { 90336, "\r\n" },
             { 90344, "all" },
-            // CORS_File_Transfer_Server_Sys/Form1_process.cs
+            // CORS_Server/Form1_process.cs
             { 91476, "OnlineStation" },
             { 91506, "Bases (online)" },
             { 91538, "Online" },
@@ -1147,10 +1147,10 @@ namespace Resources2
             { 95380, "Pool error:" },
             { 95406, "," },
             { 95412, "," },
-            // CORS-Server/Config/DispatchWorker.cs
+            // Config/DispatchWorker.cs
             { 126214, "ServerRunner" },
             { 126242, "file:\\" },
-            // Lib/Layer/CoordinateConverter.cs
+            // Geo/CoordinateConverter.cs
             { 162562, "WGS84 Geographic" },
             { 162598, "East" },
             { 162610, "North" },
