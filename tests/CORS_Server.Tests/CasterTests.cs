@@ -40,8 +40,9 @@ namespace CORS_Server.Tests
             try { while (c.GetStream().Read(new byte[256], 0, 256) > 0) { } return true; } catch (System.IO.IOException) { return false; }
         }
 
-        // Start: the caster listens, a base's stream reaches the rover of its mountpoint, Server status lists both; the housekeeping
-        // (5 min) and station-monitor (10 min) timers each run once.
+        // Start: the caster listens, a source with another password than the caster's is refused, a base's stream reaches the
+        // rover of its mountpoint, Server status lists both; the housekeeping (5 min) and station-monitor (10 min) timers each
+        // run once.
         [Fact]
         public void StartRelaysABaseToTheRoversOfItsMountpoint()
         {
@@ -53,6 +54,8 @@ namespace CORS_Server.Tests
                     Assert.False(Ui.C<Button>(form, "StopNtripButton").Enabled);
                     App.StartCaster(ui, form);
                     Assert.True(Ui.Until(() => App.Timers(600000) > 0));
+                    using (TcpClient intruder = Ntrip.Connect(Port))
+                        Assert.Equal("ERROR - Bad Password\r\n", Ntrip.Ask(intruder, "SOURCE guess /MP1\r\n\r\n", 22));
                     using (TcpClient bas = Base("MP1", Warsaw), rover = Rover("MP1", "u1"))
                     {
                         Relays(bas, rover, "RTCM bytes");

@@ -15,7 +15,8 @@ namespace CORS_Server.Tests
     // database.
     public class DialogTests
     {
-        // Web server settings: OK saves the user name, the password and the authentication flag in the three FSE20_SETTINGS rows.
+        // Web server settings: OK saves the user name, the password and the authentication flag in the three FSE20_SETTINGS rows,
+        // logged in with the account of dblogin.ini.
         [Fact]
         public void WebServerSettingsOkUpdatesTheThreeRows()
         {
@@ -24,6 +25,8 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
+                    TestDb.WithRefusedLogin(() => ui.Use<WebServerSettigns>(form, "Web server settings", d => Ui.Click(d, "btnOK")));
+                    Assert.True(ui.Saw("Please turn on the server and then make changes"), ui.Shown);
                     ui.Use<WebServerSettigns>(form, "Web server settings", d =>
                     {
                         Ui.Type(d, "txtUsername", "caster");

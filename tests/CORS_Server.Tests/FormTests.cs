@@ -38,7 +38,7 @@ namespace CORS_Server.Tests
         }
 
         // Select database: a new database with its tables, a backup of it, the backup restored into another file; "Set default"
-        // keeps the path in defaultdb, where the next dialog finds it.
+        // keeps the path in defaultdb, where the next dialog finds it. Creation logs in with the account of dblogin.ini.
         [Fact]
         public void SelectDatabaseCreatesBacksUpRestoresAndSetsTheDefault()
         {
@@ -57,6 +57,8 @@ namespace CORS_Server.Tests
                 {
                     ui.Use<selectdatabase>(form, "Select database", d =>
                     {
+                        TestDb.WithRefusedLogin(() => { ui.FileNames.Enqueue(created); Ui.Click(d, "locationbutton"); });
+                        Assert.Contains(ui.Messages, m => m.StartsWith("Error Occured During Database creation"));
                         ui.FileNames.Enqueue(created);
                         Ui.Click(d, "locationbutton");                    // Create New Database: Browse...
                         Assert.True(ui.Saw("New Database Successfully Created"), ui.Shown);
@@ -125,7 +127,8 @@ namespace CORS_Server.Tests
         }
 
         // CORS stations: Submit before New does nothing; New, the station's fields, Submit: the station is added and listed;
-        // selected, it fills the tabs; Delete removes it and leaves the other stations.
+        // selected, it fills the tabs; Delete removes it and leaves the other stations. The form logs in with the account of
+        // dblogin.ini.
         [Fact]
         public void CorsStationsAddListSelectAndDeleteAStation()
         {
@@ -139,6 +142,9 @@ namespace CORS_Server.Tests
                 try
                 {
                     form = OpenAsOperator(ui);
+                    TestDb.WithRefusedLogin(() => ui.Use<InsertCors>(form, "CORS stations", d => { Ui.Click(d, "addCORSbutton"); Ui.Click(d, "buttonSubmit"); }));
+                    Assert.Contains(ui.Messages, m => m.StartsWith("Cannot connect to the database"));
+                    ui.Messages.Clear();
                     ui.Use<InsertCors>(form, "CORS stations", d =>
                     {
                         Ui.Click(d, "buttonSubmit");                      // Submit before New: no station to change
@@ -217,8 +223,8 @@ namespace CORS_Server.Tests
             }
         }
 
-        // Users: a subscriber added with "Save / Update" (her surname with an apostrophe; Save pressed twice adds her once) is
-        // listed and gets the welcome mail (mails/welcome.txt filled in).
+        // Users logs in with the account of dblogin.ini. A subscriber added with "Save / Update" (her surname with an apostrophe;
+        // Save pressed twice adds her once) is listed and gets the welcome mail (mails/welcome.txt filled in).
         // Close (btExit) closes the dialog without an exception and keeps the change; the main window stays usable, and
         // Users opened again lists the subscriber. Her update (WHERE USERNO) leaves the operator's row as it was, and the
         // operator logs in again.
@@ -237,6 +243,8 @@ namespace CORS_Server.Tests
                 try
                 {
                     form = OpenAsOperator(ui);
+                    TestDb.WithRefusedLogin(() => ui.Use<users>(form, "Users", u => { }));
+                    Assert.True(ui.Saw("You are not Connected to Database!"), ui.Shown);
                     ui.Use<users>(form, "Users", u =>
                     {
                         dialog = u;
@@ -342,7 +350,7 @@ namespace CORS_Server.Tests
             Assert.Contains("<description><![CDATA[KMLB | Sats = 08]]></description>", text);
         }
 
-        // Administrators: the three lists have all their columns; a user of the
+        // Administrators logs in with the account of dblogin.ini. The three lists have all their columns; a user of the
         // "S Users" list gets a service assigned: one AIRPORTDUTIES row, listed among the user's duties; removed, it goes, and
         // another user's duty of the same service stays.
         [Fact]
@@ -359,6 +367,15 @@ namespace CORS_Server.Tests
                 Form1 form = App.Open();
                 try
                 {
+                    TestDb.WithRefusedLogin(() =>
+                    {
+                        ui.Press(form, "Administrators");
+                        AdminsPanel refused = Ui.Opened<AdminsPanel>();
+                        Ui.Click(refused, "usersButton");
+                        refused.Close();
+                    });
+                    Assert.True(ui.Saw("Sorry, unable to connect to the Database, try again later"), ui.Shown);
+                    ui.Messages.Clear();
                     ui.Press(form, "Administrators");
                     AdminsPanel panel = Ui.Opened<AdminsPanel>();
                     foreach (string list in new[] { "userListView", "allServicesListView", "assignedDutiesListView" })

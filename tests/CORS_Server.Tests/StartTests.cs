@@ -94,7 +94,8 @@ namespace CORS_Server.Tests
         }
 
         // Closing the main window asks for confirmation, stops the caster (its port is free again), writes the events the
-        // caster queued to CORSMESSAGEPST, and leaves no thread of the program that keeps the process alive (the dispatch worker).
+        // caster queued to CORSMESSAGEPST (logged in with the account of dblogin.ini), and leaves no thread of the program that
+        // keeps the process alive (the dispatch worker).
         [Fact]
         public void CloseStopsTheCasterAndSavesItsQueuedEvents()
         {
@@ -119,6 +120,7 @@ namespace CORS_Server.Tests
                         + " AND TICKSA = '127.0.0.1:2101' AND TICKSB = '0'"));
                     Thread worker = Config.DispatchWorker.workerThread;
                     Assert.True(!worker.IsAlive || worker.IsBackground, "the dispatch worker keeps the process alive");
+                    TestDb.WithRefusedLogin(() => Assert.False(new DatabaseSync.FirebirdDataSync().OpenConnections()));
                 }
                 finally { App.Close(form); }
             }

@@ -82,6 +82,7 @@ namespace CORS_Server.Tests
             foreach (string file in new[] { "myfile.ini", "Config/CORS.cfg", "Config/massemail.cfg", "RUNPATH.txt", "ServerPath.txt", "databasecustompath", "defaultdb" })
                 File.WriteAllText(System.IO.Path.Combine(Dir, file), Path + "\n");
             ready = true;
+            Execute("UPDATE CORSIP SET PASSWORD = 'secret' WHERE ID = 1");   // the caster's source password (Ntrip.Base)
         }
 
         static FbConnection Open(string db)
@@ -90,6 +91,14 @@ namespace CORS_Server.Tests
             var connection = new FbConnection("User=SYSDBA;Password=masterkey;DataSource=localhost;Pooling=false;Database=" + (db ?? Path));
             connection.Open();
             return connection;
+        }
+
+        // Runs steps with the program's database account (dblogin.ini) given a password that the server refuses, then puts it back.
+        public static void WithRefusedLogin(Action steps)
+        {
+            string file = System.IO.Path.Combine(Dir, "dblogin.ini"), login = File.ReadAllText(file);
+            File.WriteAllText(file, "User=SYSDBA;Password=refused");
+            try { steps(); } finally { File.WriteAllText(file, login); }
         }
 
         public static void Execute(params string[] statements)

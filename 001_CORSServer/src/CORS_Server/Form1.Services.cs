@@ -61,7 +61,7 @@ namespace CORS_Server {
                      this.SessionStore.ListenAddress = word[Resources2.StringLookup.GetString(87184)].ToString();
                      this.LastStatusMessage = word[Resources2.StringLookup.GetString(87204)].ToString();
                      this.SessionStore.ListenPort = System.Convert.ToInt16(word[Resources2.StringLookup.GetString(87224)].ToString());
-                     word[Resources2.StringLookup.GetString(87236)].ToString();
+                     this.SessionStore.SourcePassword = word[Resources2.StringLookup.GetString(87236)].ToString();
                   }
                   adapter.Dispose();
                   ds.Clear();

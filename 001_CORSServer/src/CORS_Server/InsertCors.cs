@@ -305,9 +305,9 @@ namespace CORS_Server
             {
                 try
                 {
-                    Database.ConnectionString = "DataSource=127.0.0.1; User=EAGLES;UserID=SYSDBA; Password=masterkey; Initial Catalog="+ customPath() + ";Charset=UTF8;Dialect=3;pooling=false";
+                    Database.ConnectionString = "DataSource=127.0.0.1; " + Configuration.FirebirdDataAccess.DatabaseLogin() + "; Initial Catalog="+ customPath() + ";Charset=UTF8;Dialect=3;pooling=false";
                     if (Database.State == System.Data.ConnectionState.Open) return true;
-                    factoryConnection.ConnectionString = "DataSource=127.0.0.1;User=EAGLES; Password=masterkey;UserID=SYSDBA ; Dialect=3;Initial Catalog="+ customPath() + ";pooling=false;Charset=ASCII";
+                    factoryConnection.ConnectionString = "DataSource=127.0.0.1;" + Configuration.FirebirdDataAccess.DatabaseLogin() + "; Dialect=3;Initial Catalog="+ customPath() + ";pooling=false;Charset=ASCII";
                     factoryConnection.Open();
                     Database.Open();
                     addDetailsTransaction = Database.BeginTransaction();        
@@ -826,7 +826,7 @@ namespace CORS_Server
             {
                 dataSet1.Clear();
                 FbConnection statisticsConnection = new FbConnection();
-                statisticsConnection.ConnectionString = "DataSource=127.0.0.1; User=EAGLES;UserID=SYSDBA; Password=masterkey; Initial Catalog=" + statisticsFile + ";Charset=UTF8;Dialect=3;pooling=false";
+                statisticsConnection.ConnectionString = "DataSource=127.0.0.1; " + Configuration.FirebirdDataAccess.DatabaseLogin() + "; Initial Catalog=" + statisticsFile + ";Charset=UTF8;Dialect=3;pooling=false";
                 statisticsConnection.Open();
                 string stSelect = "select * from EPOCHS where STATION=@station";
                 FbDataAdapter myCommandEpochs = new FbDataAdapter(stSelect, statisticsConnection);

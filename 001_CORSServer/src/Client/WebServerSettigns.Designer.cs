@@ -196,7 +196,7 @@ namespace CORS_Server
             {
                 try
                 {
-                    string strConn = "datasource=localhost;database=" + this.settingsFileExist() + ";user id=SYSDBA;password=masterkey";
+                    string strConn = "datasource=localhost;database=" + this.settingsFileExist() + ";" + Configuration.FirebirdDataAccess.DatabaseLogin();
                     this.dataConnection = new FbConnection(strConn);
                     this.dataConnection.Open();
 

@@ -2391,6 +2391,14 @@ namespace Configuration
             return value == null ? null : value.Replace("'", "''");
         }
 
+        // The database account ("User=...;Password=...") of the connection strings written out in the code, not in the string
+        // table: dblogin.ini beside the program.
+        internal static string DatabaseLogin()
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dblogin.ini");
+            return File.Exists(file) ? File.ReadAllText(file).Trim() : "";
+        }
+
 
         public FirebirdDataAccess()
         {

@@ -239,6 +239,7 @@ namespace Configuration2
         public string ListenAddress = "127.0.0.1";
         public int ListenPort = 2101;
         public bool usepassword;                       // CORSIP usepassword 'YES': rovers must log in
+        public string SourcePassword;                  // CORSIP password: NTRIP sources must send it (Form1.LoadServerSettings)
 
         public NtripClient[] PrimarySessions = new NtripClient[100];     // NTRIP connections (sources and rovers)
         public NtripClient[] SecondarySessions = new NtripClient[100];   // raw TCP feeds (DatafromClientAct)
@@ -411,7 +412,7 @@ namespace Configuration2
                 string[] lines = header.Split('\n');
                 string[] request = lines[0].Trim().Split(' ');
                 if (request[0] == "SOURCE" && request.Length >= 3)
-                    ServeSource(s, request[2].TrimStart('/'), rest);
+                    ServeSource(s, request[1], request[2].TrimStart('/'), rest);
                 else if (request[0] == "GET" && request.Length >= 2)
                     ServeRover(s, request[1].TrimStart('/'), HeaderValue(lines, "Authorization"));
                 else
@@ -426,11 +427,17 @@ namespace Configuration2
             }
         }
 
-        // NTRIP 1.0 source. Its password is not checked: no database method holds a mountpoint's source password.
-        void ServeSource(NtripClient s, string mount, byte[] rest)
+        // NTRIP 1.0 source: its password must be the caster's (SourcePassword).
+        void ServeSource(NtripClient s, string password, string mount, byte[] rest)
         {
             s.Mount = mount;
             s.IsBase = true;
+            if (password != SourcePassword)
+            {
+                Send(s, "ERROR - Bad Password\r\n");
+                Debug("Source refused on " + mount + " from " + s.ClientIpaddress);
+                return;
+            }
             if (mount == "" || TakeSlot(PrimarySessions, s, true) < 0)
             {
                 Send(s, "ERROR - Mount Point Taken or Invalid\r\n");

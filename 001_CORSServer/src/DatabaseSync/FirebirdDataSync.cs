@@ -29,7 +29,7 @@ namespace DatabaseSync
 
                 var creationstring = "recreate DATABASE '" + databasename + "';";
 
-                var connstr = @"User=SYSDBA;Password=masterkey;Database=" + databasename +
+                var connstr = FirebirdDataAccess.DatabaseLogin() + ";Database=" + databasename +
                               ";DataSource=localhost; Port=3050;Dialect=3;Charset=WIN1250;";
                 FbConnection.CreateDatabase(connstr, 0x2000, true, false);
                 MainConnection = new FbConnection(connstr);
@@ -113,20 +113,20 @@ namespace DatabaseSync
                     if (TransactionTag == "")
                     {
                         MainConnection.ConnectionString =
-                            @"User=SYSDBA;Password=masterkey;Database=" + GetDatabasePath() +
+                            FirebirdDataAccess.DatabaseLogin() + ";Database=" + GetDatabasePath() +
                             @";DataSource=localhost; Port=3050;Dialect=3;Charset=WIN1250;";
                         ReadConnection.ConnectionString =
-                            @"User=SYSDBA;Password=masterkey;Database=" + GetDatabasePath() +
+                            FirebirdDataAccess.DatabaseLogin() + ";Database=" + GetDatabasePath() +
                             @";DataSource=localhost; Port=3050;Dialect=3;Charset=WIN1250;"; 
                         ReadConnection.ConnectionString = MainConnection.ConnectionString;
                     }
                     else
                     {
                         MainConnection.ConnectionString =
-                            @"User=SYSDBA;Password=masterkey;Database=" + GetDatabasePath() +
+                            FirebirdDataAccess.DatabaseLogin() + ";Database=" + GetDatabasePath() +
                             ";DataSource=localhost; Port=3050;Dialect=3;Charset=WIN1250;MaxPoolSize=100;MinPoolSize=0;Pooling=True;";
                         ReadConnection.ConnectionString =
-                            @"User=SYSDBA;Password=masterkey;Database=" + GetDatabasePath() +
+                            FirebirdDataAccess.DatabaseLogin() + ";Database=" + GetDatabasePath() +
                             ";DataSource=localhost; Port=3050;Dialect=3;Charset=WIN1250;MaxPoolSize=100;MinPoolSize=0;Pooling=True;";
                     }
 

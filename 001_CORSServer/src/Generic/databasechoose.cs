@@ -140,9 +140,9 @@ namespace CORS_Server
                 string database;
                 if (!newdb)     // Create database
                 {
-                    database = @"User ID=sa;Password=cra;Database=" + textBox1.Text + @";Data Source=localhost;Dialect=3;charset=UTF8;";
+                    database = Configuration.FirebirdDataAccess.DatabaseLogin() + @";Database=" + textBox1.Text + @";Data Source=localhost;Dialect=3;charset=UTF8;";
                     FirebirdSql.Data.FirebirdClient.FbConnection.CreateDatabase(database, 8192, true, false);
-                    string connstring = @"User ID=sa;Password=cra;Database=" + textBox1.Text + @";Data Source=localhost;Dialect=3;charset=UTF8;";
+                    string connstring = Configuration.FirebirdDataAccess.DatabaseLogin() + @";Database=" + textBox1.Text + @";Data Source=localhost;Dialect=3;charset=UTF8;";
                     conn = new FirebirdSql.Data.FirebirdClient.FbConnection(connstring);
                     conn.Open();
                 }
@@ -345,9 +345,7 @@ namespace CORS_Server
 
                 if (fd.ShowDialog() == DialogResult.OK)
                 {
-                    FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder cs = new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder();
-                    cs.UserID = "sa";
-                    cs.Password = "cra";
+                    FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder cs = new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder(Configuration.FirebirdDataAccess.DatabaseLogin());
                     cs.Database = selectdblocationtextbox.Text;
                     cs.DataSource = "localhost";
                     FirebirdSql.Data.Services.FbBackup backupSvc = new FirebirdSql.Data.Services.FbBackup();
@@ -393,9 +391,7 @@ namespace CORS_Server
 
                 if (ond.ShowDialog() == DialogResult.OK)
                 {
-                    FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder cs = new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder();
-                    cs.UserID = "sa";
-                    cs.Password = "cra";
+                    FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder cs = new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder(Configuration.FirebirdDataAccess.DatabaseLogin());
                     cs.Database = textBox1.Text;
                     cs.DataSource = "localhost";
                     FirebirdSql.Data.Services.FbRestore backupSvc = new FirebirdSql.Data.Services.FbRestore();

@@ -894,7 +894,7 @@ namespace CORS_Server
                 try
                 {
                     transactionConnection.ConnectionString =
-                        "User='SYSDBA';Password='masterkey';Database='" + GetDatabasePath() +
+                        Configuration.FirebirdDataAccess.DatabaseLogin() + ";Database='" + GetDatabasePath() +
                         "';DataSource='localhost';Port=3050;Dialect=3;Charset=NONE;Role='';" +
                         "Connection lifetime=15;Pooling=true;MinPoolSize=0;MaxPoolSize=50;Packet Size=8192;ServerType=0";
                     // Everytime open the connection find out if currently opened            
@@ -903,7 +903,7 @@ namespace CORS_Server
                         return true;
                     }
                     dataConnection.ConnectionString =
-                        "User='SYSDBA';Password='masterkey';Database='" + GetDatabasePath() +
+                        Configuration.FirebirdDataAccess.DatabaseLogin() + ";Database='" + GetDatabasePath() +
                         "'; DataSource='localhost';Port=3050;Dialect=3;Charset=NONE;Role='';" +
                         "Connection lifetime=15;Pooling=true;MinPoolSize=0;MaxPoolSize=50;Packet Size=8192;ServerType=0";
                     dataConnection.Open();

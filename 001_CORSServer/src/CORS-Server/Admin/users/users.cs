@@ -524,11 +524,10 @@ namespace CORS_Server
 				{
 					viewdataConnection.ConnectionString="DataSource=localhost;"+
 					"Database="+GetInfo()+";"+
-					"User=SYSDBA;"+
+					FirebirdDataAccess.DatabaseLogin()+";"+
 					"ServerType=0;"+
 					"Dialect=1;"+
-					"Charset=NONE;"+
-					"PASSWORD=masterkey";
+					"Charset=NONE";
 					if( viewdataConnection.State.ToString() == "Open")
 					{
 						return true;
@@ -536,11 +535,10 @@ namespace CORS_Server
 					
 					con2.ConnectionString="DataSource=localhost;"+
 					"Database="+GetInfo()+";"+
-					"User=SYSDBA;"+
+					FirebirdDataAccess.DatabaseLogin()+";"+
 					"ServerType=0;"+
 					"Dialect=1;"+
-					"Charset=NONE;"+
-					"PASSWORD=masterkey";
+					"Charset=NONE";
 					con2.Open();
 					
 					viewdataConnection.Open();
@@ -633,11 +631,10 @@ namespace CORS_Server
 				FirebirdSql.Data.FirebirdClient.FbConnection myConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
 				myConnection.ConnectionString="DataSource=localhost;"+
 				"Database="+BFile+";"+
-				"User=SYSDBA;"+
+				FirebirdDataAccess.DatabaseLogin()+";"+
 				"ServerType=0;"+
 				"Dialect=1;"+
-				"Charset=NONE;"+
-				"PASSWORD=masterkey";
+				"Charset=NONE";
 				myConnection.Open();
 			
 				dsFind.Clear();
@@ -731,11 +728,10 @@ namespace CORS_Server
 				FirebirdSql.Data.FirebirdClient.FbConnection myConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
 				myConnection.ConnectionString="DataSource=localhost;"+
 				"Database="+BFile+";"+
-				"User=SYSDBA;"+
+				FirebirdDataAccess.DatabaseLogin()+";"+
 				"ServerType=0;"+
 				"Dialect=1;"+
-				"Charset=NONE;"+
-				"PASSWORD=masterkey";
+				"Charset=NONE";
 				myConnection.Open();
 				
 				string query = StringLookup.GetString(52088)+FirebirdDataAccess.EscapeSql(tbAddress2.Text)+StringLookup.GetString(52174);
@@ -945,11 +941,10 @@ namespace CORS_Server
 				FirebirdSql.Data.FirebirdClient.FbConnection myConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
 				myConnection.ConnectionString="DataSource=localhost;"+
 				"Database="+BFile+";"+
-				"User=SYSDBA;"+
+				FirebirdDataAccess.DatabaseLogin()+";"+
 				"ServerType=0;"+
 				"Dialect=1;"+
-				"Charset=NONE;"+
-				"PASSWORD=masterkey";
+				"Charset=NONE";
 				myConnection.Open();
 				
 				string query = StringLookup.GetString(54134)+FirebirdDataAccess.EscapeSql(tbAddress2.Text)+StringLookup.GetString(54220);
@@ -1029,11 +1024,10 @@ namespace CORS_Server
 				FirebirdSql.Data.FirebirdClient.FbConnection myConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
 				myConnection.ConnectionString="DataSource=localhost;"+
 				"Database="+BFile+";"+
-				"User=SYSDBA;"+
+				FirebirdDataAccess.DatabaseLogin()+";"+
 				"ServerType=0;"+
 				"Dialect=1;"+
-				"Charset=NONE;"+
-				"PASSWORD=masterkey";
+				"Charset=NONE";
 				myConnection.Open();
 				
 				string query = StringLookup.GetString(54584);
